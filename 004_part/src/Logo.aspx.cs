@@ -1,0 +1,185 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.IO;
+using Model;
+using BLL;
+
+public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
+{
+    
+    private Model.PjypsUserInfo LoginFs
+    {
+        get
+        {
+
+            if (ViewState["LoginFs"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Model.PjypsUserInfo)ViewState["LoginFs"];
+            }
+        }
+        set
+        {
+            ViewState["LoginFs"] = value;
+        }
+    }
+
+    private Model.Mo_AdminInfo moAdmin
+    {
+        get
+        {
+
+            if (ViewState["moAdmin"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Model.Mo_AdminInfo)ViewState["moAdmin"];
+            }
+        }
+        set
+        {
+            ViewState["moAdmin"] = value;
+        }
+    }
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            //检查管理员登录
+            if (Session["LoginPjypsUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                return;
+            }
+            Model.Mo_AdminInfo mo_admin = (Model.Mo_AdminInfo)Session["LoginPjypsUser"];
+            moAdmin = mo_admin;
+            IList<Model.PjypsUserInfo> listFs = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
+            if (listFs.Count > 0)
+            {
+                LoginFs = listFs[0];
+                imgShow.ImageUrl = "../../userImg/pjypsImg/" + LoginFs.Logo;
+            }
+            else
+            {
+                imgShow.ImageUrl = "../../userImg/pjypsImg/noimg.jpg";
+            }
+
+        }
+    }
+
+    protected void btnSub_Click(object sender, EventArgs e)
+    {
+        if (imgUpload.HasFile)
+        {
+            string name = imgUpload.FileName;
+            Random ran = new Random();
+            int sendom = ran.Next(1, 10000);
+            string ran1 = sendom.ToString();
+            string date = null;
+            if (LoginFs == null)
+            {
+                LoginFs = new Model.PjypsUserInfo();
+                LoginFs.BranchName = "";
+                LoginFs.Province = BLL.ProvinceInfoManager.GetProvinceInfoById(1);
+                LoginFs.City = BLL.CityInfoManager.GetCityInfoById(1);
+                LoginFs.Address = "";
+                LoginFs.LinkMen = "";
+                LoginFs.Url = "";
+                LoginFs.FaxNum = "";
+                LoginFs.Tel = "";
+                LoginFs.Mobile = "";
+                LoginFs.PostNum = 0;
+                LoginFs.Mo_Admin = moAdmin;
+                LoginFs.Introduce = "";
+                LoginFs.RegistTime = System.DateTime.Now.Date;
+                LoginFs.Click = 0;
+                LoginFs.IsFaithUser = false;
+                LoginFs.IsAuditing = false;
+                #region 图片保存
+                if (imgUpload.HasFile)
+                {
+                    FileInfo finfo = new FileInfo(imgUpload.FileName);
+                    string dydz = finfo.Extension.ToLower();
+                    if (dydz != ".jpg" && dydz != ".jpeg" && dydz != ".png" && dydz != ".bmp" && dydz != ".gif")
+                    {
+                        Response.Write("<script>alert('您上传的图片格式不正确，无法上传!');</script>");
+                        return;
+                    }
+                    else
+                    {
+                        date = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + ran1 + moAdmin.Id + name;
+                        LoginFs.Logo = date;
+                    }
+                }
+                else
+                {
+                    LoginFs.Logo = "noimg.jpg";
+                }
+                #endregion
+                PjypsUserInfo resu = BLL.PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
+                if (resu != null)
+                {
+                    Response.Write("<script>alert('上传成功！');</script>");
+                    if (imgUpload.HasFile)
+                    {
+                        string path = Server.MapPath("../../userImg/pjypsImg/");
+                        imgUpload.SaveAs(path + date);
+                    }
+                    return;
+                }
+                else
+                {
+                    Response.Write("<script>alert('上传失败！');</script>");
+                    return;
+                }
+            }
+            else
+            {
+                #region 图片保存
+                FileInfo finfo = new FileInfo(imgUpload.FileName);
+                string dydz = finfo.Extension.ToLower();
+                if (dydz != ".jpg" && dydz != ".jpeg" && dydz != ".png" && dydz != ".bmp" && dydz != ".gif")
+                {
+                    Response.Write("<script>alert('您上传的图片格式不正确，无法上传!');</script>");
+                    return;
+                }
+                else
+                {
+                    date = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + ran1 + moAdmin.Id + name;
+                    LoginFs.Logo = date;
+                }
+                #endregion
+                object re = BLL.PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
+                if (re != null)
+                {
+                    Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+                    string path = Server.MapPath("../../userImg/pjypsImg/");
+                    imgUpload.SaveAs(path + date);
+                    return;
+                }
+                else
+                {
+                    Response.Write("<script>alert('添加失败！');</script>");
+                    return;
+                }
+            }
+        }
+        else
+        {
+            Response.Write("<script>alert('请上传您要选择成为您企业LOGO的图片后提交！');</script>");
+            return;
+        }
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using Model;
+using BLL;
+
+public partial class madmin_fittings_admin_about : System.Web.UI.Page
+{
+    private PjypsUserInfo LoginFs
+    {
+        get
+        {
+            if (ViewState["LoginFs"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (PjypsUserInfo)ViewState["LoginFs"];
+            }
+        }
+        set
+        {
+            ViewState["LoginFs"] = value;
+        }
+    }
+    private Mo_AdminInfo moAdmin
+    {
+        get
+        {
+            if (ViewState["moAdmin"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Mo_AdminInfo)ViewState["moAdmin"];
+            }
+        }
+        set
+        {
+            ViewState["moAdmin"] = value;
+        }
+    }
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            //判断用户是否登陆成功
+            if (Session["LoginPjypsUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                return;
+            }
+            Mo_AdminInfo userAdmin = (Mo_AdminInfo)Session["LoginPjypsUser"];
+            moAdmin = userAdmin;
+            IList<PjypsUserInfo> pjypList = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(userAdmin.Id);
+            if (pjypList.Count != 0)
+            {
+                LoginFs = pjypList[0];
+                Editor1.Text = LoginFs.Introduce;
+            }
+        }
+    }
+    protected void btnSub_Click(object sender, EventArgs e)
+    {
+        if (Editor1.Text.Trim() == "")
+        {
+            Response.Write("<script>alert('关于我们的内容不能为空！');</script>");
+            return;
+        }
+        if (LoginFs == null)
+        {
+            LoginFs = new PjypsUserInfo();
+            LoginFs.BranchName = "";
+            LoginFs.Province = ProvinceInfoManager.GetProvinceInfoById(1);
+            LoginFs.City = CityInfoManager.GetCityInfoById(1);
+            LoginFs.Address = "";
+            LoginFs.LinkMen = "";
+            LoginFs.Url = "";
+            LoginFs.FaxNum = "";
+            LoginFs.Tel = "";
+            LoginFs.Mobile = "";
+            LoginFs.PostNum = 0;
+            LoginFs.Mo_Admin = moAdmin;
+            LoginFs.Logo = "noimg.jpg";
+            LoginFs.Introduce = Editor1.Text;
+            LoginFs.RegistTime = DateTime.Now.Date;
+            LoginFs.Click = 0;
+            LoginFs.IsFaithUser = false;
+            LoginFs.IsAuditing = true;
+            PjypsUserInfo fsAdd = PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
+            if (fsAdd != null)
+            {
+                Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+                Editor1.Text = "";
+            }
+            else
+            {
+                Response.Write("<script>alert('添加失败！');</script>");
+            }
+            return;
+        }
+        LoginFs.Introduce = Editor1.Text;
+        int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
+        if (result > 0)
+        {
+            Response.Write("<script>alert('修改成功！');window.location.href('right.html');</script>");
+            Editor1.Text = "";
+        }
+        else
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+        }
+    }
+}

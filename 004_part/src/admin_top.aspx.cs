@@ -1,0 +1,56 @@
+using System;
+using System.Collections;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Collections.Generic;
+using Model;
+using BLL;
+public partial class madmin_organ_admin_admin_top : System.Web.UI.Page
+{
+    private Model.PjypsUserInfo LoginFs
+    {
+        get
+        {
+
+            if (ViewState["LoginFs"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Model.PjypsUserInfo)ViewState["LoginFs"];
+            }
+        }
+        set
+        {
+            ViewState["LoginFs"] = value;
+        }
+    }
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            //检查管理员登录
+            if (Session["LoginPjypsUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                return;
+            }
+            Mo_AdminInfo madmin = (Mo_AdminInfo)Session["LoginPjypsUser"];
+            IList<PjypsUserInfo> listfs = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(madmin.Id);
+            if (listfs.Count > 0)
+            {
+                LoginFs = listfs[0];
+                this.Label1.Text = LoginFs.BranchName;
+            }
+            else
+            {
+                this.Label1.Text = "请填写您的详细资料，您的公司名称将出现在这里!";
+            }
+        }
+    }
+}

@@ -1,0 +1,230 @@
+using System;
+using System.Collections;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using Model;
+using BLL;
+
+public partial class madmin_fittings_admin_relation : System.Web.UI.Page
+{
+    private PjypsUserInfo LoginFs
+    {
+        get
+        {
+            //如果没有绑定这个对象，就返回为null
+            if (ViewState["LoginFs"] == null)
+            {
+                return null;
+            }
+            return (PjypsUserInfo)ViewState["LoginFs"];
+        }
+        set { ViewState["LoginFs"] = value; }
+    }
+    private Mo_AdminInfo moAdmin
+    {
+        get
+        {
+            //如果没有绑定这个对象，就返回为null
+            if (ViewState["moAdmin"] == null)
+            {
+                return null;
+            }
+            return (Mo_AdminInfo)ViewState["moAdmin"];
+        }
+        set { ViewState["moAdmin"] = value; }
+    }
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            if (Session["LoginPjypsUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+            }
+            else
+            {
+                Model.Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["LoginPjypsUser"];
+                this.moAdmin = admin;
+                System.Collections.Generic.IList<Model.PjypsUserInfo> pjypsUserinfo = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(admin.Id);
+                if (pjypsUserinfo.Count > 0)
+                {
+                    this.LoginFs = pjypsUserinfo[0];
+                    this.txtAddress.Text = LoginFs.Address;
+                    this.txtFax.Text = LoginFs.FaxNum;
+                    this.txtLinkMen.Text = LoginFs.LinkMen;
+                    this.txtLinkTel.Text = LoginFs.Tel;
+                    this.txtMobile.Text = LoginFs.Mobile;
+                    this.txtName.Text = LoginFs.BranchName;
+                    this.txtPostNum.Text = LoginFs.PostNum.ToString();
+                }
+                getProvinceCityArea_Init();
+            }
+        }
+    }
+    protected void btnSub_Click(object sender, EventArgs e)
+    {
+        #region MyCode
+        if (txtName.Text.Trim() == "" || txtName.Text.Trim() == null)
+        {
+            Response.Write("<script>alert('请填写机构名称！');</script>");
+            return;
+        }
+        if (int.Parse(ddlProvince.SelectedValue) == 1 || int.Parse(ddlCity.SelectedValue) == 1)
+        {
+            Response.Write("<script>alert('请选择所在省市！');</script>");
+            return;
+        }
+        if (txtLinkTel.Text.Trim() == "" || txtLinkTel.Text.Trim() == null)
+        {
+            Response.Write("<script>alert('请填写联系电话！');</script>");
+            return;
+        }
+        if (txtLinkMen.Text.Trim() == "" || txtLinkMen.Text.Trim() == null)
+        {
+            Response.Write("<script>alert('请填写联系人！');</script>");
+            return;
+        }
+        if (LoginFs != null)
+        {
+            LoginFs.BranchName = txtName.Text.Trim();
+            LoginFs.Province = ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
+            LoginFs.City = CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
+            LoginFs.Address = txtAddress.Text.Trim();
+            LoginFs.LinkMen = txtLinkMen.Text.Trim();
+            LoginFs.Url = "";
+            LoginFs.FaxNum = txtFax.Text.Trim();
+            LoginFs.Tel = txtLinkTel.Text.Trim();
+            LoginFs.Mobile = txtMobile.Text.Trim();
+            if (txtPostNum.Text.Trim() == null || txtPostNum.Text.Trim() == "")
+            {
+                LoginFs.PostNum = 0;
+            }
+            else
+            {
+                try
+                {
+                    LoginFs.PostNum = int.Parse(txtPostNum.Text);
+                }
+                catch (Exception)
+                {
+                    Response.Write("<script>alert('邮编不是必填项，但是如果要填，就必须是纯数字!');</script>");
+                }
+            }
+            LoginFs.Mo_Admin = moAdmin;
+            LoginFs.RegistTime = DateTime.Now.Date;
+            LoginFs.Click = 0;
+            LoginFs.IsFaithUser = false;
+            LoginFs.RegistTime = DateTime.Now.Date;
+            LoginFs.IsAuditing = true;
+            int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
+            if (result > 0)
+            {
+                Response.Write("<script>alert('修改成功！');window.location.href('right.html');</script>");
+            }
+            else
+            {
+                Response.Write("<script>alert('修改失败！');</script>");
+            }
+        }
+        else
+        {
+            LoginFs = new PjypsUserInfo();
+
+            LoginFs.Province = ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
+            LoginFs.City = CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
+
+            LoginFs.BranchName = txtName.Text.Trim();
+            LoginFs.Address = txtAddress.Text.Trim();
+            LoginFs.Url = "";
+            LoginFs.FaxNum = txtFax.Text.Trim();
+            LoginFs.LinkMen = txtLinkMen.Text.Trim();
+            LoginFs.Tel = txtLinkTel.Text.Trim();
+            LoginFs.Mobile = txtMobile.Text.Trim();
+            if (txtPostNum.Text.Trim() == null || txtPostNum.Text.Trim() == "")
+            {
+                LoginFs.PostNum = 0;
+            }
+            else
+            {
+                try
+                {
+                    LoginFs.PostNum = int.Parse(txtPostNum.Text);
+                }
+                catch (Exception)
+                {
+                    Response.Write("<script>alert('邮编不是必填项，但是如果要填，就必须是纯数字!');</script>");
+                }
+            }
+            LoginFs.Introduce = "";
+            LoginFs.Click = 0;
+            LoginFs.Logo = "noimg.jpg";
+            LoginFs.RegistTime = DateTime.Now.Date;
+            LoginFs.IsFaithUser = false;
+            LoginFs.Introduce = "";
+            LoginFs.Mo_Admin = moAdmin;
+            LoginFs.IsAuditing = true;
+
+
+            object result = PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
+            if (result != null)
+            {
+                Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+
+
+            }
+            else
+            {
+                Response.Write("<script>alert('添加失败！');</script>");
+            }
+        }
+        #endregion
+    }
+    /// <summary>
+    /// 给省市地区进行初始化
+    /// </summary>
+    private void getProvinceCityArea_Init()
+    {
+        if (LoginFs != null)
+        {
+            //获取省市
+            this.ddlProvince.DataTextField = "ProvinceName";
+            this.ddlProvince.DataValueField = "Id";
+            this.ddlProvince.DataSource = ProvinceInfoManager.GetProvinceInfos();
+            this.ddlProvince.DataBind();
+            ddlProvince.SelectedValue = LoginFs.Province.Id.ToString();
+
+            this.ddlCity.DataTextField = "CityName";
+            this.ddlCity.DataValueField = "Id";
+            ddlCity.DataSource = CityInfoManager.GetCityInfoByProvinceInfo(LoginFs.Province.Id);
+            this.ddlCity.DataBind();
+            ddlCity.SelectedValue = LoginFs.City.Id.ToString();
+        }
+        else
+        {
+            //获取省市
+            this.ddlProvince.DataTextField = "ProvinceName";
+            this.ddlProvince.DataValueField = "Id";
+            this.ddlProvince.DataSource = ProvinceInfoManager.GetProvinceInfos();
+            this.ddlProvince.DataBind();
+
+            this.ddlCity.DataTextField = "CityName";
+            this.ddlCity.DataValueField = "Id";
+            this.ddlCity.DataSource = CityInfoManager.GetCityInfoByProvinceInfo(1);
+            this.ddlCity.DataBind();
+        }
+    }
+    protected void ddlProvince_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        DropDownList ddl = sender as DropDownList;
+        int id = int.Parse(ddl.SelectedValue);
+
+        ddlCity.DataTextField = "CityName";
+        ddlCity.DataValueField = "Id";
+        ddlCity.DataSource = CityInfoManager.GetCityInfoByProvinceInfo(id);
+        ddlCity.DataBind();
+    }
+}

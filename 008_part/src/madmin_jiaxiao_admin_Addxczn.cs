@@ -1,0 +1,93 @@
+using System;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Collections.Generic;
+using Model;
+using BLL;
+
+public class madmin_jiaxiao_admin_Addxczn : System.Web.UI.Page,IRequiresSessionState
+{
+    protected HtmlHead Head1;
+    protected TextBox txtTitle;
+    protected Torrolin.Control.Editor Editor1;
+    protected Button btnSave;
+    protected HtmlForm form1;
+
+    private BeltefenUserInfo LoginBeltefen
+    {
+        set
+        {
+            ViewState["LoginBeltefen"] = value;
+        }
+        get
+        {
+            if (ViewState["LoginBeltefen"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (BeltefenUserInfo)ViewState["LoginBeltefen"];
+            }
+        }
+    }
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            if (Session["loginBeltefenUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                return;
+            }
+            else
+            {
+                Mo_AdminInfo mo_AdminInfo = (Mo_AdminInfo)Session["loginBeltefenUser"];
+                IList<BeltefenUserInfo> beltefenUserList = BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(mo_AdminInfo.Id);
+                if (beltefenUserList.Count == 0)
+                {
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.html');</script>");
+                    return;
+                }
+                else
+                {
+                    LoginBeltefen = beltefenUserList[0];
+                }
+            }
+        }
+    }
+    protected void btnSave_Click(object sender, EventArgs e)
+    {
+        string title = txtTitle.Text.Trim();
+        string content = Editor1.Text.Trim();
+        if (title == "")
+        {
+            Response.Write("<script>alert('请输入标题');</script>");
+            txtTitle.Focus();
+            return;
+        }
+        if (content=="")
+        {
+            Response.Write("<script>alert('请输入内容');</script>");
+            Editor1.Focus();
+            return;
+        }
+        Beltefen_XcznInfo xcznInfo = new Beltefen_XcznInfo();
+        xcznInfo.RegistTime = DateTime.Now;
+        xcznInfo.Content = content;
+        xcznInfo.Title = title;
+        xcznInfo.Beltefen = LoginBeltefen;
+        object id = Beltefen_XcznInfoManager.AddBeltefen_XcznInfo(xcznInfo);
+        if (id == null)
+        {
+            Response.Write("<script>alert('发布失败!');</script>");
+            return;
+        }
+        else
+        {
+            Response.Write("<script>alert('发布成功!');window.location.href('xcznManager.aspx');</script>");
+        }
+    }
+}

@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using Model;
+using BLL;
+
+public partial class fittings_fittingMember_employ: System.Web.UI.Page
+{
+    #region 得到Pjyps_NoticeInfo
+    /// <summary>
+    /// 得到Pjyps_NoticeInfo
+    /// </summary>
+    public Pjyps_NoticeInfo NoticeFirst
+    {
+        get
+        {
+        if (ViewState["NoticeFirst"] == null)
+            return new Pjyps_NoticeInfo();
+        return (Pjyps_NoticeInfo)ViewState["NoticeFirst"];
+
+        }
+        set
+        {
+            ViewState["NoticeFirst"] = value;
+        }
+    }
+    #endregion
+    #region 汽修厂
+    /// <summary>
+    /// 得到PjypsInfo
+    /// </summary>
+    public PjypsUserInfo LoginPjyp
+    {
+        get 
+        {
+            if (ViewState["LoginPjyp"] == null)
+                return null;
+        
+            return (PjypsUserInfo)(ViewState["LoginPjyp"]); 
+        }
+        set 
+        {
+            ViewState["LoginPjyp"] = value;
+        }
+    }
+    #endregion
+
+    #region 截取字符串
+    /// <summary>
+    /// 截取字符串
+    /// </summary>
+    /// <param name="str">要截取的字符串</param>
+    /// <param name="length">截取的长度</param>
+    /// <returns>截取后的字符串</returns>
+    public string SubStr(string str, int length)
+    {
+        string strResult = str;
+        if (str.Length > length)
+        {
+            strResult = strResult.Substring(0, length) + "...";
+        }
+        return strResult;
+    }
+    #endregion
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            if (Request.QueryString["id"] == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
+            string PjypId = Request.QueryString["id"].ToString();
+            int id = int.Parse(PjypId);
+            LoginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById(id);
+            lblBranchName.Text = LoginPjyp.BranchName;
+            titl.InnerText = "行车网--" + LoginPjyp.BranchName;
+
+            GetNoticeInfo();
+
+            BindPjyp_News();
+
+            BindPjyp_Promotions();
+            IList<AddPersonInfo> addPerson = AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginPjyp.Mo_Admin.Id);
+            NewMethod(addPerson);
+            
+
+        }
+    }
+
+    /// <summary>
+    /// 公告
+    /// </summary>
+    private void GetNoticeInfo()
+    {
+        IList<Pjyps_NoticeInfo> notices = Pjyps_NoticeInfoManager.GetPjyps_NoticeInfoByPjypsUserInfo(LoginPjyp.Id);
+        if (notices.Count <= 0)
+            return;
+        for (int i = 0; i < notices.Count; i++)
+        {
+            for (int j = 0; j < notices.Count - i - 1; j++)
+            {
+                if (notices[j].ApplyTime < notices[j + 1].ApplyTime)
+                {
+                    Pjyps_NoticeInfo nt = notices[j];
+                    notices[j] = notices[j + 1];
+                    notices[j + 1] = nt;
+                }
+            }
+        }
+        NoticeFirst = notices[0];
+    }
+    /// <summary>
+    /// 绑定促销信息
+    /// </summary>
+    private void BindPjyp_Promotions()
+    {
+        IList<Pjyps_SalesPromotionInfo> salesPromotions = Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoByPjypsUserInfo(LoginPjyp.Id);
+        if (salesPromotions.Count > 8)
+        {
+            IList<Pjyps_SalesPromotionInfo> lsPromotions = new List<Pjyps_SalesPromotionInfo>();
+            for (int i = 0; i < 8; i++)
+            {
+                lsPromotions.Add(salesPromotions[i]);
+            }
+            rpSalePromition.DataSource = lsPromotions;
+            rpSalePromition.DataBind();
+        }
+        else
+        {
+            rpSalePromition.DataSource = salesPromotions;
+            rpSalePromition.DataBind();
+        }
+    }
+    /// <summary>
+    /// 绑定新闻
+    /// </summary>
+    private void BindPjyp_News()
+    {
+        IList<Pjyps_NewsInfo> pjypNews = Pjyps_NewsInfoManager.GetPjyps_NewsInfoByPjypsUserInfo(LoginPjyp.Id);
+        if (pjypNews.Count > 8)
+        {
+            IList<Pjyps_NewsInfo> pNews = new List<Pjyps_NewsInfo>();
+            for (int i = 0; i < 8; i++)
+            {
+                pNews.Add(pjypNews[i]);
+            }
+            rpNews.DataSource = pNews;
+            rpNews.DataBind();
+        }
+        else
+        {
+            rpNews.DataSource = pjypNews;
+            rpNews.DataBind();
+        }
+    }
+    #region 新招贤纳士
+    private void NewMethod(IList<AddPersonInfo> addPerson)
+    {
+        if (addPerson == null)
+        {
+            rpAddPersonInfo.DataSource = addPerson;
+            rpAddPersonInfo.DataBind();
+            lblMessage.Text = "对不起.没有找到任何数据!";
+            this.AspNetPager1.Visible = false;
+        }
+        else
+        {
+            if (addPerson.Count == 0)
+            {
+                rpAddPersonInfo.DataSource = addPerson;
+                rpAddPersonInfo.DataBind();
+                lblMessage.Text = "对不起.没有找到任何数据!";
+                this.AspNetPager1.Visible = false;
+            }
+            if (addPerson.Count > 0)
+            {
+
+                this.AspNetPager1.DataBind();
+
+                //可见设置
+                this.AspNetPager1.Visible = true;
+
+                PagedDataSource pg = new PagedDataSource();
+                pg.DataSource = addPerson;
+                pg.AllowPaging = true;
+                pg.PageSize = this.AspNetPager1.PageSize;
+                pg.CurrentPageIndex = this.AspNetPager1.CurrentPageIndex - 1;
+
+                this.AspNetPager1.RecordCount = addPerson.Count;
+                this.AspNetPager1.PageSize = 3;
+
+
+                this.rpAddPersonInfo.DataSource = pg;
+                this.rpAddPersonInfo.DataBind();
+                lblMessage.Text = "";
+
+            }
+        }
+    }
+    /// <summary>
+    /// 绑定性别
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    protected void rpAddPersonInfo_ItemDataBound(object sender, RepeaterItemEventArgs e)
+    {
+        Label lblSex = (Label)e.Item.FindControl("lblSex");
+        HiddenField hfSex = (HiddenField)e.Item.FindControl("hfSex");
+        int sex = int.Parse(hfSex.Value);
+        AddPersonInfo addPerson = AddPersonInfoManager.GetAddPersonInfoById(sex);
+        lblSex.Text = GetSex(addPerson.Sex);
+
+    }
+    /// <summary>
+    /// 性别
+    /// </summary>
+    /// <param name="i"></param>
+    /// <returns></returns>
+    private string GetSex(int i)
+    {
+        switch (i)
+        {
+            case 1:
+                return "女";
+            case 2:
+                return "不限";
+            case 0:
+                return "男";
+            default:
+                return "错误";
+        }
+    }
+    #endregion
+
+    /// <summary>
+    /// 下面是招聘。分页
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    protected void AspNetPager1_PageChanged(object sender, EventArgs e)
+    {
+        IList<AddPersonInfo> addPerson = AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginPjyp.Mo_Admin.Id);
+        NewMethod(addPerson);
+    }
+}

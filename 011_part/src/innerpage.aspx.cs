@@ -1,0 +1,265 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+public partial class fittings_fittingMember_innerpage : System.Web.UI.Page
+{
+    /// <summary>
+    /// Holds the dealer for the product page. It is kept in ViewState across postbacks.
+    /// </summary>
+    public Model.PjypsUserInfo LoginPjyp
+    {
+        get
+        {
+            if (ViewState["LoginPjyp"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Model.PjypsUserInfo)ViewState["LoginPjyp"];
+            }
+        }
+        set
+        {
+            ViewState["LoginPjyp"] = value;
+        }
+    }
+
+    /// <summary>
+    /// 截取字符串
+    /// </summary>
+    /// <param name="str"></param>
+    /// <param name="length"></param>
+    /// <returns></returns>
+    public string SubStr(string str, int length)
+    {
+        // Shortens text for display. For example, SubStr("abcdef", 4) gives "abcd...". A null str
+        // throws.
+        string strResult = str;
+        if (str.Length > length)
+        {
+            return strResult.Substring(0, length) + "...";
+        }
+        else
+        {
+            return strResult;
+        }
+    }
+    /// <summary>
+    /// Holds the product being shown, kept in ViewState for the markup to bind against.
+    /// </summary>
+    public Model.ProductInfo product
+    {
+        get
+        {
+            if (ViewState["product"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Model.ProductInfo)ViewState["product"];
+            }
+        }
+        set
+        {
+            ViewState["product"] = value;
+        }
+    }
+
+    /// <summary>
+    /// Holds the single product image displayed on this page.
+    /// </summary>
+    public Model.Product_Img productImg
+    {
+        get
+        {
+            if (ViewState["productImg"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Model.Product_Img)ViewState["productImg"];
+            }
+        }
+        set
+        {
+            ViewState["productImg"] = value;
+        }
+    }
+    /// <summary>
+    /// Both id (the dealer) and proId (the product) come from the query string. Only id is checked
+    /// before it is used.
+    /// </summary>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!this.IsPostBack)
+        {
+            if (Request.QueryString["id"] == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
+            // A non-numeric id throws. An unknown id leaves LoginPjyp null for the lines that
+            // follow.
+            int pjypId = int.Parse(Request.QueryString["id"].ToString());
+            LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId);
+            this.lblBranchName.Text = LoginPjyp.BranchName;
+            this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
+            getNotice();
+            getNews();
+            getSales();
+            // int.Parse throws when proId is absent or not a number.
+            int id = int.Parse(Request.QueryString["proId"]);
+            product = BLL.ProductInfoManager.GetProductInfoById(id);
+            // Only the first image of the product is kept. A product with no images throws here.
+            productImg = BLL.Product_ImgManager.GetProduct_ImgByProductInfo(product.Id)[0];
+        }
+    }
+
+    /// <summary>
+    /// 按照编号降序排序
+    /// </summary>
+    /// <returns></returns>
+    private IList<Model.Pjyps_NoticeInfo> getNoticeByNew()
+    {
+        // In-place bubble sort by Id, largest first.
+        IList<Model.Pjyps_NoticeInfo> modelList = BLL.Pjyps_NoticeInfoManager.GetPjyps_NoticeInfoByPjypsUserInfo(LoginPjyp.Id);
+        for (int i = 0; i < modelList.Count - 1; i++)
+        {
+            for (int j = 0; j < modelList.Count - i - 1; j++)
+            {
+                Model.Pjyps_NoticeInfo model = null;
+                if (modelList[j].Id < modelList[j + 1].Id)
+                {
+                    model = modelList[j + 1];
+                    modelList[j + 1] = modelList[j];
+                    modelList[j] = model;
+                }
+            }
+        }
+        return modelList;
+    }
+
+    /// <summary>
+    /// 获取公告信息
+    /// </summary>
+    private void getNotice()
+    {
+        //按照编号进行排序
+        IList<Model.Pjyps_NoticeInfo> modelList = this.getNoticeByNew();
+
+        // With no notices, the label keeps its markup text.
+        if (modelList.Count > 0)
+        {
+            Model.Pjyps_NoticeInfo model = null;
+            for (int i = 0; i <= 1 && i < modelList.Count; i++)
+            {
+                model = modelList[i];
+            }
+            this.lblNoticName.Text = model.Title;
+        }
+    }
+
+    /// <summary>
+    /// 按照时间降序排序
+    /// </summary>
+    /// <returns></returns>
+    private IList<Model.Pjyps_NewsInfo> getNewsByTime()
+    {
+        // In-place bubble sort by ApplyTime, newest first.
+        IList<Model.Pjyps_NewsInfo> modelList = BLL.Pjyps_NewsInfoManager.GetPjyps_NewsInfoByPjypsUserInfo(LoginPjyp.Id);
+        for (int i = 0; i < modelList.Count - 1; i++)
+        {
+            for (int j = 0; j < modelList.Count - i - 1; j++)
+            {
+                Model.Pjyps_NewsInfo model = null;
+                if (modelList[j].ApplyTime < modelList[j + 1].ApplyTime)
+                {
+                    model = modelList[j + 1];
+                    modelList[j + 1] = modelList[j];
+                    modelList[j] = model;
+                }
+            }
+        }
+        return modelList;
+    }
+
+    /// <summary>
+    /// 获取新闻信息
+    /// </summary>
+    private void getNews()
+    {
+        IList<Model.Pjyps_NewsInfo> modelList = this.getNewsByTime();
+        // At most the newest eight news items are bound.
+        if (modelList.Count > 8)//大于8条数据
+        {
+            IList<Model.Pjyps_NewsInfo> model = new List<Model.Pjyps_NewsInfo>();
+            for (int j = 0; j < 8; j++)
+            {
+                model.Add(modelList[j]);
+            }
+            this.rpNews.DataSource = model;
+            this.rpNews.DataBind();
+        }
+        else
+        {
+            this.rpNews.DataSource = modelList;
+            this.rpNews.DataBind();
+        }
+    }
+
+    /// <summary>
+    /// 按照时间降序排序
+    /// </summary>
+    /// <returns></returns>
+    private IList<Model.Pjyps_SalesPromotionInfo> getSalesPromotionByTime()
+    {
+        // Promotions are sorted newest first, the same way as the news.
+        IList<Model.Pjyps_SalesPromotionInfo> modelList = BLL.Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoByPjypsUserInfo(LoginPjyp.Id);
+        for (int i = 0; i < modelList.Count - 1; i++)
+        {
+            for (int j = 0; j < modelList.Count - i - 1; j++)
+            {
+                Model.Pjyps_SalesPromotionInfo model = null;
+                if (modelList[j].ApplyTime < modelList[j + 1].ApplyTime)
+                {
+                    model = modelList[j + 1];
+                    modelList[j + 1] = modelList[j];
+                    modelList[j] = model;
+                }
+            }
+        }
+        return modelList;
+    }
+
+    /// <summary>
+    /// 获取促销信息
+    /// </summary>
+    private void getSales()
+    {
+        IList<Model.Pjyps_SalesPromotionInfo> modelList = this.getSalesPromotionByTime();
+        // At most the newest eight promotions are bound.
+        if (modelList.Count > 8)//大于8条数据
+        {
+            IList<Model.Pjyps_SalesPromotionInfo> model = new List<Model.Pjyps_SalesPromotionInfo>();
+            for (int j = 0; j < 8; j++)
+            {
+                model.Add(modelList[j]);
+            }
+            this.rpPromotions.DataSource = model;
+            this.rpPromotions.DataBind();
+        }
+        else
+        {
+            this.rpPromotions.DataSource = modelList;
+            this.rpPromotions.DataBind();
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using BLL;
+using Model;
+
+public partial class organ_member_Services : System.Web.UI.Page
+{
+    /// <summary>
+    /// 登录的机构
+    /// </summary>
+    public CfjgUserInfo LoginCfjg
+    {
+        get
+        {
+            if (ViewState["LoginCfjg"] == null)
+                return null;
+            return (CfjgUserInfo)ViewState["LoginCfjg"];
+        }
+        set
+        {
+            ViewState["LoginCfjg"] = value;
+        }
+    }
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            if (Request.QueryString["id"] == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
+            int id = int.Parse(Request.QueryString["id"]);
+
+            LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
+            lblBranchName.Text = LoginCfjg.BranchName;
+            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            this.lblren.Text = LoginCfjg.Click.ToString();
+            this.getService();
+        }
+    }
+    /// <summary>
+    /// 获取机构发布积分业务信息
+    /// </summary>
+    private void getService()
+    {
+        IList<Cfjg_ServiceInfo> services = Cfjg_ServiceInfoManager.GetCfjg_ServiceInfoByCfjgUserInfo(LoginCfjg.Id);
+
+        if (services.Count > 20)
+        {
+            IList<Cfjg_ServiceInfo> serviceList = new List<Cfjg_ServiceInfo>();
+
+            for (int i = 0; i < 20; i++)
+            {
+                serviceList.Add(services[i]);
+            }
+
+            this.rpService.DataSource = serviceList;
+            this.rpService.DataBind();
+        }
+        else
+        {
+            this.rpService.DataSource = services;
+            this.rpService.DataBind();
+        }
+    }
+}

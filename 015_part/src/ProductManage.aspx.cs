@@ -1,0 +1,148 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Collections.Generic;
+
+
+public partial class uadmin_fitadmin_ProductManage : System.Web.UI.Page
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (Session["loginSys"] == null)
+        {
+            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.End();
+            return;
+
+        }
+        if (!IsPostBack)
+        {
+            GVBind();
+        }
+    }
+
+    private void GVBind()
+    {
+        IList<Model.ProductInfo> go = BLL.ProductInfoManager.GetProductInfos();
+
+        gvProductInfo.DataSource = go;
+        gvProductInfo.DataBind();
+    }
+
+    protected void lnkDelete_Click(object sender, EventArgs e)
+    {
+        LinkButton lnk = sender as LinkButton;
+
+        int id = int.Parse(lnk.CommandArgument);
+
+        //根据产品id删除产品中包括的图片
+        BLL.Product_ImgManager.DeleteProduct_ImgByProductInfo(id);
+        
+        int intResult = BLL.ProductInfoManager.DeleteProductInfoById(id);
+        if (intResult <= 0)
+        {
+            Response.Write("<script>alert('删除失败！');</script>");
+            return;
+        }
+        Response.Write("<script>alert('删除成功！');</script>");
+        GVBind();
+    }
+    protected void btnByProductName_Click(object sender, EventArgs e)
+    {
+        IList<Model.ProductInfo> productInfos = BLL.ProductInfoManager.GetProductInfos();
+
+        string keyWord = txtProductName.Text.Trim();
+
+        IList<Model.ProductInfo> selectedproductInfos = new List<Model.ProductInfo>();
+
+        foreach (Model.ProductInfo proudctInfo in productInfos)
+        {
+            // Case-sensitive substring match on the name; an empty keyword returns every product.
+            if (proudctInfo.ProductName.IndexOf(keyWord) > -1)
+            {
+                selectedproductInfos.Add(proudctInfo);
+            }
+        }
+
+
+        gvProductInfo.DataSource = selectedproductInfos;
+        gvProductInfo.DataBind();
+    }
+    protected void btnByBranchName_Click(object sender, EventArgs e)
+    {
+        IList<Model.ProductInfo> productInfos = BLL.ProductInfoManager.GetProductInfos();
+
+        string keyWord = txtBranchName.Text.Trim();
+
+        IList<Model.ProductInfo> selectedproductInfos = new List<Model.ProductInfo>();
+
+        foreach (Model.ProductInfo proudctInfo in productInfos)
+        {
+            // Every product needs a non-null Pjyps with a non-null BranchName, or the search
+            // throws.
+            if (proudctInfo.Pjyps.BranchName.IndexOf(keyWord) > -1)
+            {
+                selectedproductInfos.Add(proudctInfo);
+            }
+        }
+
+
+        gvProductInfo.DataSource = selectedproductInfos;
+        gvProductInfo.DataBind();
+    }
+
+
+    protected void gvProductInfo_RowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+        {
+            return;
+        }
+
+        LinkButton lnkDelete = (LinkButton)e.Row.FindControl("lnkDelete");
+
+        lnkDelete.Attributes.Add("onclick", "return confirm('删除后无法恢复，是否确认删除？')");
+
+    }
+
+    //跳转到下一页
+    protected void gvProductInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        gvProductInfo.PageIndex = e.NewPageIndex;
+        GVBind();
+
+    }
+    protected void Button3_Click(object sender, EventArgs e)
+    {
+        gvProductInfo.PageIndex = 0;
+        GVBind();
+    }
+    protected void Button2_Click(object sender, EventArgs e)
+    {
+        if (gvProductInfo.PageIndex != 0)
+        {
+            gvProductInfo.PageIndex = gvProductInfo.PageIndex - 1;
+            GVBind();
+        }
+    }
+    protected void Button1_Click(object sender, EventArgs e)
+    {
+        // PageIndex never equals PageCount, so on the last page this still adds one.
+        if (gvProductInfo.PageIndex != gvProductInfo.PageCount)
+        {
+            gvProductInfo.PageIndex = gvProductInfo.PageIndex + 1;
+        }
+        GVBind();
+    }
+    protected void Button4_Click(object sender, EventArgs e)
+    {
+        // An empty grid gives PageCount 0, making the index -1.
+        gvProductInfo.PageIndex = gvProductInfo.PageCount - 1;
+        GVBind();
+    }
+}

@@ -1,0 +1,259 @@
+<%@ Page Language="C#" AutoEventWireup="True" CodeFile="shequ_blog_index.aspx.cs" Inherits="shequ_blog_index" %>
+
+<!doctype html>
+<html lang="en">
+<head>
+    <link rel="stylesheet" type="text/css" href="../css/blog/default.css" />
+    <link rel="stylesheet" type="text/css" href="../css/blog/article.css" />
+    <link rel="stylesheet" type="text/css" href="../css/blog/Global.css" />
+    <script language="javascript" type="text/javascript" src="../js/WdatePicker.js"></script>
+    <title runat="server" id="myTitle">修达网—覆盖全国13万汽修企业！51万汽修办公人员必用的办公管理系统！</title>
+    <meta name="keywords" content="中华修达网,修达网,修达,xd,修达汽服,修达信息" />
+    <meta name="description" content="修达是全球最大的汽修服务企业！" />
+    <style type="text/css">
+        .style12 {
+            width: 80px;
+            height: 33px;
+        }
+        .style13 {
+            height: 33px;
+            width: 258px;
+        }
+        .style18 {
+            width: 369px;
+        }
+    </style>
+</head>
+<body>
+    <form id="form1" runat="server">
+        <div id="container">
+            <div id="header">
+                <h1>修达个人博客</h1>
+            </div>
+            <div id="hmain" style="width: 1230px; height: 310px; margin-top: 5px; margin-left: 10px;">
+                <table style="height: 282px; width: 859px; float: left;">
+                    <tr>
+                        <td class="style13">昵称：
+                            <asp:Label ID="cheyouname" runat="server" Text="Label"></asp:Label>
+                        </td>
+                        <td rowspan="3" class="style18" style="width: 360px; height: 600px;">
+                            <asp:Image ID="bozhutouxiang" width="350px" height="350px" ImageUrl="" runat="server" /></td>
+                    </tr>
+                    <tr>
+                        <td style="font-style: italic; width: 258px;"
+                            class="style12">描述：<asp:Label ID="jiyu" runat="server" Text="Label"></asp:Label>
+                        </td>
+                    </tr>
+                    <tr>
+                        <td style="width: 258px; height: 25px;">博客被动击量:&nbsp;
+                            <asp:Label ID="liulanClick" runat="server" Text="Label"></asp:Label>
+                        </td>
+                    </tr>
+                    <tr>
+                        <td>
+                            <ul>
+                                <li style="float: left">&nbsp;
+                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101153ab5.jpg" />
+                                    日志分类:&nbsp;<asp:Label ID="cheyouneme1" runat="server" Text="Label"></asp:Label>
+                                &nbsp;特别推荐:</li>
+                                <li>
+                                    <br />
+                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101202d76.jpg" />
+                                    分类日志:<asp:Label ID="count1" runat="server" Text="Label"></asp:Label>篇</li>
+                                <li>
+                                    <br />
+                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101210e31.jpg" />
+                                    车友聊天:<asp:Label ID="count2" runat="server" Text="Label"></asp:Label>篇</li>
+                                <li>
+                                    <br />
+                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101221a16.jpg" />
+                                    装潢美容:<asp:Label ID="count3" runat="server" Text="Label"></asp:Label>篇</li>
+                                <li>
+                                    <br />
+                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101232fa1.jpg" />
+                                    服务咨询<asp:Label ID="count4" runat="server" Text="Label"></asp:Label>篇</li>
+                                <li>
+                                    <br />
+                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101239a40.jpg" />
+                                    随拍随记:<asp:Label ID="count5" runat="server" Text="Label"></asp:Label>篇</li>
+                                <li>
+                                    <br />
+                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101300455.jpg" />
+                                    车友生活:<asp:Label ID="count6" runat="server" Text="Label"></asp:Label>篇</li>
+                            </ul>
+                        </td>
+                    </tr>
+                </table>
+                <!--中间start-->
+                <div id="mdll" style="width: 370px; height: 40px; border: solid 1px #ddd; line-height: 40px; float: left; margin-top: 224px; margin-left: 10px; text-align: center">
+                    <asp:HyperLink runat="server" Text="全部日志" NavigateUrl="~/admin/shequ/shequ_rizhi_alllist.aspx" />&nbsp;&nbsp;
+                <asp:HyperLink runat="server" Text="+发布日志" NavigateUrl="~/admin/shequ/shequ_rizhi_insert.aspx" />
+                </div>
+                <div
+                    style="width: 360px; height: 276px; border: 1px solid #DDD; margin-top: 10px; background-color: #F0F0F0; margin-left: 10px; line-height: 15px; overflow: auto;">
+                    <div style="height: 25px; line-height: 25px;">
+                        <label style="text-align: center; font-weight: bold">
+                            日志近期热门</label>
+                    </div>
+                    <asp:Repeater ID="sqrmrizhi" runat="server">
+                        <ItemTemplate>
+                            <div style="margin-left: 5px;">
+                                <li>
+                                    <a href="shequ_rizhi_artic.aspx?id=<%#DataBinder.Eval(Container.DataItem,"Rizhiadminiinfoid").ToString()%>&Idr=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">
+                                        <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhititle").ToString())%>(浏览量<%#DataBinder.Eval(Container.DataItem,"Rizhiclick").ToString()%>)</a>
+                                </li>
+                            </div>
+                        </ItemTemplate>
+                    </asp:Repeater>
+                </div>
+                <div
+                    style="width: 360px; height: 276px; border: 1px solid #DDD; margin-top: 10px; background-color: #F0F0F0; margin-left: 10px; line-height: 15px; overflow: auto;">
+                    <div style="height: 25px; line-height: 25px;">
+                        <label style="text-align: center; font-weight: bold">
+                            最新日志发表</label>
+                    </div>
+                    <asp:Repeater ID="sqzxrizhi" runat="server">
+                        <ItemTemplate>
+                            <div style="margin-left: 5px">
+                                <li>
+                                    <a href="shequ_rizhi_artic.aspx?id=<%#DataBinder.Eval(Container.DataItem,"Rizhiadminiinfoid").ToString()%>&Idr=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">
+                                        <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhititle").ToString())%>(发表时间：<%#DataBinder.Eval(Container.DataItem,"Rizhicreatetime").ToString()%>)</a>
+                                </li>
+                            </div>
+                        </ItemTemplate>
+                    </asp:Repeater>
+                </div>
+                <!--中间end-->
+            </div>
+            <div
+                style="width: 370px; height: 50px; border: 1px solid #DDD; line-height: 50px; margin-top: 200px; margin-right: 10px; background-color: #F0F0F0; text-align: center; float: right">
+                <asp:HyperLink runat="server" NavigateUrl="shequ_blog_information_editor.aspx" Text="编辑个人资料"></asp:HyperLink>
+            </div>
+            <div
+                style="width: 600px; height: 360px; border: 1px solid #DDD; margin-left: 620px; background-color: #F0F0F0; line-height: 30px; position: absolute; overflow: hidden">
+                <div style="height: 40px; line-height: 40px;">
+                    <label style="text-align: center; font-weight: bold">
+                        最近的几篇日志发表</label>
+                </div>
+                <asp:Repeater ID="rptrightrizhi" runat="server" OnItemDataBound="IDBrightrizhi">
+                    <ItemTemplate>
+                        <div style="margin-left: 5px;">
+                            <li>
+                                <a href="shequ_rizhi_artic.aspx?id=<%#DataBinder.Eval(Container.DataItem,"Rizhiadminiinfoid").ToString()%>&Idr=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">[<asp:Label ID="rizhifenlei" runat="server" Text="Label"></asp:Label>][评论:<asp:Label ID="rizhipinglun" runat="server" Text="Label"></asp:Label>条]
+                                    <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhititle").ToString())%>(阅读量:<%#DataBinder.Eval(Container.DataItem,"Rizhiclick").ToString()%>)</a>
+                            </li>
+                        </div>
+                        <asp:HiddenField ID="rizhiId" runat="server" Value='<%#Eval("Rizhifenlei.Id") %>' />
+                        <asp:HiddenField ID="rizId" runat="server" Value='<%#Eval("Id") %>' />
+                    </ItemTemplate>
+                </asp:Repeater>
+            </div>
+        </div>
+    </form>
+    <script language="javascript">
+        var idTmr;
+        function Huxi() {
+            var iM = document.getElementById('mdll');
+            var iMax = 100;
+            var iMin = 50;
+            if (iM.style.fontSize != '' && iM.style.fontSize != undefined) {
+                if (iM.style.fontSize.toString().toLowerCase().lastIndexOf('px') == -1) {
+                    if (iM.style.fontSize.toString().toLowerCase().lastIndexOf('%') == -1) {
+                        iM.style.fontSize = "80%";
+                    }
+                }
+                else {
+                    iM.style.fontSize = "80%";
+                }
+            }
+            else {
+                iM.style.fontSize = "80%";
+            } if (iM.style.filter != '' && iM.style.filter != undefined) {
+                if (iM.style.filter.toString().toUpperCase().lastIndexOf('ALPHA') == -1) {
+                    iM.style.filter = "alpha(opacity=" + iMax + ")";
+                }
+            }
+            else {
+                iM.style.filter = "alpha(opacity=" + iMax + ")";
+            }
+            idTmr = setInterval(SmallBig, 100); function BigSmall() {
+                var level = iM.children[0].getAttribute('currrate');
+                iM.children[0].filters.Alpha.opacity = level;
+                if (level != undefined)
+                    level -= 4;
+                iM.children[0].setAttribute('currrate', level);
+                iM.style.fontSize = level + 'px';
+                if (level <= iMin) {
+                    clearInterval(idTmr);
+                    idTmr = setInterval(SmallBig, 100);
+                }
+            } function SmallBig() {
+                var level = iM.children[0].getAttribute('currrate');
+                iM.children[0].filters.Alpha.opacity = level;
+                if (level != undefined)
+                    level += 4;
+                iM.children[0].setAttribute('currrate', level);
+                iM.style.fontSize = level + 'px';
+                if (level >= iMax) {
+                    clearInterval(idTmr);
+                    idTmr = setInterval(BigSmall, 100);
+                }
+            }
+        }
+        if (window.attachEvent)
+            window.attachEvent("onload", Huxi);
+        else if (window.addEventListener)
+            window.addEventListener("load", Huxi, false);
+        else
+            document.addEventListener("load", Huxi, false);
+        if (window.attachEvent) {
+            window.attachEvent('onresize', setViewInfo);
+            window.attachEvent('onscroll', setViewInfo);
+            window.attachEvent('onload', setViewInfo);
+        }
+        else if (window.addEventListener) {
+            window.addEventListener('resize', setViewInfo, false);
+            window.addEventListener('scroll', setViewInfo, false);
+            window.addEventListener('load', setViewInfo, false);
+        }
+        else {
+            document.addEventListener('resize', setViewInfo, false);
+            document.addEventListener('scroll', setViewInfo, false);
+            document.addEventListener('load', setViewInfo, false);
+        }
+        function SetTitle(str) {
+            document.title = str;
+        }
+        function LoadURL(str) {
+            window.location = str;
+        }
+        function setViewInfo() {
+            var lDl = document.getElementById("mdll");
+            if (lDl.style.filter != null) {
+                if (lDl.style.filter.toString().toUpperCase().lastIndexOf('ALPHA') != -1) {
+                    iMax = 100;
+                    iMin = 50;
+                }
+            }
+            var documentElement = document.documentElement;
+            var documentScrollTop = document.body.scrollTop;
+            if (document.documentElement.scrollTop != 0) {
+                documentScrollTop = document.documentElement.scrollTop;
+            }
+            var iLeft = documentElement.offsetLeft + 31;
+            var x = documentElement.scrollLeft + documentElement.clientWidth - 80 - iLeft;
+            if (x <= 0) x = 0;
+            lDl.style.left = x + 'px';
+            var y = documentScrollTop - 20;
+            if (y <= 0) y = 20;
+            lDl.style.top = y + 'px';
+        }
+        if (window.attachEvent)
+            window.attachEvent("onload", function () {
+                window.setInterval("setViewInfo()", 1);
+            });
+        else
+            document.getElementById('mdll').style.position = "fixed";
+    </script>
+</body>
+</html>

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+public partial class jiaxiao_jiaxiaomember_skillinner : System.Web.UI.Page
+{
+    public Model.BeltefenUserInfo LoginBeltefen
+    {
+        get
+        {
+            if (ViewState["LoginBeltefen"] == null)
+            {
+                return null;
+            }
+            return (Model.BeltefenUserInfo)ViewState["LoginBeltefen"];
+        }
+        set
+        {
+            ViewState["LoginBeltefen"] = value;
+        }
+    }
+
+    public Model.Beltefen_JsjqInfo BeltefenJsjq
+    {
+        get
+        {
+            if (ViewState["BeltefenJsjq"] == null)
+            {
+                return null;
+            }
+            return (Model.Beltefen_JsjqInfo)ViewState["BeltefenJsjq"];
+        }
+        set
+        {
+            ViewState["BeltefenJsjq"] = value;
+        }
+    }
+    /// <summary>
+    /// 截取长度
+    /// </summary>
+    /// <param name="str"></param>
+    /// <param name="length"></param>
+    /// <returns></returns>
+    public string SubStr(string str, int length)
+    {
+        string newstr = str;
+        //判断str的长度是否大于需要的length
+        if (str.Length > length)
+        {
+            //如果大于则直接截取
+            return newstr.Substring(0, length) + "...";
+        }
+        return newstr;
+    }
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (Request.QueryString["beltefenId"] == null)
+        {
+            Response.Redirect("../index.aspx");
+            return;
+        }
+        int beltefenId = int.Parse(Request.QueryString["beltefenId"]);
+        LoginBeltefen = BLL.BeltefenUserInfoManager.GetBeltefenUserInfoById(beltefenId);
+        lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
+        myTitle.InnerText = "行车网--" + LoginBeltefen.BranchName;
+        getBeltefenNews();
+        int skillId = int.Parse(Request.QueryString["skillId"]);
+        BeltefenJsjq = BLL.Beltefen_JsjqInfoManager.GetBeltefen_JsjqInfoById(skillId);
+        getBeltefenImg();
+    }
+    /// <summary>
+    /// 获得驾校最新动态类表(用于按时间排序)
+    /// </summary>
+    /// <returns> IList</returns>
+    public IList<Model.Beltefen_NewsInfo> getBeltefenNewsByTime()
+    {
+        IList<Model.Beltefen_NewsInfo> listBeltefenNews = BLL.Beltefen_NewsInfoManager.GetBeltefen_NewsInfoByBeltefenUserInfo(LoginBeltefen.Id);
+        // 主要用到的方法是冒泡排序法   O(n*n) 
+        //用两次for循环来遍历集合,按时间从新到旧排序
+        for (int i = 0; i < listBeltefenNews.Count - 1; i++)
+        {
+            for (int j = 0; j < listBeltefenNews.Count - i - 1; j++)
+            {
+                Model.Beltefen_NewsInfo temp = null;
+                if (listBeltefenNews[j].ApplyTime < listBeltefenNews[j + 1].ApplyTime)
+                {
+                    temp = listBeltefenNews[j + 1];
+                    listBeltefenNews[j + 1] = listBeltefenNews[j];
+                    listBeltefenNews[j] = temp;
+
+
+                }
+            }
+        }
+        return listBeltefenNews;
+    }
+    /// <summary>
+    /// 获得最新动态(用于驾校相信主页面显示的只是动态新闻的标题)
+    /// </summary>
+    public void getBeltefenNews()
+    {
+        IList<Model.Beltefen_NewsInfo> list = getBeltefenNewsByTime();
+        if (list.Count > 8)
+        {
+            IList<Model.Beltefen_NewsInfo> listNews = new List<Model.Beltefen_NewsInfo>();
+            for (int i = 0; i < 8; i++)
+            {
+                listNews.Add(list[i]);
+            }
+            rpNews.DataSource = listNews;
+            rpNews.DataBind();
+        }
+        else
+        {
+
+            rpNews.DataSource = list;
+            rpNews.DataBind();
+        }
+    }
+    /// <summary>
+    /// 获得驾校图片
+    /// </summary>
+    public void getBeltefenImg()
+    {
+        IList<Model.Beltefen_Img> list = BLL.Beltefen_ImgManager.GetBeltefen_ImgByBeltefenUserInfo(LoginBeltefen.Id);
+        if (list.Count > 15)
+        {
+            IList<Model.Beltefen_Img> listNews = new List<Model.Beltefen_Img>();
+            for (int i = 0; i < 15; i++)
+            {
+                listNews.Add(list[i]);
+            }
+            rpImgs.DataSource = listNews;
+            rpImgs.DataBind();
+        }
+        else
+        {
+            rpImgs.DataSource = list;
+            rpImgs.DataBind();
+        }
+    }
+}

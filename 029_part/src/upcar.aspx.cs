@@ -1,0 +1,172 @@
+using System;
+using System.Collections;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using BLL;
+using Model;
+using System.Collections.Generic;
+
+public partial class upcar : System.Web.UI.Page
+{
+    private Mo_AdminInfo LoginUser
+    {
+        get
+        {
+            if (this.ViewState["loginUser"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Mo_AdminInfo)(this.ViewState["loginUser"]);
+            }
+        }
+        set { this.ViewState["loginUser"] = value; }
+    }
+
+    private SelrolioUserInfo Loginzlgs
+    {
+        get
+        {
+            if (this.ViewState["Loginzlgs"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (SelrolioUserInfo)(this.ViewState["Loginzlgs"]);
+            }
+        }
+        set { this.ViewState["Loginzlgs"] = value; }
+    }
+
+    private Selrolio_CarInfo cars
+    {
+        get
+        {
+            if (this.ViewState["cars"] == null)
+            {
+                return null;
+            }
+            else
+            {
+                return (Selrolio_CarInfo)(this.ViewState["cars"]);
+            }
+        }
+        set { this.ViewState["cars"] = value; }
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            if (Session["LoginZlinUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../login.aspx');</script>");
+                return;
+            }
+            else
+            {
+                LoginUser = (Mo_AdminInfo)Session["LoginZlinUser"];
+                IList<SelrolioUserInfo> lst = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(LoginUser.Id);
+                if (lst.Count <= 0)
+                {
+                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href('../addcompany.aspx');</script>");
+                    return;
+                }
+                else
+                {
+                    Loginzlgs = lst[0];
+                }
+            }
+
+            if (Request.QueryString["Id"] != null)
+            {
+                cars = Selrolio_CarInfoManager.GetSelrolio_CarInfoById(int.Parse(Request.QueryString["Id"].ToString()));
+
+                ddlChexing.SelectedValue = cars.Car.Id.ToString();
+
+                int id = int.Parse(ddlChexing.SelectedValue);
+
+                Selrolio_chexingInfo chexing = Selrolio_chexingInfoManager.GetSelrolio_chexingInfoById(id);
+
+                Selrolio_pinpaiInfo pinpai = Selrolio_pinpaiInfoManager.GetSelrolio_pinpaiInfoById(chexing.Pinpai.Id);
+
+                ddlPinpai.SelectedValue = pinpai.Id.ToString();
+                txtdaylicheng.Text = cars.DayLicheng.ToString();
+                txtshixian.Text = cars.Daytime.ToString();
+                txtchaoshi.Text = cars.TimeFeiyong.ToString();
+                txtchaolicheng.Text = cars.LichengFeiyong.ToString();
+                txtday.Text = cars.DayPrice.ToString();
+                txtmonth.Text = cars.MonthPrice.ToString();
+
+                if (cars.DriveType == 1)
+                {
+                    zijia.Checked = true;
+                    daijia.Checked = false;
+                }
+                if (cars.DriveType == 2)
+                {
+                    zijia.Checked = false;
+                    daijia.Checked = true;
+                }
+                if (cars.DriveType == 3)
+                {
+                    zijia.Checked = true;
+                    daijia.Checked = true;
+                }
+            }
+            else
+            {
+                Response.Redirect("carguanli.aspx");
+            }
+        }
+    }
+    protected void btnSub_Click(object sender, EventArgs e)
+    {
+        if (zijia.Checked == false && daijia.Checked == false)
+        {
+            Response.Write("<script>alert('请选择驾驶类型!');window.location.href('carfabu.aspx');</script>");
+        }
+        else
+        {
+            cars.Car = Selrolio_chexingInfoManager.GetSelrolio_chexingInfoById(int.Parse(ddlChexing.SelectedValue));
+            cars.DayLicheng = int.Parse(txtdaylicheng.Text);
+            cars.Daytime = int.Parse(txtshixian.Text);
+            cars.TimeFeiyong = int.Parse(txtchaoshi.Text);
+            cars.LichengFeiyong = int.Parse(txtchaolicheng.Text);
+            cars.DayPrice = int.Parse(txtday.Text);
+            cars.MonthPrice = int.Parse(txtmonth.Text);
+            cars.Selrolio = Loginzlgs;
+
+            if (zijia.Checked == true && daijia.Checked == false)
+            {
+                cars.DriveType = int.Parse("1");
+            }
+            if (daijia.Checked == true && zijia.Checked == false)
+            {
+                cars.DriveType = int.Parse("2");
+            }
+            if (zijia.Checked == true && daijia.Checked == true)
+            {
+                cars.DriveType = int.Parse("3");
+            }
+            //修改
+            int result = Selrolio_CarInfoManager.UpdateSelrolio_CarInfo(cars);
+
+            //修改成功；返回值>0
+            if (result > 0)
+            {
+                Response.Write("<script>alert('修改成功！');window.location.href('carguanli.aspx');</script>");
+            }
+            else//失败
+            {
+                Response.Write("<script>alert('编辑失败！');</script>");
+            }
+        }
+    }
+}

@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Web.UI.WebControls;
+
+public class carcs_csmember_message : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState {
+
+    protected System.Web.UI.HtmlControls.HtmlGenericControl myTitle;
+    
+    protected global::System.Web.UI.WebControls.Label lblTopBranchName;
+    
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+    
+    protected global::System.Web.UI.WebControls.Repeater rpPromotions;
+    
+    protected global::System.Web.UI.WebControls.Repeater rpConsult;
+    
+    protected global::Wuqi.Webdiyer.AspNetPager AspNetPager1;
+    
+    protected global::System.Web.UI.WebControls.Label lblMessage;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtTitle;
+    
+    protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator3;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtContent;
+    
+    protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator4;
+    
+    protected global::System.Web.UI.WebControls.Label lblMessageReturn;
+    
+    protected global::System.Web.UI.WebControls.Button btnGuest;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+    protected global::System.Web.Profile.DefaultProfile Profile
+    {
+        get {
+            return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
+        }
+    }
+    
+    protected global::System.Web.HttpApplication ApplicationInstance
+    {
+        get {
+            return this.Context.ApplicationInstance;
+        }
+    }
+    
+    public Model.ZalvetroUserInfo LoginZalvetro
+    {
+        get {
+            if ((this.ViewState["LoginZalvetro"] == null)) {
+                return null;
+            }
+            return ((Model.ZalvetroUserInfo)(this.ViewState["LoginZalvetro"]));
+        }
+        set {
+            this.ViewState["LoginZalvetro"] = value;
+        }
+    }
+
+	
+	/// <summary>
+	/// 截取字符串
+	/// </summary>
+	/// <param name="str">要截取的字符串</param>
+	/// <param name="length">截取的长度</param>
+	/// <returns>截取后的字符串</returns>
+	public string SubStr(string str, int length)
+	{
+		string result = str;
+		if (str.Length > length)
+		{
+			return result.Substring(0, length) + "...";
+		}
+		return result;
+	}
+    
+        /// <summary>
+        /// 页面加载启动
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                if (Request.QueryString["zalvetroId"] == null)
+                {
+                    Response.Redirect("../index.aspx");
+                    return;
+                }
+                else
+                {
+                    int zalvetroId = int.Parse(Request.QueryString["zalvetroId"].ToString());
+                    LoginZalvetro = BLL.ZalvetroUserInfoManager.GetZalvetroUserInfoById(zalvetroId);
+                    myTitle.InnerText = "行车网--" + LoginZalvetro.BranchName;
+                    //加载留言
+                    NewMethod(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
+                    //加载热点新闻
+                    BindZalvetro_News();
+                    //加载促销活动
+                    BindZalvetro_Promotions();
+                }
+                lblTopBranchName.Text = LoginZalvetro.BranchName;
+            }
+            lblMessageReturn.Text = "";
+            lblTopBranchName.Text = LoginZalvetro.BranchName;
+        }
+        /// <summary>
+        /// 用户留言咨询
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void btnGuest_Click(object sender, EventArgs e)
+        {
+            Model.Zalvetro_MessageInfo m = new Model.Zalvetro_MessageInfo();
+            m.Title = this.txtTitle.Text;
+            m.Content = this.txtContent.Text;
+            m.MessageTime = System.DateTime.Now.Date;
+            m.Zalvetro = LoginZalvetro;
+            Model.Zalvetro_MessageInfo returnMessage = BLL.Zalvetro_MessageInfoManager.AddZalvetro_MessageInfo(m);
+            if (returnMessage != null)
+            {
+                lblMessageReturn.Text = "添加成功！";
+                txtTitle.Text = "";
+                txtContent.Text = "";
+                NewMethod(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
+            }
+            else
+            {
+                lblMessageReturn.Text = "添加失败！";
+            }
+        }
+        #region 提取出来的方法
+        private void NewMethod(IList<Model.Zalvetro_MessageInfo> messages)
+        {
+            if (messages == null)
+            {
+                rpConsult.DataSource = messages;
+                rpConsult.DataBind();
+                lblMessage.Text = "此机构暂无预约信息!";
+                AspNetPager1.Visible = false;
+            }
+            else
+            {
+                if (messages.Count == 0)
+                {
+                    rpConsult.DataSource = messages;
+                    rpConsult.DataBind();
+                    lblMessage.Text = "此机构暂无预约信息!";
+                    AspNetPager1.Visible = false;
+                }
+                else if (messages.Count > 0)
+                {
+                    AspNetPager1.DataBind();
+                    AspNetPager1.Visible = true;
+                    PagedDataSource pds = new PagedDataSource();
+                    pds.DataSource = messages;
+                    pds.AllowPaging = true;
+                    pds.PageSize = AspNetPager1.PageSize;
+                    pds.CurrentPageIndex = AspNetPager1.CurrentPageIndex - 1;
+                    AspNetPager1.RecordCount = messages.Count;
+                    AspNetPager1.PageSize = 10;
+                    rpConsult.DataSource = pds;
+                    rpConsult.DataBind();
+                    lblMessage.Text = "";
+                }
+            }
+        }
+        #endregion
+        /// <summary>
+        /// 设置分页
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void AspNetPager1_PageChanged1(object sender, EventArgs e)
+        {
+            NewMethod(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
+        }
+        /// <summary>
+        /// 加载热点新闻，显示右侧新闻列表中显示的5条新闻
+        /// </summary>
+        private void BindZalvetro_News()
+        {
+
+            IList<Model.Zalvetro_NewsInfo> newsList = BLL.Zalvetro_NewsInfoManager.GetZalvetro_NewsInfoByZalvetroUserInfo(LoginZalvetro.Id);
+            if (newsList.Count > 5)
+            {
+                IList<Model.Zalvetro_NewsInfo> newsInfo = new List<Model.Zalvetro_NewsInfo>();
+                for (int i = 0; i < 5; i++)
+                {
+                    newsInfo.Add(newsList[i]);
+                }
+                rpNews.DataSource = newsInfo;
+                rpNews.DataBind();
+            }
+            else
+            {
+                rpNews.DataSource = newsList;
+                rpNews.DataBind();
+            }
+        }
+        /// <summary>
+        /// 加载促销活动
+        /// </summary>
+        private void BindZalvetro_Promotions()
+        {
+
+            IList<Model.Zalvetro_SalesPromotionInfo> pList = BLL.Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoByZalvetroUserInfo(LoginZalvetro.Id);
+            if (pList.Count > 5)
+            {
+                IList<Model.Zalvetro_SalesPromotionInfo> promotionsInfo = new List<Model.Zalvetro_SalesPromotionInfo>();
+                for (int i = 0; i < 5; i++)
+                {
+                    promotionsInfo.Add(pList[i]);
+                }
+                rpPromotions.DataSource = promotionsInfo;
+                rpPromotions.DataBind();
+            }
+            else
+            {
+                rpPromotions.DataSource = pList;
+                rpPromotions.DataBind();
+            }
+        }
+}

@@ -1,0 +1,2 @@
+public partial class madmin_carcs_admin_admin {
+}

@@ -1,0 +1,6 @@
+namespace Torrolin.Editor {
+    
+    
+    public partial class EventHandling {
+    }
+}

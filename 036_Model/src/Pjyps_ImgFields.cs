@@ -1,0 +1,19 @@
+using System;
+
+namespace Model
+{
+	/// <summary>
+	/// 所有字段名的枚举。
+	/// </summary>
+	[Serializable]
+	public enum Pjyps_ImgFields
+	{
+		/// <summary>
+		/// Pjyps is 1 and Intro is 3 by declaration order.
+		/// </summary>
+		Id,
+		Pjyps,
+		ImgUrl,
+		Intro
+	}
+}
