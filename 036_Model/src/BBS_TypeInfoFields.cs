@@ -1,0 +1,14 @@
+using System;
+
+namespace Model
+{
+	/// <summary>
+	/// 所有字段名的枚举。
+	/// </summary>
+	[Serializable]
+	public enum BBS_TypeInfoFields
+	{
+		Id,
+		TypeName
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Model
+{
+	/// <summary>
+	/// 所有字段名的枚举。
+	/// </summary>
+	[Serializable]
+	public enum BigTypeInfoFields
+	{
+		Id,
+		Type,
+		BigTypeName
+	}
+}

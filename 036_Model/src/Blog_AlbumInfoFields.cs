@@ -1,0 +1,16 @@
+using System;
+
+namespace Model
+{
+	/// <summary>
+	/// 所有字段名的枚举。
+	/// </summary>
+	[Serializable]
+	public enum Blog_AlbumInfoFields
+	{
+		Id,
+		AlbumName,
+		AlbumType,
+		Mo_Admin
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+namespace Model
+{
+	/// <summary>
+	/// Bxgs_Information:实体类
+	/// </summary>
+	[Serializable]
+	public class Bxgs_Information
+	{
+		public Bxgs_Information()
+		{}
+		#region Model
+		private int _id;
+		private string _title;
+		private string _content;
+		private string _replyTime;
+		public int Id
+		{
+			set{ _id=value;}
+			get{return _id;}
+		}
+		public string Title
+		{
+			set{ _title=value;}
+			get{return _title;}
+		}
+		public string Content
+		{
+			set{ _content=value;}
+			get{return _content;}
+		}
+		public string ReplyTime
+		{
+			set{ _replyTime=value;}
+			get{return _replyTime;}
+		}
+		#endregion Model
+
+	}
+}

@@ -1,0 +1,124 @@
+using System;
+namespace Model
+{
+	/// <summary>
+	/// PjypsUserInfo:实体类
+	/// </summary>
+	[Serializable]
+	public class PjypsUserInfo
+	{
+		public PjypsUserInfo()
+		{}
+		#region Model
+		private int _id;
+		private string _branchName;
+		private ProvinceInfo _province;
+		private CityInfo _city;
+		private string _address;
+		private string _linkMen;
+		private string _url;
+		private string _faxNum;
+		private string _tel;
+		private string _mobile;
+		private int _postNum;
+		private string _introduce;
+		private Mo_AdminInfo _mo_Admin;
+		private string _logo;
+		private bool _isAuditing;
+		private DateTime _registTime;
+		private int _click;
+		private bool _isFaithUser;
+		public int Id
+		{
+			set{ _id=value;}
+			get{return _id;}
+		}
+		public string BranchName
+		{
+			set{ _branchName=value;}
+			get{return _branchName;}
+		}
+		public ProvinceInfo Province
+		{
+			set{ _province=value;}
+			get{return _province;}
+		}
+		public CityInfo City
+		{
+			set{ _city=value;}
+			get{return _city;}
+		}
+		public string Address
+		{
+			set{ _address=value;}
+			get{return _address;}
+		}
+		public string LinkMen
+		{
+			set{ _linkMen=value;}
+			get{return _linkMen;}
+		}
+		public string Url
+		{
+			set{ _url=value;}
+			get{return _url;}
+		}
+		public string FaxNum
+		{
+			set{ _faxNum=value;}
+			get{return _faxNum;}
+		}
+		public string Tel
+		{
+			set{ _tel=value;}
+			get{return _tel;}
+		}
+		public string Mobile
+		{
+			set{ _mobile=value;}
+			get{return _mobile;}
+		}
+		public int PostNum
+		{
+			set{ _postNum=value;}
+			get{return _postNum;}
+		}
+		public string Introduce
+		{
+			set{ _introduce=value;}
+			get{return _introduce;}
+		}
+		public Mo_AdminInfo Mo_Admin
+		{
+			set{ _mo_Admin=value;}
+			get{return _mo_Admin;}
+		}
+		public string Logo
+		{
+			set{ _logo=value;}
+			get{return _logo;}
+		}
+		public bool IsAuditing
+		{
+			set{ _isAuditing=value;}
+			get{return _isAuditing;}
+		}
+		public DateTime RegistTime
+		{
+			set{ _registTime=value;}
+			get{return _registTime;}
+		}
+		public int Click
+		{
+			set{ _click=value;}
+			get{return _click;}
+		}
+		public bool IsFaithUser
+		{
+			set{ _isFaithUser=value;}
+			get{return _isFaithUser;}
+		}
+		#endregion Model
+
+	}
+}

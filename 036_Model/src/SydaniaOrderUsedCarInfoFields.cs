@@ -1,0 +1,17 @@
+using System;
+
+namespace Model
+{
+	/// <summary>
+	/// 所有字段名的枚举。
+	/// </summary>
+	[Serializable]
+	public enum SydaniaOrderUsedCarInfoFields
+	{
+		Id,
+		UsedCar,
+		Sydania,
+		IsLook,
+		Transact
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+namespace Model
+{
+	/// <summary>
+	/// Sydania_OrderPjypUserInfo:实体类
+	/// </summary>
+	[Serializable]
+	public class Sydania_OrderPjypUserInfo
+	{
+		public Sydania_OrderPjypUserInfo()
+		{}
+		#region Model
+		private int _id;
+		private string _name;
+		private string _linkTel;
+		private string _address;
+		private string _remark;
+		private PjypsUserInfo _pjyp;
+		private TransactInfo _transact;
+		private DateTime _registTime;
+		private ProductInfo _product;
+		public int Id
+		{
+			set{ _id=value;}
+			get{return _id;}
+		}
+		public string Name
+		{
+			set{ _name=value;}
+			get{return _name;}
+		}
+		public string LinkTel
+		{
+			set{ _linkTel=value;}
+			get{return _linkTel;}
+		}
+		public string Address
+		{
+			set{ _address=value;}
+			get{return _address;}
+		}
+		public string Remark
+		{
+			set{ _remark=value;}
+			get{return _remark;}
+		}
+		public PjypsUserInfo Pjyp
+		{
+			set{ _pjyp=value;}
+			get{return _pjyp;}
+		}
+		public TransactInfo Transact
+		{
+			set{ _transact=value;}
+			get{return _transact;}
+		}
+		public DateTime RegistTime
+		{
+			set{ _registTime=value;}
+			get{return _registTime;}
+		}
+		public ProductInfo Product
+		{
+			set{ _product=value;}
+			get{return _product;}
+		}
+		#endregion Model
+
+	}
+}
