@@ -115,7 +115,7 @@ namespace ASP
             }
             else
             {
-                Response.Write("<script>alert('注册成功!请牢记您的用户名!');window.location.href('memberlogin.aspx');</script>");
+                Response.Write("<script>alert('注册成功!请牢记您的用户名!');window.location.href='memberlogin.aspx';</script>");
             }
         }
     }

@@ -98,18 +98,18 @@ namespace ASP
                         || ((this.txtPassword.Text.Trim() == "") 
                         || (this.txtRepass.Text.Trim() == ""))))))
             {
-                Response.Write("<script>alert('您所填写的注册信息是为了方便登陆，请您务必认真填写！不可空缺！');window.location.href('port.aspx');</script>");
+                Response.Write("<script>alert('您所填写的注册信息是为了方便登陆，请您务必认真填写！不可空缺！');window.location.href='port.aspx';</script>");
                 return;
             }
             if (((this.txtPassword.Text.Length < 6) 
                         || (this.txtPassword.Text.Length > 14)))
             {
-                Response.Write("<script>alert('输入的密码必须在6到14位之间，包括6位和14位的英文数字组合');window.location.href('port.aspx');</script>");
+                Response.Write("<script>alert('输入的密码必须在6到14位之间，包括6位和14位的英文数字组合');window.location.href='port.aspx';</script>");
                 return;
             }
             if ((this.txtRepass.Text != this.txtPassword.Text))
             {
-                Response.Write("<script>alert('两次输入的密码不一致!请重新输入');window.location.href('port.aspx');</script>");
+                Response.Write("<script>alert('两次输入的密码不一致!请重新输入');window.location.href='port.aspx';</script>");
                 this.txtPassword.Text = "";
                 this.txtPassword.Focus();
                 this.txtRepass.Text = "";
@@ -120,7 +120,7 @@ namespace ASP
             {
                 if ((this.txtLoginName.Text == info.LoginName))
                 {
-                    Response.Write("<script>alert('已存在的用户名!');window.location.href('port.aspx');</script>");
+                    Response.Write("<script>alert('已存在的用户名!');window.location.href='port.aspx';</script>");
                     return;
                 }
             }
@@ -131,19 +131,19 @@ namespace ASP
             int typeId = int.Parse(this.ddlType.SelectedValue);
             if (!IsRegistType(typeId))
             {
-                Response.Write("<script>alert('注册失败');window.location.href('port.aspx');</script>");
+                Response.Write("<script>alert('注册失败');window.location.href='port.aspx';</script>");
                 return;
             }
             admin.MoType = BLL.Mo_TypeInfoManager.GetMo_TypeInfoById(typeId);
             object obj = BLL.Mo_AdminInfoManager.AddMo_AdminInfo(admin);
             if ((obj == null))
             {
-                Response.Write("<script>alert('注册失败');window.location.href('port.aspx');</script>");
+                Response.Write("<script>alert('注册失败');window.location.href='port.aspx';</script>");
                 return;
             }
             else
             {
-                Response.Write("<script>alert('注册成功!请牢记您的用户名!');window.location.href('reg.aspx');</script>");
+                Response.Write("<script>alert('注册成功!请牢记您的用户名!');window.location.href='reg.aspx';</script>");
             }
         }
         

@@ -131,13 +131,15 @@ namespace ASP
             switch (returnstr)
             {
                 case 1:
-                    return "madmin/fuwu_admin/admin.aspx";
+                    return "madmin/organ_admin/admin.aspx";
                 case 3:
-                    return "madmin/auto_admin/admin.aspx";
+                    return "madmin/carcs_admin/admin.aspx";
+                case 4:
+                    return "madmin/fittings_admin/admin.aspx";
                 case 7:
-                    return "madmin/hotel_admin/admin.aspx";
+                    return "madmin/jiaxiao_admin/admin.aspx";
                 case 8:
-                    return "madmin/zulin_admin/admin.aspx";
+                    return "madmin/zlin_admin/admin.aspx";
                 default:
                     return null;
             }
@@ -152,6 +154,8 @@ namespace ASP
                     return "LoginCfjgUser";
                 case 3:
                     return "LoginZalvetroUser";
+                case 4:
+                    return "LoginPjypsUser";
                 case 7:
                     return "LoginBeltefenUser";
                 case 8:

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace Tests
+{
+    /// <summary>
+    /// Loads and posts Web Forms pages of the running site as a browser does: keeps the cookies (the
+    /// session), posts back every field of the form (view state, event validation, lists) and names the
+    /// clicked image button by name.x / name.y. Redirects are not followed, so a test sees where they go.
+    /// The site's address comes from SITE_URL (default http://127.0.0.1:8080/).
+    /// </summary>
+    public class WebFormsClient
+    {
+        public static readonly Uri Site = new Uri(Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080/");
+
+        private readonly CookieContainer cookies = new CookieContainer();
+
+        public WebPage Get(string path) => Send("GET", new Uri(Site, path), null, null);
+
+        /// <summary>Posts the page's form with the given values, as a click on the image button.</summary>
+        public WebPage Click(WebPage page, string imageButton, IDictionary<string, string> values)
+        {
+            var fields = new Dictionary<string, string>(page.Fields);
+            foreach (var pair in values) fields[pair.Key] = pair.Value;
+            fields[imageButton + ".x"] = "10";
+            fields[imageButton + ".y"] = "10";
+            string body = string.Join("&", fields.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value ?? "")));
+            return Send("POST", new Uri(page.Url, page.Action), "application/x-www-form-urlencoded", Encoding.UTF8.GetBytes(body));
+        }
+
+        /// <summary>Posts one file as multipart/form-data under the given field name.</summary>
+        public WebPage Upload(string path, string field, string fileName, byte[] content)
+        {
+            string boundary = "----" + Guid.NewGuid().ToString("N");
+            var data = new MemoryStream();
+            byte[] head = Encoding.UTF8.GetBytes("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field
+                + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            byte[] tail = Encoding.UTF8.GetBytes("\r\n--" + boundary + "--\r\n");
+            data.Write(head, 0, head.Length);
+            data.Write(content, 0, content.Length);
+            data.Write(tail, 0, tail.Length);
+            return Send("POST", new Uri(Site, path), "multipart/form-data; boundary=" + boundary, data.ToArray());
+        }
+
+        private WebPage Send(string method, Uri url, string contentType, byte[] body)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = method;
+            request.CookieContainer = cookies;
+            request.AllowAutoRedirect = false;
+            request.UserAgent = "Mozilla/5.0 (X11; Linux x86_64) Chrome/120.0";
+            if (body != null)
+            {
+                request.ContentType = contentType;
+                using (var stream = request.GetRequestStream()) stream.Write(body, 0, body.Length);
+            }
+            HttpWebResponse response;
+            try { response = (HttpWebResponse)request.GetResponse(); }
+            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+            using (response)
+            using (var stream = response.GetResponseStream())
+            {
+                var bytes = new MemoryStream();
+                stream.CopyTo(bytes);
+                string location = response.Headers["Location"];
+                return new WebPage(url, (int)response.StatusCode, location == null ? null : new Uri(url, location), bytes.ToArray());
+            }
+        }
+    }
+
+    /// <summary>A page as the site answered it, with its form's fields read from the markup.</summary>
+    public class WebPage
+    {
+        public Uri Url { get; }
+        public int Status { get; }
+        public Uri Location { get; }
+        public byte[] Bytes { get; }
+        public string Body { get; }
+        public string Action { get; }
+        public Dictionary<string, string> Fields { get; } = new Dictionary<string, string>();
+
+        public WebPage(Uri url, int status, Uri location, byte[] bytes)
+        {
+            Url = url; Status = status; Location = location; Bytes = bytes;
+            Body = Encoding.UTF8.GetString(bytes);
+            Action = WebUtility.HtmlDecode(Regex.Match(Body, "<form[^>]*\\baction=\"([^\"]*)\"").Groups[1].Value);
+            foreach (Match input in Regex.Matches(Body, "<input\\b[^>]*>"))
+            {
+                string type = Attribute(input.Value, "type") ?? "text", name = Attribute(input.Value, "name");
+                if (name == null || type == "image" || type == "submit" || type == "button" || type == "file") continue;
+                if ((type == "checkbox" || type == "radio") && !input.Value.Contains("checked")) continue;
+                Fields[name] = Attribute(input.Value, "value") ?? "";
+            }
+            foreach (Match select in Regex.Matches(Body, "<select\\b[^>]*>.*?</select>", RegexOptions.Singleline))
+            {
+                var options = OptionsOf(select.Value);
+                string selected = Regex.Matches(select.Value, "<option\\b[^>]*>").Cast<Match>()
+                    .Where(o => o.Value.Contains("selected")).Select(o => Attribute(o.Value, "value")).FirstOrDefault();
+                Fields[Attribute(select.Value, "name")] = selected ?? options.Select(o => o.Key).FirstOrDefault() ?? "";
+            }
+        }
+
+        /// <summary>The value and text of each option of the named list.</summary>
+        public List<KeyValuePair<string, string>> Options(string selectName)
+        {
+            var select = Regex.Matches(Body, "<select\\b[^>]*>.*?</select>", RegexOptions.Singleline).Cast<Match>()
+                .First(s => Attribute(s.Value, "name") == selectName);
+            return OptionsOf(select.Value);
+        }
+
+        private static List<KeyValuePair<string, string>> OptionsOf(string select) =>
+            Regex.Matches(select, "<option\\b([^>]*)>(.*?)</option>", RegexOptions.Singleline).Cast<Match>()
+                .Select(o => new KeyValuePair<string, string>(Attribute("<" + o.Groups[1].Value + ">", "value"), WebUtility.HtmlDecode(o.Groups[2].Value.Trim())))
+                .ToList();
+
+        private static string Attribute(string tag, string name)
+        {
+            var m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+        }
+    }
+}
