@@ -72,10 +72,9 @@ namespace SQLServerDAL
 		public int UpdateUserNumInfo(UserNumInfo userNumInfo)
 		{
 			string storedProcName = "UpdateUserNumInfo";
-			// Only @userNum and @isOut are sent here, whereas the other overload also sends @id,
-			// so the two overloads do not give the procedure the same parameters.
 			SqlParameter[] parameters = 
 			{
+				new SqlParameter("@id", userNumInfo.Id),
 				new SqlParameter("@userNum", userNumInfo.UserNum),
 				new SqlParameter("@isOut", userNumInfo.IsOut)   
 
