@@ -372,7 +372,7 @@ CREATE TABLE Bxgs_LoreInfo (
 );
 GO
 CREATE TABLE Bxgs_MessageInfo (
-    id int IDENTITY(1,1) PRIMARY KEY,
+    id int PRIMARY KEY,
     title nvarchar(max) NOT NULL DEFAULT '',
     content nvarchar(max) NOT NULL DEFAULT '',
     messageTime datetime NOT NULL DEFAULT '1900-01-01',
@@ -692,7 +692,7 @@ CREATE TABLE Dbjg_UserInfo (
 );
 GO
 CREATE TABLE Dorlarel_CerificateInfo (
-    id int IDENTITY(1,1) PRIMARY KEY,
+    id int PRIMARY KEY,
     dorlarel int NOT NULL DEFAULT 0,
     dorlarelImg nvarchar(max) NOT NULL DEFAULT '',
     cerificateName nvarchar(max) NOT NULL DEFAULT ''
@@ -706,7 +706,7 @@ CREATE TABLE Dorlarel_CultivateClassInfo (
 );
 GO
 CREATE TABLE Dorlarel_CultivateInfo (
-    id int IDENTITY(1,1) PRIMARY KEY,
+    id int PRIMARY KEY,
     name nvarchar(max) NOT NULL DEFAULT '',
     sex bit NOT NULL DEFAULT 0,
     linkTel nvarchar(max) NOT NULL DEFAULT '',
@@ -2084,7 +2084,7 @@ CREATE TABLE Sys_Hot_ProductInfo (
 );
 GO
 CREATE TABLE Sys_NoticeInfo (
-    id int IDENTITY(1,1) PRIMARY KEY,
+    id int PRIMARY KEY,
     title nvarchar(max) NOT NULL DEFAULT '',
     content nvarchar(max) NOT NULL DEFAULT '',
     sys_admin nvarchar(max) NOT NULL DEFAULT '',
@@ -2286,7 +2286,7 @@ CREATE TABLE Talvanex_SmallTypeInfo (
 );
 GO
 CREATE TABLE Talvanex_TelevisionInfo (
-    id int IDENTITY(1,1) PRIMARY KEY,
+    id int PRIMARY KEY,
     branchName nvarchar(max) NOT NULL DEFAULT '',
     province int NOT NULL DEFAULT 0,
     city int NOT NULL DEFAULT 0,
@@ -7661,9 +7661,8 @@ CREATE PROCEDURE AddBxgs_MessageInfo
     @sydania int
 AS
 BEGIN
-    INSERT INTO Bxgs_MessageInfo (title, content, messageTime, bxgs, sydania)
-        VALUES (@title, @content, @messageTime, @bxgs, @sydania);
-    SELECT SCOPE_IDENTITY();
+    INSERT INTO Bxgs_MessageInfo (id, title, content, messageTime, bxgs, sydania)
+        VALUES (@id, @title, @content, @messageTime, @bxgs, @sydania);
 END
 GO
 CREATE PROCEDURE UpdateBxgs_MessageInfo
@@ -11974,9 +11973,8 @@ CREATE PROCEDURE AddDorlarel_CerificateInfo
     @cerificateName nvarchar(max)
 AS
 BEGIN
-    INSERT INTO Dorlarel_CerificateInfo (dorlarel, dorlarelImg, cerificateName)
-        VALUES (@dorlarel, @dorlarelImg, @cerificateName);
-    SELECT SCOPE_IDENTITY();
+    INSERT INTO Dorlarel_CerificateInfo (id, dorlarel, dorlarelImg, cerificateName)
+        VALUES (@id, @dorlarel, @dorlarelImg, @cerificateName);
 END
 GO
 CREATE PROCEDURE UpdateDorlarel_CerificateInfo
@@ -12201,11 +12199,10 @@ CREATE PROCEDURE AddDorlarel_CultivateInfo
     @cultivateTime datetime
 AS
 BEGIN
-    INSERT INTO Dorlarel_CultivateInfo (name, sex, linkTel, linkMobile, school, companyName, cultivateContent, dorlarel, isCross,
+    INSERT INTO Dorlarel_CultivateInfo (id, name, sex, linkTel, linkMobile, school, companyName, cultivateContent, dorlarel, isCross,
         cultivateTime)
-        VALUES (@name, @sex, @linkTel, @linkMobile, @school, @companyName, @cultivateContent, @dorlarel,
+        VALUES (@id, @name, @sex, @linkTel, @linkMobile, @school, @companyName, @cultivateContent, @dorlarel,
         @isCross, @cultivateTime);
-    SELECT SCOPE_IDENTITY();
 END
 GO
 CREATE PROCEDURE UpdateDorlarel_CultivateInfo
@@ -30713,9 +30710,8 @@ CREATE PROCEDURE AddSys_NoticeInfo
     @releaseTime datetime
 AS
 BEGIN
-    INSERT INTO Sys_NoticeInfo (title, content, sys_admin, releaseTime)
-        VALUES (@title, @content, @sys_admin, @releaseTime);
-    SELECT SCOPE_IDENTITY();
+    INSERT INTO Sys_NoticeInfo (id, title, content, sys_admin, releaseTime)
+        VALUES (@id, @title, @content, @sys_admin, @releaseTime);
 END
 GO
 CREATE PROCEDURE UpdateSys_NoticeInfo
@@ -33427,9 +33423,8 @@ CREATE PROCEDURE AddTalvanex_TelevisionInfo
     @remark nvarchar(max)
 AS
 BEGIN
-    INSERT INTO Talvanex_TelevisionInfo (branchName, province, city, linkMen, linkTel, product, remark)
-        VALUES (@branchName, @province, @city, @linkMen, @linkTel, @product, @remark);
-    SELECT SCOPE_IDENTITY();
+    INSERT INTO Talvanex_TelevisionInfo (id, branchName, province, city, linkMen, linkTel, product, remark)
+        VALUES (@id, @branchName, @province, @city, @linkMen, @linkTel, @product, @remark);
 END
 GO
 CREATE PROCEDURE UpdateTalvanex_TelevisionInfo
