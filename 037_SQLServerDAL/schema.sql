@@ -38782,4 +38782,5 @@ SET IDENTITY_INSERT WebConfigInfo OFF;
 SET IDENTITY_INSERT WebButtomInfo ON;
 INSERT INTO WebButtomInfo (id) VALUES (1);
 SET IDENTITY_INSERT WebButtomInfo OFF;
+INSERT INTO Sys_AdminInfo (loginName, loginPass) VALUES (N'admin', N'admin888');
 GO

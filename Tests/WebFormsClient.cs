@@ -23,15 +23,68 @@ namespace Tests
         public WebPage Get(string path) => Send("GET", new Uri(Site, path), null, null);
 
         /// <summary>Posts the page's form with the given values, as a click on the image button.</summary>
-        public WebPage Click(WebPage page, string imageButton, IDictionary<string, string> values)
+        public WebPage Click(WebPage page, string imageButton, IDictionary<string, string> values) =>
+            Post(page, values, new Dictionary<string, string> { { imageButton + ".x", "10" }, { imageButton + ".y", "10" } });
+
+        /// <summary>Posts the page's form with the given values, as a click on the submit button.</summary>
+        public WebPage Submit(WebPage page, string button, IDictionary<string, string> values = null) =>
+            Post(page, values, new Dictionary<string, string> { { button, page.ButtonValue(button) } });
+
+        /// <summary>Posts the page's form back as __doPostBack(target, argument) does: a link button, a grid's
+        /// command, a list that posts back, the pager.</summary>
+        public WebPage PostBack(WebPage page, string target, string argument = "", IDictionary<string, string> values = null) =>
+            Post(page, values, new Dictionary<string, string> { { "__EVENTTARGET", target }, { "__EVENTARGUMENT", argument } });
+
+        private WebPage Post(WebPage page, IDictionary<string, string> values, IDictionary<string, string> submitted)
         {
             var fields = new Dictionary<string, string>(page.Fields);
-            foreach (var pair in values) fields[pair.Key] = pair.Value;
-            fields[imageButton + ".x"] = "10";
-            fields[imageButton + ".y"] = "10";
+            foreach (var pair in values ?? new Dictionary<string, string>()) fields[pair.Key] = pair.Value;
+            foreach (var pair in submitted) fields[pair.Key] = pair.Value;
             string body = string.Join("&", fields.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value ?? "")));
             return Send("POST", new Uri(page.Url, page.Action), "application/x-www-form-urlencoded", Encoding.UTF8.GetBytes(body));
         }
+
+        /// <summary>Registers a new member of the given type at port.aspx and logs it in at reg.aspx, which
+        /// puts it into its session; returns its login name (password "secret1").</summary>
+        public string LogInAsNewMember(string type)
+        {
+            string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var port = Get("port.aspx");
+            Click(port, "imgbtnRegist", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtEmail", "member@example.com" }, { "txtPassword", "secret1" }, { "txtRepass", "secret1" }, { "ddlType", type },
+            });
+            var login = Click(Get("reg.aspx"), "ImgLogin", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtPassword", "secret1" }, { "ddlMo_type", type },
+            });
+            if (login.Status != 302) throw new InvalidOperationException("login failed: " + login.Body);
+            return name;
+        }
+
+        /// <summary>Registers a new car owner at mport.aspx and logs it in at memberlogin.aspx; returns its
+        /// login name (password "secret12").</summary>
+        public string LogInAsNewOwner()
+        {
+            string name = "o" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Click(Get("mport.aspx"), "imgbtnOk", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtEmail", "owner@example.com" }, { "txtLoginPass", "secret12" }, { "txtRepass", "secret12" },
+            });
+            var login = Click(Get("memberlogin.aspx"), "imgbtnLogin", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtLoginPass", "secret12" },
+            });
+            if (login.Status != 302) throw new InvalidOperationException("login failed: " + login.Body);
+            return name;
+        }
+
+        /// <summary>Logs in as the site's seeded administrator at bradeza/admin_login.aspx.</summary>
+        public WebPage LogInAsAdministrator(string name = "admin", string pass = "admin888") =>
+            Submit(Get("bradeza/admin_login.aspx"), "btnLogin", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtLoginPass", pass },
+            });
 
         /// <summary>Posts one file as multipart/form-data under the given field name.</summary>
         public WebPage Upload(string path, string field, string fileName, byte[] content)
@@ -103,6 +156,25 @@ namespace Tests
                     .Where(o => o.Value.Contains("selected")).Select(o => Attribute(o.Value, "value")).FirstOrDefault();
                 Fields[Attribute(select.Value, "name")] = selected ?? options.Select(o => o.Key).FirstOrDefault() ?? "";
             }
+            foreach (Match area in Regex.Matches(Body, "<textarea\\b([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
+                Fields[Attribute("<" + area.Groups[1].Value + ">", "name")] = WebUtility.HtmlDecode(area.Groups[2].Value);
+        }
+
+        /// <summary>The value of the named submit button.</summary>
+        public string ButtonValue(string name) =>
+            Regex.Matches(Body, "<input\\b[^>]*>").Cast<Match>().Select(m => m.Value)
+                .Where(i => Attribute(i, "name") == name).Select(i => Attribute(i, "value")).FirstOrDefault() ?? "";
+
+        /// <summary>The target of the first __doPostBack link whose target ends with the control's id, within
+        /// the first table row that shows rowText when one is given (a grid's row).</summary>
+        public string PostBackTarget(string controlId, string rowText = null)
+        {
+            string scope = WebUtility.HtmlDecode(Body);
+            if (rowText != null)
+                scope = Regex.Matches(scope, "<tr\\b(?:(?!<tr\\b).)*?</tr>", RegexOptions.Singleline).Cast<Match>()
+                    .Select(m => m.Value).First(r => r.Contains(rowText));
+            return Regex.Matches(scope, "__doPostBack\\('([^']*)'").Cast<Match>().Select(m => m.Groups[1].Value)
+                .First(t => t.EndsWith(controlId));
         }
 
         /// <summary>The value and text of each option of the named list.</summary>

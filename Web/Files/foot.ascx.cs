@@ -1,0 +1,3 @@
+public partial class Files_foot : System.Web.UI.UserControl
+{
+}
