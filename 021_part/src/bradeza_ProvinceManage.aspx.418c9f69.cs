@@ -98,7 +98,7 @@ public class bradeza_ProvinceManage : System.Web.UI.Page
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
             Response.End();
             return;
         }

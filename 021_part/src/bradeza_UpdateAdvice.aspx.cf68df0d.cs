@@ -20,7 +20,7 @@ public class bradeza_UpdateAdvice : System.Web.UI.Page
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
             Response.End();
             return;
         }
@@ -41,6 +41,6 @@ public class bradeza_UpdateAdvice : System.Web.UI.Page
 
     protected void btnGoBack_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('yjjy.aspx');</script>");
+        Response.Write("<script>window.location.href='yjjy.aspx';</script>");
     }
 }

@@ -22,7 +22,7 @@ public class bradeza_lxwm : System.Web.UI.Page
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
             Response.End();
             return;
         }

@@ -28,7 +28,7 @@ public class bradeza_shengmanage : System.Web.UI.Page
     {
         if (Session["loginSys"]==null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
             Response.End();
         }
     }
