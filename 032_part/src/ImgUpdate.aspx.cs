@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using BLL;
 using Model;
 
-public partial class madmin_organ_admin_ImgUpdate : System.Web.UI.Page
+public partial class madmin_carcs_admin_ImgUpdate : System.Web.UI.Page
 {
     private Zalvetro_Img RequestImg
     {
@@ -76,7 +76,7 @@ public partial class madmin_organ_admin_ImgUpdate : System.Web.UI.Page
                 Response.Write("<script>alert('修改失败！');</script>");
                 return;
             }
-            Response.Write("<script>alert('修改成功！');window.location.href('mien.aspx');</script>");
+            Response.Write("<script>alert('修改成功！');window.location.href='mien.aspx';</script>");
             if (flImg.HasFile)
             {
                 string filepath = Server.MapPath("../../userImg/carImg/");

@@ -1,4 +1,4 @@
-public partial class madmin_organ_admin_ImgUpdate {
+public partial class madmin_carcs_admin_ImgUpdate {
     
     /// <summary>
     /// flImg 控件。

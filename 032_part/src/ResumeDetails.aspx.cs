@@ -14,13 +14,13 @@ public partial class madmin_carcs_admin_ResumeDetails : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
                 return;
             }
         }
     }
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('ResumeManage.aspx');</script>");
+        Response.Write("<script>window.location.href='ResumeManage.aspx';</script>");
     }
 }

@@ -30,7 +30,7 @@ public partial class madmin_carcs_admin_ResumeManage : System.Web.UI.Page
     {
         if (Session["LoginZalvetroUser"] == null)
         {
-            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
             return;
         }
         Model.Mo_AdminInfo moAdmin = (Model.Mo_AdminInfo)Session["LoginZalvetroUser"];
@@ -45,7 +45,7 @@ public partial class madmin_carcs_admin_ResumeManage : System.Web.UI.Page
             }
             else
             {
-                Response.Write("<script>alert('您还不是诚信宝会员，还不能享受此功能！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('您还不是诚信宝会员，还不能享受此功能！');window.location.href='right.aspx';</script>");
                 return;
             }
         }

@@ -43,7 +43,7 @@ public class madmin_carcs_admin_UpdateNews : System.Web.UI.Page, System.Web.Sess
 		{
 			if (Session["LoginZalvetroUser"] == null)
 			{
-				Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+				Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
 				return;
 			}
 			if (Request.QueryString["Id"] == null)
@@ -69,7 +69,7 @@ public class madmin_carcs_admin_UpdateNews : System.Web.UI.Page, System.Web.Sess
 		int result = Zalvetro_NewsInfoManager.UpdateZalvetro_NewsInfo(LoginNews);
 		if (result > 0)
 		{
-			Response.Write("<script>alert('修改成功！');window.location.href('newsManager.aspx');</script>");
+			Response.Write("<script>alert('修改成功！');window.location.href='newsManager.aspx';</script>");
 		}
 		else
 		{

@@ -37,7 +37,7 @@ public class madmin_carcs_admin_UpdatePop : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             int i = int.Parse(Request.QueryString["Id"].ToString());
@@ -66,7 +66,7 @@ public class madmin_carcs_admin_UpdatePop : System.Web.UI.Page
         int i = AddPersonInfoManager.UpdateAddPersonInfo(person);
         if (i > 0)
         {
-            Response.Write("<script>alert('您的基本信息修改成功!');window.location.href('popManager.aspx');</script>");
+            Response.Write("<script>alert('您的基本信息修改成功!');window.location.href='popManager.aspx';</script>");
         }
         else
         {

@@ -41,7 +41,7 @@ public class madmin_carcs_admin_Updategg : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["Id"] == null)
@@ -66,7 +66,7 @@ public class madmin_carcs_admin_Updategg : System.Web.UI.Page
         int i = Zalvetro_NoticeInfoManager.UpdateZalvetro_NoticeInfo(LoginNotice);
         if (i > 0)
         {
-            Response.Write("<script>alert('修改成功！');window.location.href('gg.aspx');</script>");
+            Response.Write("<script>alert('修改成功！');window.location.href='gg.aspx';</script>");
         }
         else
         {

@@ -42,7 +42,7 @@ public class madmin_carcs_admin_about : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZalvetroUser"];
@@ -89,7 +89,7 @@ public class madmin_carcs_admin_about : System.Web.UI.Page
             object o = ZalvetroUserInfoManager.AddZalvetroUserInfo(LoginZalvetro);
             if (o != null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
                 Editor1.Text = "";
 
             }
@@ -104,7 +104,7 @@ public class madmin_carcs_admin_about : System.Web.UI.Page
             int i = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(LoginZalvetro);
             if (i > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");
                 Editor1.Text = "";
             }
             else

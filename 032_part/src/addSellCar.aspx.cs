@@ -38,14 +38,14 @@ public partial class madmin_carcs_admin_addSellCar : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时，请登录');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时，请登录');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo mo = (Mo_AdminInfo)Session["LoginZalvetroUser"];
             IList<ZalvetroUserInfo> csccuser = ZalvetroUserInfoManager.GetZalvetroUserInfoByMo_AdminInfo(mo.Id);
             if (csccuser.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             LoginZalvetro = csccuser[0];
@@ -81,7 +81,7 @@ public partial class madmin_carcs_admin_addSellCar : System.Web.UI.Page
             Response.Write("<script>alert('发布失败!');</script>");
             return;
         }
-        Response.Write("<script>alert('发布成功!');window.location.href('SellCarManage.aspx');</script>");
+        Response.Write("<script>alert('发布成功!');window.location.href='SellCarManage.aspx';</script>");
        
     }
     #endregion

@@ -30,7 +30,7 @@ public partial class madmin_carcs_admin_addgg : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
 
@@ -39,7 +39,7 @@ public partial class madmin_carcs_admin_addgg : System.Web.UI.Page
             System.Collections.Generic.IList<Model.ZalvetroUserInfo> csccs = BLL.ZalvetroUserInfoManager.GetZalvetroUserInfoByMo_AdminInfo(moadmin.Id);
             if (csccs.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('relation.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='relation.aspx';</script>");
                 return;
             }
             LoginZalvetro = csccs[0];
@@ -63,7 +63,7 @@ public partial class madmin_carcs_admin_addgg : System.Web.UI.Page
             Model.Zalvetro_NoticeInfo ne = BLL.Zalvetro_NoticeInfoManager.AddZalvetro_NoticeInfo(notice);
             if (ne != null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('gg.aspx');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='gg.aspx';</script>");
             }
             else
             {

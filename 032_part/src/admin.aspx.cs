@@ -14,7 +14,7 @@ public partial class madmin_carcs_admin_admin : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时，请登录');window.location.href('../ErrorDefault.html');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时，请登录');window.location.href='../../reg.aspx';</script>");
                 return;
             }
         }

@@ -30,7 +30,7 @@ public class madmin_carcs_admin_admin_top : System.Web.UI.Page, System.Web.Sessi
 		{
 			if (Session["LoginZalvetroUser"] == null)
 			{
-				Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+				Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
 				return;
 			}
 			Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZalvetroUser"];

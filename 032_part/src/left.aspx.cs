@@ -16,7 +16,7 @@ public class madmin_carcs_admin_left : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时，请重新登录');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时，请重新登录');window.location.href='../../reg.aspx';</script>");
             }
         }
     }

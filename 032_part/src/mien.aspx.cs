@@ -31,7 +31,7 @@ public partial class madmin_carcs_admin_mien : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZalvetroUser"];
@@ -89,7 +89,7 @@ public partial class madmin_carcs_admin_mien : System.Web.UI.Page
                     Response.Write("<script>alert('添加失败！');</script>");
                     return;
                 }
-                Response.Write("<script>alert('添加成功！');window.location.href('mien.aspx');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='mien.aspx';</script>");
                 string filepath = Server.MapPath("../../userImg/carImg/");
                 flImg.SaveAs(filepath + ImgUrl);
             }
@@ -116,6 +116,6 @@ public partial class madmin_carcs_admin_mien : System.Web.UI.Page
     protected void lnkUpdate_Click(object sender, EventArgs e)
     {
         System.Web.UI.WebControls.LinkButton lnkParam = sender as System.Web.UI.WebControls.LinkButton;
-        Response.Redirect("ImgUpdates.aspx?imgId=" + lnkParam.CommandArgument);
+        Response.Redirect("ImgUpdate.aspx?imgId=" + lnkParam.CommandArgument);
     }
 }

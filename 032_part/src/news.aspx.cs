@@ -34,14 +34,14 @@ public class madmin_carcs_admin_news : System.Web.UI.Page, System.Web.SessionSta
 		{
 			if (Session["LoginZalvetroUser"] == null)
 			{
-				Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+				Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
 				return;
 			}
 			Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZalvetroUser"];
 			IList<ZalvetroUserInfo> list = ZalvetroUserInfoManager.GetZalvetroUserInfoByMo_AdminInfo(admin.Id);
 			if (list.Count == 0)
 			{
-				Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('relation.aspx');</script>");
+				Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='relation.aspx';</script>");
 				return;
 			}
 			LoginZalvetro = list[0];
@@ -66,7 +66,7 @@ public class madmin_carcs_admin_news : System.Web.UI.Page, System.Web.SessionSta
 			Zalvetro_NewsInfo addModel = Zalvetro_NewsInfoManager.AddZalvetro_NewsInfo(NewsInfoModel);
 			if (addModel != null)
 			{
-				Response.Write("<script>alert('添加成功！');window.location.href('newsManager.aspx');</script>");
+				Response.Write("<script>alert('添加成功！');window.location.href='newsManager.aspx';</script>");
 			}
 			else
 			{

@@ -29,7 +29,7 @@ public partial class madmin_carcs_admin_password : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Loginadmin = (Mo_AdminInfo)Session["LoginZalvetroUser"];
@@ -56,7 +56,7 @@ public partial class madmin_carcs_admin_password : System.Web.UI.Page
         int result = Mo_AdminInfoManager.UpdateMo_AdminInfo(Loginadmin);
         if (result > 0)
         {
-            Response.Write("<script>alert('您的密码修改成功！');window.location.href('password.aspx');</script>");
+            Response.Write("<script>alert('您的密码修改成功！');window.location.href='password.aspx';</script>");
             return;
         }
         Response.Write("<script>alert('您的密码修改失败！');</script>");

@@ -52,7 +52,7 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZalvetroUser"];
@@ -152,7 +152,7 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
             int i = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(LoginZalvetro);
             if (i > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");
             }
             else
             {
@@ -185,7 +185,7 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
             object o = ZalvetroUserInfoManager.AddZalvetroUserInfo(LoginZalvetro);
             if (o != null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
             }
             else
             {

@@ -32,7 +32,7 @@ public partial class madmin_carcs_admin_updateSalesPromotion : System.Web.UI.Pag
         {
             if (Session["LoginZalvetroUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZalvetroUser"];
@@ -41,7 +41,7 @@ public partial class madmin_carcs_admin_updateSalesPromotion : System.Web.UI.Pag
             Zalvetro_SalesPromotionInfo salesPromotion = Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoById(id);
             if(csccuser.Count==0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('relation.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='relation.aspx';</script>");
                 return;
             }
             LoginZalvetro = csccuser[0];
@@ -66,7 +66,7 @@ public partial class madmin_carcs_admin_updateSalesPromotion : System.Web.UI.Pag
         int result = Zalvetro_SalesPromotionInfoManager.UpdateZalvetro_SalesPromotionInfo(salespromotion);
         if (result > 0)
         {
-            Response.Write("<script>alert('活动信息修改成功！');window.location.href('promotionManager.aspx');</script>");
+            Response.Write("<script>alert('活动信息修改成功！');window.location.href='promotionManager.aspx';</script>");
             return;
         }
         Response.Write("<script>alert('活动信息修改失败！');</script>");

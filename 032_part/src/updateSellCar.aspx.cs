@@ -41,7 +41,7 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 		{
 			if (Session["LoginZalvetroUser"] == null)
 			{
-				Response.Write("<script>alert('您未登录或是您的登录超时，请登录');window.location.href('../../reg.aspx');</script>");
+				Response.Write("<script>alert('您未登录或是您的登录超时，请登录');window.location.href='../../reg.aspx';</script>");
 				return;
 			}
 			Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZalvetroUser"];
@@ -50,7 +50,7 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 			Zalvetro_SellCarInfo modelCar = Zalvetro_SellCarInfoManager.GetZalvetro_SellCarInfoById(id);
 			if (list.Count==0)
 			{
-				Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('addcompany.aspx');</script>");
+				Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
 				return;
 			}
 			LoginZalvetro = modelCar.Zalvetro;
@@ -68,7 +68,7 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 				{
 					if (list_NewCar[i].CarType == modelCar.Car.CarType)
 					{
-						ddlNewCar.SelectedValue = (i+2).ToString();//i+1:为了0不出错，i再加1
+						ddlNewCar.SelectedIndex = i+2;//i+1:为了0不出错，i再加1
 					}
 				}
 			}
@@ -100,7 +100,7 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 		int resultnum = BLL.Zalvetro_SellCarInfoManager.UpdateZalvetro_SellCarInfo(SellCarInfoModel);
 		if (resultnum > 0)
 		{
-			Response.Write("<script>alert('修改成功!');window.location.href('SellCarManage.aspx');</script>");
+			Response.Write("<script>alert('修改成功!');window.location.href='SellCarManage.aspx';</script>");
 		}
 		else
 		{

@@ -1,0 +1,4 @@
+public partial class madmin_carcs_admin_newsManager {
+    protected global::System.Web.UI.WebControls.TextBox txtTitle;
+    protected global::System.Web.UI.WebControls.GridView gvNewsInfo;
+}

@@ -1,0 +1,4 @@
+public partial class madmin_carcs_admin_popManager {
+    protected global::System.Web.UI.WebControls.TextBox txtDorlarelName;
+    protected global::System.Web.UI.WebControls.GridView gvResumeInfo;
+}

@@ -1,0 +1,310 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The car dealers' back office (madmin/carcs_admin/) through the running site, as a new member of type 3.
+    /// </summary>
+    public class CarcsBackOfficeTests
+    {
+        private static readonly byte[] Gif = Convert.FromBase64String("R0lGODlhAQABAIAAAAAAAP///yH5BAEAAAAALAAAAAABAAEAAAICRAEAOw==");
+
+        private readonly WebFormsClient client = new WebFormsClient();
+        private readonly string name;
+
+        public CarcsBackOfficeTests() => name = client.LogInAsNewMember("3");
+
+        private static string New(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        private WebPage Open(string page) => client.Get("madmin/carcs_admin/" + page);
+
+        private WebPage Submit(string page, string button, Dictionary<string, string> values) => client.Submit(Open(page), button, values);
+
+        /// <summary>Makes the member's record through its about page, as a dealer without one is sent to do.</summary>
+        private Model.ZalvetroUserInfo MakeRecord()
+        {
+            Assert.Contains("添加成功", Submit("about.aspx", "btnSub", new Dictionary<string, string> { { "Editor1", "about us" } }).Body);
+            return Record();
+        }
+
+        private Model.ZalvetroUserInfo Record()
+        {
+            var admin = BLL.Mo_AdminInfoManager.GetMo_AdminInfoByMo_TypeInfo(3).Single(a => a.LoginName == name);
+            return BLL.ZalvetroUserInfoManager.GetZalvetroUserInfoByMo_AdminInfo(admin.Id).Single();
+        }
+
+        /// <summary>Follows a list's link button to the page it redirects to.</summary>
+        private WebPage Follow(WebPage list, string button, string rowText)
+        {
+            var answer = client.PostBack(list, list.PostBackTarget(button, rowText));
+            Assert.Equal(302, answer.Status);
+            return client.Get(answer.Location.PathAndQuery);
+        }
+
+        /// <summary>Posts the page's form with a file in the named file field, as a click on the submit button.</summary>
+        private WebPage SubmitWithFile(WebPage page, string button, Dictionary<string, string> values, string fileField, string fileName, byte[] content)
+        {
+            var fields = new Dictionary<string, string>(page.Fields) { { button, page.ButtonValue(button) } };
+            foreach (var pair in values) fields[pair.Key] = pair.Value;
+            string boundary = "----" + Guid.NewGuid().ToString("N");
+            var data = new MemoryStream();
+            void Write(string s) { var b = Encoding.UTF8.GetBytes(s); data.Write(b, 0, b.Length); }
+            foreach (var f in fields)
+                Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
+            Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            data.Write(content, 0, content.Length);
+            Write("\r\n--" + boundary + "--\r\n");
+            var url = new Uri(page.Url, page.Action);
+            var request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "POST";
+            request.AllowAutoRedirect = false;
+            request.CookieContainer = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
+            request.ContentType = "multipart/form-data; boundary=" + boundary;
+            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
+            HttpWebResponse response;
+            try { response = (HttpWebResponse)request.GetResponse(); }
+            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+            using (response)
+            using (var stream = response.GetResponseStream())
+            {
+                var bytes = new MemoryStream();
+                stream.CopyTo(bytes);
+                return new WebPage(url, (int)response.StatusCode, null, bytes.ToArray());
+            }
+        }
+
+        [Fact]
+        public void AVisitorWhoIsNotLoggedInIsSentToTheMemberLogin()
+        {
+            var page = new WebFormsClient().Get("madmin/carcs_admin/admin.aspx");
+            Assert.Contains("window.location.href='../../reg.aspx'", page.Body);
+        }
+
+        [Fact]
+        public void TheDealerFillsItsRecordAboutAndLogo()
+        {
+            // a dealer without a record is sent to make one
+            Assert.Contains("window.location.href='about.aspx'", Open("addSellCar.aspx").Body);
+            Assert.Contains("请填写您的详细资料", Open("admin_top.aspx").Body);
+
+            var province = BLL.ProvinceInfoManager.AddProvinceInfo(New("省"));
+            var city = BLL.CityInfoManager.AddCityInfo(New("市"), province.Id);
+            BLL.AreaInfoManager.AddAreaInfo(New("区"), city.Id);
+            var values = new Dictionary<string, string>
+            {
+                { "txtName", New("车行") }, { "txtLinkMen", "Li" }, { "txtLinkTel", "010-1234" }, { "txtPostNum", "100000" },
+            };
+            Assert.Contains("请选择所在省市", Submit("relation.aspx", "btnSub", values).Body);
+            var relation = client.PostBack(Open("relation.aspx"), "ddlProvince", "", new Dictionary<string, string> { { "ddlProvince", province.Id.ToString() } });
+            Assert.Equal(city.Id.ToString(), relation.Fields["ddlCity"]);
+            Assert.Contains("添加成功", client.Submit(relation, "btnSub", values).Body);
+            Assert.Contains(values["txtName"], Open("admin_top.aspx").Body);
+            Assert.Equal("010-1234", Open("relation.aspx").Fields["txtLinkTel"]);
+
+            Assert.Contains("修改成功", Submit("about.aspx", "btnSub", new Dictionary<string, string> { { "Editor1", "<p>we sell cars</p>" } }).Body);
+            Assert.Equal("<p>we sell cars</p>", Open("about.aspx").Fields["Editor1"]);
+            Assert.Contains("关于我们的内容不能为空", Submit("about.aspx", "btnSub", new Dictionary<string, string> { { "Editor1", "" } }).Body);
+
+            var logo = Open("Logo.aspx");
+            Assert.Contains("请上传您要选择", client.Submit(logo, "btnSub").Body);
+            Assert.Contains("图片格式不正确", SubmitWithFile(logo, "btnSub", new Dictionary<string, string>(), "imgUpload", "logo.exe", Gif).Body);
+            Assert.Contains("上传成功", SubmitWithFile(logo, "btnSub", new Dictionary<string, string>(), "imgUpload", "logo.gif", Gif).Body);
+            string src = Regex.Match(Open("Logo.aspx").Body, "src=\"(\\.\\./\\.\\./userImg/carImg/[^\"]+logo\\.gif)\"").Groups[1].Value;
+            Assert.Equal(Gif, client.Get("madmin/carcs_admin/" + src).Bytes);
+        }
+
+        [Fact]
+        public void TheDealerChangesItsPassword()
+        {
+            var values = new Dictionary<string, string> { { "txtpw1", "secret1" }, { "txtpw2", "secret9" }, { "txtpw3", "secret8" } };
+            Assert.Contains("两次密码不相同", Submit("password.aspx", "btnUpdate", values).Body);
+            values["txtpw1"] = "wrong1";
+            Assert.Contains("原密码不正确", Submit("password.aspx", "btnUpdate", values).Body);
+            values["txtpw1"] = "secret1"; values["txtpw3"] = "secret9";
+            Assert.Contains("修改成功", Submit("password.aspx", "btnUpdate", values).Body);
+
+            var login = client.Click(client.Get("reg.aspx"), "ImgLogin", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtPassword", "secret9" }, { "ddlMo_type", "3" },
+            });
+            Assert.Equal(302, login.Status);
+        }
+
+        [Fact]
+        public void TheDealerPutsACarUpForSaleChangesAndDeletesIt()
+        {
+            MakeRecord();
+            // brands, series and cars come from the site administration
+            var brand = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
+            var other = BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), brand.Id);
+            var series = BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), brand.Id);
+            Model.Zalvetro_NewCarInfo Car() => BLL.Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(New("T"), "三厢", brand.Id, series.Id,
+                123456m, "手动", "4米", 5, "1.6L", "", "", 0, DateTime.Now, "");
+            Car();
+            var car = Car();
+
+            var page = Open("addSellCar.aspx");
+            Assert.Contains("请选择车型", client.Submit(page, "Button1").Body);
+            if (page.Fields["ddlBrand"] != brand.Id.ToString())
+            {
+                // the page reads the shown series when the brand changes: the first brand has one
+                int first = int.Parse(page.Fields["ddlBrand"]);
+                if (BLL.CarSeriesInfoManager.GetCarSeriesInfoByCarBrandInfo(first).Count == 0) BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), first);
+                page = client.PostBack(Open("addSellCar.aspx"), "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", brand.Id.ToString() } });
+            }
+            Assert.Equal(other.Id.ToString(), page.Fields["ddlSeries"]);
+            page = client.PostBack(page, "ddlSeries", "", new Dictionary<string, string> { { "ddlSeries", series.Id.ToString() } });
+            page = client.PostBack(page, "ddlNewCar", "", new Dictionary<string, string> { { "ddlNewCar", car.Id.ToString() } });
+            Assert.Contains("123456", page.Body);
+            Assert.Contains("发布成功", client.Submit(page, "Button1", new Dictionary<string, string> { { "Editor1", "new" } }).Body);
+
+            var list = Open("SellCarManage.aspx");
+            Assert.Contains(car.CarType, list.Body);
+            Assert.Contains("123456", list.Body);
+            string id = Regex.Match(list.Body, "updateSellCar\\.aspx\\?id=(\\d+)").Groups[1].Value;
+            var update = Open("updateSellCar.aspx?id=" + id);
+            Assert.Equal(car.Id.ToString(), update.Fields["ddlNewCar"]);
+            Assert.Contains("修改成功", client.Submit(update, "Button1", new Dictionary<string, string> { { "Editor1", "cheap" } }).Body);
+            list = Open("SellCarManage.aspx");
+            Assert.Contains("cheap", list.Body);
+
+            Assert.Contains("删除数据成功", client.PostBack(list, list.PostBackTarget("lnkDel", car.CarType)).Body);
+            Assert.DoesNotContain(car.CarType, Open("SellCarManage.aspx").Body);
+        }
+
+        [Fact]
+        public void TheDealerPublishesNewsChangesFindsAndDeletesIt()
+        {
+            MakeRecord();
+            Assert.Contains("标题不能为空", Submit("news.aspx", "btnSave", new Dictionary<string, string> { { "txtTitle", "" } }).Body);
+            string title = New("N"), changed = New("M");
+            Assert.Contains("添加成功", Submit("news.aspx", "btnSave", new Dictionary<string, string> { { "txtTitle", title }, { "Editor1", "text" } }).Body);
+            var update = Follow(Open("newsManager.aspx"), "lnkUpdate", title);
+            Assert.Equal(title, update.Fields["txtTitle"]);
+            Assert.Contains("修改成功", client.Submit(update, "btnSave", new Dictionary<string, string> { { "txtTitle", changed } }).Body);
+
+            var found = client.Submit(Open("newsManager.aspx"), "btnByName", new Dictionary<string, string> { { "txtTitle", changed } });
+            Assert.Contains(changed, found.Body);
+            Assert.DoesNotContain(title, found.Body);
+            Assert.Contains("删除成功", client.PostBack(found, found.PostBackTarget("lnkDelete", changed)).Body);
+            Assert.DoesNotContain(changed, Open("newsManager.aspx").Body);
+        }
+
+        [Fact]
+        public void TheDealerPublishesAPromotionChangesAndDeletesIt()
+        {
+            MakeRecord();
+            Assert.Contains("请您填写内容", Submit("promotion.aspx", "btnRelease", new Dictionary<string, string> { { "txtTitle", "x" } }).Body);
+            string title = New("P"), changed = New("Q");
+            Assert.Contains("活动信息发布成功", Submit("promotion.aspx", "btnRelease", new Dictionary<string, string> { { "txtTitle", title }, { "Editor1", "sale" } }).Body);
+            var update = Follow(Open("promotionManager.aspx"), "lnkUpdate", title);
+            Assert.Contains("updateSalesPromotion.aspx", update.Url.AbsolutePath);
+            Assert.Equal("sale", update.Fields["Editor1"]);
+            Assert.Contains("活动信息修改成功", client.Submit(update, "btnRelease", new Dictionary<string, string> { { "txtTitle", changed } }).Body);
+
+            var list = Open("promotionManager.aspx");
+            Assert.Contains(changed, list.Body);
+            Assert.DoesNotContain(title, list.Body);
+            Assert.Contains("删除成功", client.PostBack(list, list.PostBackTarget("lnkDel", changed)).Body);
+            Assert.DoesNotContain(changed, Open("promotionManager.aspx").Body);
+        }
+
+        [Fact]
+        public void TheDealerPublishesAnAdvertChangesAndDeletesIt()
+        {
+            MakeRecord();
+            Assert.Contains("标题不能为空", Submit("addgg.aspx", "btnSave", new Dictionary<string, string> { { "txtTitle", "" } }).Body);
+            string title = New("G"), changed = New("H");
+            Assert.Contains("添加成功", Submit("addgg.aspx", "btnSave", new Dictionary<string, string> { { "txtTitle", title }, { "Editor1", "ad" } }).Body);
+            var update = Follow(Open("gg.aspx"), "lnkUpdate", title);
+            Assert.Contains("修改成功", client.Submit(update, "btnSave", new Dictionary<string, string> { { "txtTitle", changed } }).Body);
+
+            var list = Open("gg.aspx");
+            Assert.Contains(changed, list.Body);
+            Assert.DoesNotContain(title, list.Body);
+            Assert.Contains("删除成功", client.PostBack(list, list.PostBackTarget("lnkDelete", changed)).Body);
+            Assert.DoesNotContain(changed, Open("gg.aspx").Body);
+        }
+
+        [Fact]
+        public void TheDealerPostsAJobAndAFaithfulDealerReadsTheCVs()
+        {
+            MakeRecord();
+            string job = New("J"), changed = New("K");
+            var values = new Dictionary<string, string>
+            {
+                { "txtJob", "" }, { "txtWantNum", "3" }, { "txtTerm", "2030-12-31" }, { "rblSex", "1" }, { "rblStudy", "大专" }, { "Editor1", "duties" },
+            };
+            Assert.Contains("请填写职位名称", Submit("addpop.aspx", "btnSave", values).Body);
+            values["txtJob"] = job;
+            Assert.Contains("信息添加成功", Submit("addpop.aspx", "btnSave", values).Body);
+            var list = Open("popManager.aspx");
+            Assert.Contains("女", list.Body);
+            var update = Follow(list, "lnkUpdate", job);
+            Assert.Equal("大专", update.Fields["rblStudy"]);
+            Assert.Contains("修改成功", client.Submit(update, "btnSave", new Dictionary<string, string> { { "txtJob", changed } }).Body);
+            list = Open("popManager.aspx");
+            Assert.Contains(changed, list.Body);
+            Assert.Contains("删除成功", client.PostBack(list, list.PostBackTarget("lnkDelete", changed)).Body);
+            Assert.DoesNotContain(changed, Open("popManager.aspx").Body);
+
+            // the CVs are for faithful dealers, whom the site administration marks
+            Assert.Contains("您还不是诚信宝会员", Open("ResumeManage.aspx").Body);
+            var dealer = Record();
+            dealer.IsFaithUser = true;
+            BLL.ZalvetroUserInfoManager.UpdateZalvetroUserInfo(dealer);
+            string person = New("CV");
+            BLL.Dorlarel_ResumeInfoManager.AddDorlarel_ResumeInfo(person, true, "汉", "13800000000", "addr", false, "175", "school", "mech", "大专", "5 years", 1, 1, New("W"), DateTime.Now);
+            // every dealer sees all CVs, the newest on the last page
+            var resumes = client.Submit(Open("ResumeManage.aspx"), "btnEnd");
+            Assert.Contains("5 years", Follow(resumes, "lnkLook", person).Body);
+            Assert.Contains("删除成功", client.PostBack(resumes, resumes.PostBackTarget("lnkDelete", person)).Body);
+            Assert.DoesNotContain(person, client.Submit(Open("ResumeManage.aspx"), "btnEnd").Body);
+        }
+
+        [Fact]
+        public void TheDealerUploadsAPictureChangesAndDeletesIt()
+        {
+            MakeRecord();
+            var mien = Open("mien.aspx");
+            Assert.Contains("您还未上传实力展示图片", mien.Body);
+            string intro = New("I"), changed = New("L");
+            Assert.Contains("图片格式不正确", SubmitWithFile(mien, "btnReplease", new Dictionary<string, string> { { "txtImgIntro", intro } }, "flImg", "a.txt", Gif).Body);
+            Assert.Contains("添加成功", SubmitWithFile(mien, "btnReplease", new Dictionary<string, string> { { "txtImgIntro", intro } }, "flImg", "a.gif", Gif).Body);
+            mien = Open("mien.aspx");
+            string src = Regex.Match(mien.Body, "src='(\\.\\./\\.\\./userImg/carImg/[^']+)'").Groups[1].Value;
+            Assert.Equal(Gif, client.Get("madmin/carcs_admin/" + src).Bytes);
+
+            var update = Follow(mien, "lnkUpdate", intro);
+            Assert.Contains("您未对图片做任何修改", client.Submit(update, "btnUpdate").Body);
+            Assert.Contains("修改成功", client.Submit(update, "btnUpdate", new Dictionary<string, string> { { "txtIntro", changed } }).Body);
+            mien = Open("mien.aspx");
+            Assert.Contains(changed, mien.Body);
+            Assert.Contains("删除成功", client.PostBack(mien, mien.PostBackTarget("lnkDelete", changed)).Body);
+            Assert.DoesNotContain(changed, Open("mien.aspx").Body);
+        }
+
+        [Fact]
+        public void AVisitorsMessageReachesTheDealerWhoDeletesIt()
+        {
+            var dealer = MakeRecord();
+            string title = New("V");
+            BLL.Zalvetro_MessageInfoManager.AddZalvetro_MessageInfo(new Model.Zalvetro_MessageInfo
+            {
+                Title = title, Content = "is the car in stock?", MessageTime = DateTime.Now, Zalvetro = dealer,
+            });
+            var list = Open("message.aspx");
+            Assert.Contains("is the car in stock?", list.Body);
+            Assert.Contains("删除成功", client.PostBack(list, list.PostBackTarget("lnkDelete", title)).Body);
+            Assert.DoesNotContain(title, Open("message.aspx").Body);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+<%@ Page Language="C#" Inherits="madmin_carcs_admin_about" %>
+<%@ Register Assembly="Torrolin" Namespace="Torrolin.Control" TagPrefix="cc1" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title>关于我们</title></head>
+<body>
+<form id="form1" runat="server">
+<p>关于我们：</p>
+<cc1:Editor ID="Editor1" runat="server" />
+<asp:Button ID="btnSub" runat="server" Text="提交" OnClick="btnSub_Click" />
+</form>
+</body>
+</html>

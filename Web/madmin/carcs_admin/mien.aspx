@@ -1,0 +1,18 @@
+<%@ Page Language="C#" Inherits="madmin_carcs_admin_mien" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title>实力展示</title></head>
+<body>
+<form id="form1" runat="server">
+<p>图片：<asp:FileUpload ID="flImg" runat="server" /> 说明：<asp:TextBox ID="txtImgIntro" runat="server" /> <asp:Button ID="btnReplease" runat="server" Text="上传" OnClick="btnRelease_Click" /></p>
+<table>
+<asp:Repeater ID="rpAllImg" runat="server" OnItemDataBound="rpAllImg_ItemDataBound">
+<ItemTemplate>
+<tr><td><img src='../../userImg/carImg/<%# Eval("ImgUrl") %>' alt="" width="120" /></td><td><%# Eval("Intro") %></td>
+<td><asp:LinkButton ID="lnkUpdate" runat="server" Text="修改" CommandArgument='<%# Eval("Id") %>' OnClick="lnkUpdate_Click" /> <asp:LinkButton ID="lnkDelete" runat="server" Text="删除" CommandArgument='<%# Eval("Id") %>' OnClick="lnkDelete_Click" /></td></tr>
+</ItemTemplate>
+</asp:Repeater>
+</table>
+</form>
+</body>
+</html>
