@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
-using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -49,38 +45,6 @@ namespace Tests
             return client.Get(answer.Location.PathAndQuery);
         }
 
-        /// <summary>Posts the page's form with a file in the named file field, as a click on the submit button.</summary>
-        private WebPage SubmitWithFile(WebPage page, string button, Dictionary<string, string> values, string fileField, string fileName, byte[] content)
-        {
-            var fields = new Dictionary<string, string>(page.Fields) { { button, page.ButtonValue(button) } };
-            foreach (var pair in values) fields[pair.Key] = pair.Value;
-            string boundary = "----" + Guid.NewGuid().ToString("N");
-            var data = new MemoryStream();
-            void Write(string s) { var b = Encoding.UTF8.GetBytes(s); data.Write(b, 0, b.Length); }
-            foreach (var f in fields)
-                Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
-            Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
-            data.Write(content, 0, content.Length);
-            Write("\r\n--" + boundary + "--\r\n");
-            var url = new Uri(page.Url, page.Action);
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "POST";
-            request.AllowAutoRedirect = false;
-            request.CookieContainer = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
-            request.ContentType = "multipart/form-data; boundary=" + boundary;
-            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
-            HttpWebResponse response;
-            try { response = (HttpWebResponse)request.GetResponse(); }
-            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-            using (response)
-            using (var stream = response.GetResponseStream())
-            {
-                var bytes = new MemoryStream();
-                stream.CopyTo(bytes);
-                return new WebPage(url, (int)response.StatusCode, null, bytes.ToArray());
-            }
-        }
-
         [Fact]
         public void AVisitorWhoIsNotLoggedInIsSentToTheMemberLogin()
         {
@@ -115,8 +79,8 @@ namespace Tests
 
             var logo = Open("Logo.aspx");
             Assert.Contains("请上传您要选择", client.Submit(logo, "btnSub").Body);
-            Assert.Contains("图片格式不正确", SubmitWithFile(logo, "btnSub", new Dictionary<string, string>(), "imgUpload", "logo.exe", Gif).Body);
-            Assert.Contains("上传成功", SubmitWithFile(logo, "btnSub", new Dictionary<string, string>(), "imgUpload", "logo.gif", Gif).Body);
+            Assert.Contains("图片格式不正确", client.Submit(logo, "btnSub", null, ("imgUpload", "logo.exe", Gif)).Body);
+            Assert.Contains("上传成功", client.Submit(logo, "btnSub", null, ("imgUpload", "logo.gif", Gif)).Body);
             string src = Regex.Match(Open("Logo.aspx").Body, "src=\"(\\.\\./\\.\\./userImg/carImg/[^\"]+logo\\.gif)\"").Groups[1].Value;
             Assert.Equal(Gif, client.Get("madmin/carcs_admin/" + src).Bytes);
         }
@@ -277,8 +241,8 @@ namespace Tests
             var mien = Open("mien.aspx");
             Assert.Contains("您还未上传实力展示图片", mien.Body);
             string intro = New("I"), changed = New("L");
-            Assert.Contains("图片格式不正确", SubmitWithFile(mien, "btnReplease", new Dictionary<string, string> { { "txtImgIntro", intro } }, "flImg", "a.txt", Gif).Body);
-            Assert.Contains("添加成功", SubmitWithFile(mien, "btnReplease", new Dictionary<string, string> { { "txtImgIntro", intro } }, "flImg", "a.gif", Gif).Body);
+            Assert.Contains("图片格式不正确", client.Submit(mien, "btnReplease", new Dictionary<string, string> { { "txtImgIntro", intro } }, ("flImg", "a.txt", Gif)).Body);
+            Assert.Contains("添加成功", client.Submit(mien, "btnReplease", new Dictionary<string, string> { { "txtImgIntro", intro } }, ("flImg", "a.gif", Gif)).Body);
             mien = Open("mien.aspx");
             string src = Regex.Match(mien.Body, "src='(\\.\\./\\.\\./userImg/carImg/[^']+)'").Groups[1].Value;
             Assert.Equal(Gif, client.Get("madmin/carcs_admin/" + src).Bytes);

@@ -26,22 +26,37 @@ namespace Tests
         public WebPage Click(WebPage page, string imageButton, IDictionary<string, string> values) =>
             Post(page, values, new Dictionary<string, string> { { imageButton + ".x", "10" }, { imageButton + ".y", "10" } });
 
-        /// <summary>Posts the page's form with the given values, as a click on the submit button.</summary>
-        public WebPage Submit(WebPage page, string button, IDictionary<string, string> values = null) =>
-            Post(page, values, new Dictionary<string, string> { { button, page.ButtonValue(button) } });
+        /// <summary>Posts the page's form with the given values, and a file in a file field when one is given,
+        /// as a click on the submit button.</summary>
+        public WebPage Submit(WebPage page, string button, IDictionary<string, string> values = null, (string Field, string Name, byte[] Content)? file = null) =>
+            Post(page, values, new Dictionary<string, string> { { button, page.ButtonValue(button) } }, file);
 
         /// <summary>Posts the page's form back as __doPostBack(target, argument) does: a link button, a grid's
         /// command, a list that posts back, the pager.</summary>
         public WebPage PostBack(WebPage page, string target, string argument = "", IDictionary<string, string> values = null) =>
             Post(page, values, new Dictionary<string, string> { { "__EVENTTARGET", target }, { "__EVENTARGUMENT", argument } });
 
-        private WebPage Post(WebPage page, IDictionary<string, string> values, IDictionary<string, string> submitted)
+        private WebPage Post(WebPage page, IDictionary<string, string> values, IDictionary<string, string> submitted, (string Field, string Name, byte[] Content)? file = null)
         {
             var fields = new Dictionary<string, string>(page.Fields);
             foreach (var pair in values ?? new Dictionary<string, string>()) fields[pair.Key] = pair.Value;
             foreach (var pair in submitted) fields[pair.Key] = pair.Value;
-            string body = string.Join("&", fields.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value ?? "")));
-            return Send("POST", new Uri(page.Url, page.Action), "application/x-www-form-urlencoded", Encoding.UTF8.GetBytes(body));
+            var url = new Uri(page.Url, page.Action);
+            if (file == null)
+            {
+                string body = string.Join("&", fields.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value ?? "")));
+                return Send("POST", url, "application/x-www-form-urlencoded", Encoding.UTF8.GetBytes(body));
+            }
+            string boundary = "----" + Guid.NewGuid().ToString("N");
+            var data = new MemoryStream();
+            void Write(string text) { var bytes = Encoding.UTF8.GetBytes(text); data.Write(bytes, 0, bytes.Length); }
+            foreach (var f in fields)
+                Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
+            Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + file.Value.Field + "\"; filename=\"" + file.Value.Name
+                + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            data.Write(file.Value.Content, 0, file.Value.Content.Length);
+            Write("\r\n--" + boundary + "--\r\n");
+            return Send("POST", url, "multipart/form-data; boundary=" + boundary, data.ToArray());
         }
 
         /// <summary>Registers a new member of the given type at port.aspx and logs it in at reg.aspx, which
