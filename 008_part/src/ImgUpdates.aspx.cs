@@ -87,7 +87,7 @@ public partial class madmin_jiaxiao_admin_ImgUpdates : System.Web.UI.Page
                 Response.Write("<script>alert('修改失败！');</script>");
                 return;
             }
-            Response.Write("<script>alert('修改成功！');window.location.href('mien.aspx');</script>");
+            Response.Write("<script>alert('修改成功！');window.location.href='mien.aspx';</script>");
             //保存图片并显示相应的路径
             if (this.flImg.HasFile)
             {

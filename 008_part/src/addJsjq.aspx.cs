@@ -34,7 +34,7 @@ public partial class madmin_jiaxiao_admin_addJsjq : System.Web.UI.Page
             //验证是否登陆
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             //获得当前登陆者的Mo_AdminInfo
@@ -44,7 +44,7 @@ public partial class madmin_jiaxiao_admin_addJsjq : System.Web.UI.Page
             System.Collections.Generic.IList<Model.BeltefenUserInfo> beltefenIdlist = BLL.BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(loginMo_Admin.Id);
             if (beltefenIdlist.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             //记忆加载当前驾校登录者信息
@@ -85,7 +85,7 @@ public partial class madmin_jiaxiao_admin_addJsjq : System.Web.UI.Page
             Response.Write("<script>alert('发布失败!');</script>");
             return;
         }
-        Response.Write("<script>alert('发布成功!');window.location.href('jsjqManager.aspx');</script>");
+        Response.Write("<script>alert('发布成功!');window.location.href='jsjqManager.aspx';</script>");
     }
     #endregion
 }

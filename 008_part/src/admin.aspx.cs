@@ -14,7 +14,7 @@ public partial class madmin_jiaxiao_admin_admin : System.Web.UI.Page
         {
             if (Session["LoginBeltefenUser"] is null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
             }
         }
     }

@@ -31,7 +31,7 @@ public partial class madmin_jiaxiao_admin_admin_top : System.Web.UI.Page
         {
             if (Session["LoginBeltefenUser"] is null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo beltefenAdmin = (Mo_AdminInfo)Session["LoginBeltefenUser"];

@@ -55,7 +55,7 @@ public class jiaxiao_message : System.Web.UI.Page,IRequiresSessionState
         {
             if (Session["LoginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else

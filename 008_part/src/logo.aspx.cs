@@ -49,7 +49,7 @@ public partial class madmin_jiaxiao_admin_logo : System.Web.UI.Page
         {
             if (Session["loginBeltefenUser"] is null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo beltefenAdmin = (Mo_AdminInfo)Session["loginBeltefenUser"];
@@ -114,7 +114,7 @@ public partial class madmin_jiaxiao_admin_logo : System.Web.UI.Page
                 BeltefenUserInfo beltefenInfo = BeltefenUserInfoManager.AddBeltefenUserInfo(LoginBeltefen);
                 if (beltefenInfo is not null)
                 {
-                    Response.Write("<script>alert('上传成功！');window.location.href('right.html');</script>");
+                    Response.Write("<script>alert('上传成功！');window.location.href='right.html';</script>");
                     if (imgUpload.HasFile)
                     {
                         string NewDir = Server.MapPath("../../userImg/jiaxiaoImg/");
@@ -141,7 +141,7 @@ public partial class madmin_jiaxiao_admin_logo : System.Web.UI.Page
             int updateBeltefenInfo = BeltefenUserInfoManager.UpdateBeltefenUserInfo(LoginBeltefen);
             if (updateBeltefenInfo > 0)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.html';</script>");
                 string NewDir = Server.MapPath("../../userImg/jiaxiaoImg/");
                 imgUpload.SaveAs(NewDir + PicPath);
             }

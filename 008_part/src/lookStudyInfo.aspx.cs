@@ -32,7 +32,7 @@ public partial class madmin_jiaxiao_admin_lookStudyInfo : System.Web.UI.Page
         {
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["studyId"] == null)

@@ -39,7 +39,7 @@ public class madmin_jiaxiao_admin_Addxczn : System.Web.UI.Page,IRequiresSessionS
         {
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -48,7 +48,7 @@ public class madmin_jiaxiao_admin_Addxczn : System.Web.UI.Page,IRequiresSessionS
                 IList<BeltefenUserInfo> beltefenUserList = BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(mo_AdminInfo.Id);
                 if (beltefenUserList.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.html');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                     return;
                 }
                 else
@@ -87,7 +87,7 @@ public class madmin_jiaxiao_admin_Addxczn : System.Web.UI.Page,IRequiresSessionS
         }
         else
         {
-            Response.Write("<script>alert('发布成功!');window.location.href('xcznManager.aspx');</script>");
+            Response.Write("<script>alert('发布成功!');window.location.href='xcznManager.aspx';</script>");
         }
     }
 }

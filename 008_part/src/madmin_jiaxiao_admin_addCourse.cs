@@ -42,7 +42,7 @@ public class madmin_jiaxiao_admin_addCourse : System.Web.UI.Page,IRequiresSessio
         {
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -51,7 +51,7 @@ public class madmin_jiaxiao_admin_addCourse : System.Web.UI.Page,IRequiresSessio
                 IList<BeltefenUserInfo> beltefenUserList = BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(mo_AdminInfo.Id);
                 if (beltefenUserList.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.html');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                     return;
                 }
                 else
@@ -97,7 +97,7 @@ public class madmin_jiaxiao_admin_addCourse : System.Web.UI.Page,IRequiresSessio
         }
         else
         {
-            Response.Write("<script>alert('发布成功!');window.location.href('courseManager.aspx');</script>");
+            Response.Write("<script>alert('发布成功!');window.location.href='courseManager.aspx';</script>");
         }
     }
 }

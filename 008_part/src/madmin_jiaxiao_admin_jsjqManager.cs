@@ -54,7 +54,7 @@ public class madmin_jiaxiao_admin_jsjqManager : System.Web.UI.Page,IRequiresSess
         {
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -63,7 +63,7 @@ public class madmin_jiaxiao_admin_jsjqManager : System.Web.UI.Page,IRequiresSess
                 IList<BeltefenUserInfo> beltefenUserList = BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(mo_AdminInfo.Id);
                 if (beltefenUserList.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.html');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                     return;
                 }
                 else
@@ -71,7 +71,7 @@ public class madmin_jiaxiao_admin_jsjqManager : System.Web.UI.Page,IRequiresSess
                     LoginBeltefen = beltefenUserList[0];
                     if (Beltefen_JsjqInfoManager.GetBeltefen_JsjqInfoByBeltefenUserInfo(LoginBeltefen.Id).Count == 0)
                     {
-                        Response.Write("<script>alert('您还未发布过驾驶技巧，请您先发布驾驶技巧后使用此功能!');window.location.href('addJsjq.aspx');</script>");
+                        Response.Write("<script>alert('您还未发布过驾驶技巧，请您先发布驾驶技巧后使用此功能!');window.location.href='addJsjq.aspx';</script>");
                         return;
                     }
                     Info();

@@ -42,7 +42,7 @@ public class madmin_jiaxiao_admin_updateCourse : System.Web.UI.Page,IRequiresSes
         {
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -100,7 +100,7 @@ public class madmin_jiaxiao_admin_updateCourse : System.Web.UI.Page,IRequiresSes
         }
         else
         {
-            Response.Write("<script>alert('修改成功');window.location.href('courseManager.aspx');</script>");
+            Response.Write("<script>alert('修改成功');window.location.href='courseManager.aspx';</script>");
         }
     }
 }

@@ -40,7 +40,7 @@ public partial class jiaxiao_addren : System.Web.UI.Page
             {
                 // Stops on first request only; a postback never rechecks the session, so LoginBeltefen
                 // stays null if the page was never set up.
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo MoAdmin = (Mo_AdminInfo)Session["LoginBeltefenUser"];
@@ -49,7 +49,7 @@ public partial class jiaxiao_addren : System.Web.UI.Page
             IList<BeltefenUserInfo> list = BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(MoAdmin.Id);
             if (list.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请您完善资料后使用此功能!');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('您的资料不全，请您完善资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             // Only the first record is used when the account has several.
@@ -143,7 +143,7 @@ public partial class jiaxiao_addren : System.Web.UI.Page
         AddPersonInfo info1=AddPersonInfoManager.AddAddPersonInfo(info);
         if (info1 != null)
         {
-            Response.Write("<script>alert('信息添加成功！');window.location.href('renManager.aspx');</script>");
+            Response.Write("<script>alert('信息添加成功！');window.location.href='renManager.aspx';</script>");
         }
         else
         {

@@ -54,7 +54,7 @@ public partial class madmin_jiaxiao_admin_about : System.Web.UI.Page
             // "LoginBeltefenUser" used on the other two pages.
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo MoAdmin = (Mo_AdminInfo)Session["loginBeltefenUser"];
@@ -101,7 +101,7 @@ public partial class madmin_jiaxiao_admin_about : System.Web.UI.Page
             BeltefenUserInfo info = BeltefenUserInfoManager.AddBeltefenUserInfo(LoginBeltefen);
             if (info != null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.html';</script>");
                 Editor1.Text = "";
             }
             else
@@ -116,7 +116,7 @@ public partial class madmin_jiaxiao_admin_about : System.Web.UI.Page
             int num = BeltefenUserInfoManager.UpdateBeltefenUserInfo(LoginBeltefen);
             if (num > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='right.html';</script>");
                 Editor1.Text = "";
             }
             else

@@ -57,7 +57,7 @@ public partial class madmin_jiaxiao_admin_renManager : System.Web.UI.Page
         {
             if (Session["LoginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             MoAdminInfo = (Mo_AdminInfo)Session["LoginBeltefenUser"];
@@ -66,7 +66,7 @@ public partial class madmin_jiaxiao_admin_renManager : System.Web.UI.Page
             // after the page renders.
             if (list_AddPersonInfo.Count <= 0)
             {
-                Response.Write("<script>alert('您还未发布招聘信息，请您发布完招聘信息后再使用此功能');window.location.href('addren.aspx');</script>");
+                Response.Write("<script>alert('您还未发布招聘信息，请您发布完招聘信息后再使用此功能');window.location.href='addren.aspx';</script>");
             }
             Bind();
         }

@@ -48,7 +48,7 @@ public partial class madmin_jiaxiao_admin_relation : System.Web.UI.Page
         {
             if (Session["loginBeltefenUser"] is null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo beltefenAdmin = (Mo_AdminInfo)Session["loginBeltefenUser"];
@@ -110,7 +110,7 @@ public partial class madmin_jiaxiao_admin_relation : System.Web.UI.Page
             int loginId = BeltefenUserInfoManager.UpdateBeltefenUserInfo(LoginBeltefen);
             if (loginId > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='right.html';</script>");
             }
             else
             {
@@ -140,7 +140,7 @@ public partial class madmin_jiaxiao_admin_relation : System.Web.UI.Page
             BeltefenUserInfo info = BeltefenUserInfoManager.AddBeltefenUserInfo(LoginBeltefen);
             if (info is not null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.html';</script>");
             }
             else
             {

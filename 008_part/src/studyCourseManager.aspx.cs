@@ -55,21 +55,21 @@ public partial class madmin_jiaxiao_admin_courseManager : System.Web.UI.Page
         {
             if (Session["loginBeltefenUser"] is null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo beltefenAdmin = (Mo_AdminInfo)Session["loginBeltefenUser"];
             System.Collections.Generic.IList<BeltefenUserInfo> list1 = BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(beltefenAdmin.Id);
             if (list1.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             LoginBeltefen = list1[0];
             list_ClassSet = Beltefen_ClassSetManager.GetBeltefen_ClassSetByBeltefenUserInfo(LoginBeltefen.Id);
             if (list_ClassSet.Count == 0)
             {
-                Response.Write("<script>alert('您还未发布过课程信息，请您先发布课程信息后使用此功能!');window.location.href('addCourse.aspx');</script>");
+                Response.Write("<script>alert('您还未发布过课程信息，请您先发布课程信息后使用此功能!');window.location.href='addCourse.aspx';</script>");
                 return;
             }
             Info();

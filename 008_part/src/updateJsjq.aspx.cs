@@ -32,7 +32,7 @@ public partial class madmin_jiaxiao_admin_updateJsjq : System.Web.UI.Page
         {
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["id"] == null)
@@ -78,7 +78,7 @@ public partial class madmin_jiaxiao_admin_updateJsjq : System.Web.UI.Page
             Response.Write("<script>alert('修改失败!');</script>");
             return;
         }
-        Response.Write("<script>alert('修改成功!');window.location.href('jsjqManager.aspx');</script>");
+        Response.Write("<script>alert('修改成功!');window.location.href='jsjqManager.aspx';</script>");
 
     }
     /// <summary>

@@ -34,7 +34,7 @@ public partial class madmin_jiaxiao_admin_updateNews : System.Web.UI.Page
             //验证是否登陆
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["id"] == null)
@@ -88,7 +88,7 @@ public partial class madmin_jiaxiao_admin_updateNews : System.Web.UI.Page
             Response.Write("<script>alert('修改失败!');</script>");
             return;
         }
-        Response.Write("<script>alert('修改成功!');window.location.href('newsManager.aspx');</script>");
+        Response.Write("<script>alert('修改成功!');window.location.href='newsManager.aspx';</script>");
 
     }
     #endregion

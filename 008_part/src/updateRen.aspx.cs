@@ -34,7 +34,7 @@ public partial class madmin_jiaxiao_admin_UpdateRen : System.Web.UI.Page
            
             if (Session["LoginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             int id = int.Parse(Request.QueryString["Id"].ToString());
@@ -67,7 +67,7 @@ public partial class madmin_jiaxiao_admin_UpdateRen : System.Web.UI.Page
         int result = BLL.AddPersonInfoManager.UpdateAddPersonInfo(this.person);
         if (result > 0)
         {
-            Response.Write("<script>alert('您的基本信息修改成功!');window.location.href('renManager.aspx');</script>");
+            Response.Write("<script>alert('您的基本信息修改成功!');window.location.href='renManager.aspx';</script>");
         }
         else
         {

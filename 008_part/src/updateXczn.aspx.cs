@@ -30,7 +30,7 @@ public partial class madmin_jiaxiao_admin_updateXczn : System.Web.UI.Page
         {
             if (Session["loginBeltefenUser"] is null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["id"] is null)
@@ -74,7 +74,7 @@ public partial class madmin_jiaxiao_admin_updateXczn : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('修改成功!');window.location.href('xcznManager.aspx');</script>");
+            Response.Write("<script>alert('修改成功!');window.location.href='xcznManager.aspx';</script>");
         }
     }
 }

@@ -51,7 +51,7 @@ public partial class madmin_jiaxiao_admin_xcznManager : System.Web.UI.Page
         {
             if (Session["loginBeltefenUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             //获得当前登陆者的Mo_AdminInfo
@@ -60,14 +60,14 @@ public partial class madmin_jiaxiao_admin_xcznManager : System.Web.UI.Page
             System.Collections.Generic.IList<Model.BeltefenUserInfo> beltefenIdlist = BLL.BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(loginMo_Admin.Id);
             if (beltefenIdlist.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             this.LoginBeltefen = beltefenIdlist[0];
             //查询该登陆者的相应学车指南
             if (BLL.Beltefen_XcznInfoManager.GetBeltefen_XcznInfoByBeltefenUserInfo(this.LoginBeltefen.Id).Count == 0)
             {
-                Response.Write("<script>alert('您还未发布过学车指南，请您先发布学车指南后再使用此功能!');window.location.href('addxczn.aspx');</script>");
+                Response.Write("<script>alert('您还未发布过学车指南，请您先发布学车指南后再使用此功能!');window.location.href='addxczn.aspx';</script>");
                 return;
             }
             this.Info();

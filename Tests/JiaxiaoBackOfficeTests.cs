@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The driving schools' back office (madmin/jiaxiao_admin/) through the running site.</summary>
+    public class JiaxiaoBackOfficeTests
+    {
+        private static readonly byte[] Gif = Convert.FromBase64String("R0lGODlhAQABAIAAAAAAAP///yH5BAEAAAAALAAAAAABAAEAAAICRAEAOw==");
+
+        private readonly WebFormsClient client = new WebFormsClient();
+
+        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        private WebPage Get(string page) => client.Get("madmin/jiaxiao_admin/" + page);
+
+        private static Dictionary<string, string> Values(params string[] pairs) =>
+            Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => pairs[2 * i], i => pairs[2 * i + 1]);
+
+        /// <summary>Logs in a new driving school member and makes its record on about.aspx; returns its login name.</summary>
+        private string NewSchool()
+        {
+            string name = client.LogInAsNewMember("7");
+            Assert.Contains("添加成功", client.Submit(Get("about.aspx"), "btnSub", Values("Editor1", "<p>驾校简介</p>")).Body);
+            return name;
+        }
+
+        private static Model.BeltefenUserInfo SchoolOf(string name) =>
+            BLL.BeltefenUserInfoManager.GetBeltefenUserInfos().Single(b => b.Mo_Admin.LoginName == name);
+
+        /// <summary>Posts the page's form as multipart/form-data with one file, as a click on the submit button.</summary>
+        private WebPage SubmitFile(WebPage page, string button, string field, string fileName, byte[] content, Dictionary<string, string> values)
+        {
+            var cookies = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
+            var fields = new Dictionary<string, string>(page.Fields) { [button] = page.ButtonValue(button) };
+            foreach (var pair in values) fields[pair.Key] = pair.Value;
+            string boundary = "----" + Guid.NewGuid().ToString("N");
+            var body = new StringBuilder();
+            foreach (var f in fields)
+                body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
+            body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName
+                + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            var data = new MemoryStream();
+            foreach (var bytes in new[] { Encoding.UTF8.GetBytes(body.ToString()), content, Encoding.UTF8.GetBytes("\r\n--" + boundary + "--\r\n") })
+                data.Write(bytes, 0, bytes.Length);
+            var url = new Uri(page.Url, page.Action);
+            var request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "POST";
+            request.CookieContainer = cookies;
+            request.AllowAutoRedirect = false;
+            request.ContentType = "multipart/form-data; boundary=" + boundary;
+            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
+            HttpWebResponse response;
+            try { response = (HttpWebResponse)request.GetResponse(); }
+            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+            using (response)
+            using (var answer = new MemoryStream())
+            {
+                response.GetResponseStream().CopyTo(answer);
+                return new WebPage(url, (int)response.StatusCode, null, answer.ToArray());
+            }
+        }
+
+        [Fact]
+        public void AnAnonymousVisitorIsSentToLoginAndAMemberWithoutARecordToItsRecordFromEveryMenuPage()
+        {
+            foreach (var page in new[] { "admin.aspx", "addNews.aspx", "relation.aspx" })
+                Assert.Contains("window.location.href='../../reg.aspx'", Get(page).Body);
+            client.LogInAsNewMember("7");
+            Assert.Contains("请填写您的详细资料", Get("admin_top.aspx").Body);
+            // the frames and every page of the menu open
+            foreach (Match frame in Regex.Matches(Get("admin.aspx").Body + Get("left.aspx").Body, "(?:src|href)=\"([^\"]+)\""))
+                Assert.Equal(200, Get(frame.Groups[1].Value).Status);
+            foreach (var page in new[] { "addNews.aspx", "jsjqManager.aspx", "addxczn.aspx", "courseManager.aspx", "mien.aspx", "addren.aspx" })
+                Assert.Contains("您的资料不全", Get(page).Body);
+            Assert.Contains("window.location.href='about.aspx'", Get("addCourse.aspx").Body);
+            Assert.Contains("关于我们的内容不能为空", client.Submit(Get("about.aspx"), "btnSub", Values("Editor1", "")).Body);
+        }
+
+        [Fact]
+        public void TheSchoolFillsItsRecordAndItsNameHeadsTheBackOffice()
+        {
+            string name = NewSchool();
+            Assert.Equal("<p>驾校简介</p>", Get("about.aspx").Fields["Editor1"]);
+            var province = BLL.ProvinceInfoManager.AddProvinceInfo(Unique("省"));
+            var city = BLL.CityInfoManager.AddCityInfo(Unique("市"), province.Id);
+            string branch = Unique("驾校");
+            var form = Values("txtName", branch, "txtLinkMen", "王老师", "txtLinkTel", "010-1234567", "txtPostNum", "100000");
+            var relation = Get("relation.aspx");
+            Assert.Contains("请选择所在省市", client.Submit(relation, "btnSub", form).Body);
+            relation = client.PostBack(relation, "ddlProvince", "", Values("ddlProvince", province.Id.ToString()));
+            Assert.Contains(relation.Options("ddlCity"), o => o.Key == city.Id.ToString());
+            Assert.Contains("修改成功", client.Submit(relation, "btnSub", new Dictionary<string, string>(form) { ["ddlCity"] = city.Id.ToString() }).Body);
+
+            Assert.Contains(branch, Get("admin_top.aspx").Body);
+            relation = Get("relation.aspx");
+            Assert.Equal("王老师", relation.Fields["txtLinkMen"]);
+            Assert.Equal(city.Id.ToString(), relation.Fields["ddlCity"]);
+            var school = SchoolOf(name);
+            Assert.Equal(branch, school.BranchName);
+            Assert.Equal("<p>驾校简介</p>", school.Introduce);
+        }
+
+        [Fact]
+        public void TheSchoolUploadsItsLogo()
+        {
+            NewSchool();
+            var logo = Get("logo.aspx");
+            Assert.Contains("userImg/jiaxiaoImg/noimg.jpg", logo.Body);
+            Assert.Contains("图片格式不正确", SubmitFile(logo, "btnSub", "imgUpload", "logo.txt", Gif, Values()).Body);
+            Assert.Contains("添加成功", SubmitFile(logo, "btnSub", "imgUpload", "logo.gif", Gif, Values()).Body);
+            string src = Regex.Match(Get("logo.aspx").Body, "src=\"([^\"]*logo\\.gif)\"").Groups[1].Value;
+            Assert.NotEqual("", src);
+            Assert.Equal(Gif, client.Get(new Uri(new Uri(WebFormsClient.Site, "madmin/jiaxiao_admin/"), src).AbsolutePath).Bytes);
+        }
+
+        [Fact]
+        public void TheMemberChangesItsPassword()
+        {
+            string name = client.LogInAsNewMember("7");
+            var page = Get("jiaxiao_password.aspx");
+            Assert.Contains("您的原始密码不正确", client.Submit(page, "btnUpdate", Values("pwd1", "wrong11", "pwd2", "secret2", "pwd3", "secret2")).Body);
+            Assert.Contains("两次输入的新密码必须一置", client.Submit(page, "btnUpdate", Values("pwd1", "secret1", "pwd2", "secret2", "pwd3", "secret3")).Body);
+            Assert.Contains("密码更改成功", client.Submit(page, "btnUpdate", Values("pwd1", "secret1", "pwd2", "secret2", "pwd3", "secret2")).Body);
+            var login = client.Click(client.Get("reg.aspx"), "ImgLogin", Values("txtLoginName", name, "txtPassword", "secret2", "ddlMo_type", "7"));
+            Assert.Equal(302, login.Status);
+        }
+
+        [Theory]
+        [InlineData("addNews.aspx", "newsManager.aspx", "updateNews.aspx")]
+        [InlineData("addJsjq.aspx", "jsjqManager.aspx", "updateJsjq.aspx")]
+        [InlineData("addxczn.aspx", "xcznManager.aspx", "updateXczn.aspx")]
+        public void TheSchoolPublishesChangesAndDeletesAnArticle(string add, string manager, string update)
+        {
+            NewSchool();
+            Assert.Contains("window.location.href='" + add + "'", Get(manager).Body);
+            string title = Unique("标题"), changed = Unique("新标题");
+            var form = Get(add);
+            Assert.Contains("请输入标题", client.Submit(form, "btnSave", Values("txtTitle", "", "Editor1", "<p>内容</p>")).Body);
+            Assert.Contains("window.location.href='" + manager + "'", client.Submit(form, "btnSave", Values("txtTitle", title, "Editor1", "<p>内容</p>")).Body);
+
+            var list = Get(manager);
+            Assert.Contains(title, list.Body);
+            var edit = client.PostBack(list, list.PostBackTarget("lnkUpdate", title));
+            Assert.StartsWith("/madmin/jiaxiao_admin/" + update + "?id=", edit.Location.PathAndQuery);
+            edit = client.Get(edit.Location.PathAndQuery);
+            Assert.Equal("<p>内容</p>", edit.Fields["Editor1"]);
+            Assert.Contains("修改成功", client.Submit(edit, "btnSave", Values("txtTitle", changed)).Body);
+
+            list = Get(manager);
+            Assert.Contains(changed, list.Body);
+            Assert.DoesNotContain(title, list.Body);
+            var deleted = client.PostBack(list, list.PostBackTarget("lnkDelete", changed));
+            Assert.Contains("删除成功", deleted.Body);
+            Assert.DoesNotContain(changed, deleted.Body);
+        }
+
+        [Fact]
+        public void TheSchoolAddsChangesListsAndDeletesACourse()
+        {
+            NewSchool();
+            string course = Unique("C1照");
+            var form = Get("addCourse.aspx");
+            Assert.Contains("请输入门市价", client.Submit(form, "btnSave", Values("txtPrice", "", "txtNetPrice", "2800", "txtClassName", course)).Body);
+            Assert.Contains("发布成功", client.Submit(form, "btnSave", Values("txtPrice", "3000", "txtNetPrice", "2800", "txtClassName", course)).Body);
+
+            var list = Get("courseManager.aspx");
+            Assert.Contains(course, list.Body);
+            var edit = client.Get(client.PostBack(list, list.PostBackTarget("lnkUpdate", course)).Location.PathAndQuery);
+            Assert.Equal("3000", edit.Fields["txtPrice"]);
+            Assert.Equal("2800", edit.Fields["txtNetPrice"]);
+            Assert.Contains("修改成功", client.Submit(edit, "btnSave", Values("txtNetPrice", "2500")).Body);
+
+            list = Get("courseManager.aspx");
+            Assert.Contains("2500", list.Body);
+            var deleted = client.PostBack(list, list.PostBackTarget("lnkDelete", course));
+            Assert.Contains("删除成功", deleted.Body);
+            Assert.DoesNotContain(course, deleted.Body);
+        }
+
+        [Fact]
+        public void TheSchoolUploadsChangesAndDeletesAPicture()
+        {
+            NewSchool();
+            string intro = Unique("训练场"), changed = Unique("考场");
+            var mien = Get("mien.aspx");
+            Assert.Contains("请您输入这张图片的简要说明", SubmitFile(mien, "btnRelease", "flImg", "field.gif", Gif, Values("txtImgIntro", "")).Body);
+            mien = SubmitFile(mien, "btnRelease", "flImg", "field.gif", Gif, Values("txtImgIntro", intro));
+            Assert.Contains("添加成功", mien.Body);
+            Assert.Contains(intro, mien.Body);
+            string src = Regex.Match(mien.Body, "src='(../../userImg/jiaxiaoImg/[^']*\\.gif)'").Groups[1].Value;
+            Assert.Equal(Gif, client.Get(new Uri(new Uri(WebFormsClient.Site, "madmin/jiaxiao_admin/"), src).AbsolutePath).Bytes);
+
+            var edit = client.Get(client.PostBack(mien, mien.PostBackTarget("lnkUpdate")).Location.PathAndQuery);
+            Assert.Equal(intro, edit.Fields["txtIntro"]);
+            Assert.Contains("mien.aspx", client.Submit(edit, "btnRelease", Values("txtIntro", changed)).Location.AbsolutePath);
+            mien = Get("mien.aspx");
+            Assert.Contains(changed, mien.Body);
+            var deleted = client.PostBack(mien, mien.PostBackTarget("lnkDelete"));
+            Assert.Contains("删除成功", deleted.Body);
+            Assert.DoesNotContain(changed, deleted.Body);
+        }
+
+        [Fact]
+        public void TheSchoolPostsSearchesChangesAndDeletesAJob()
+        {
+            NewSchool();
+            string job = Unique("教练"), changed = Unique("教练员");
+            var form = Get("addren.aspx");
+            var post = Values("txtJob", job, "txtWantNum", "3", "txtTerm", "一个月", "Editor1", "持证上岗");
+            Assert.Contains("请填写需求人数", client.Submit(form, "btnSave", new Dictionary<string, string>(post) { ["txtWantNum"] = "" }).Body);
+            Assert.Contains("信息添加成功", client.Submit(form, "btnSave", post).Body);
+
+            var list = Get("renManager.aspx");
+            Assert.Contains(job, list.Body);
+            Assert.Contains(job, client.Submit(list, "btnByName", Values("txtDorlarelName", job)).Body);
+            Assert.DoesNotContain(job, client.Submit(list, "btnByName", Values("txtDorlarelName", changed)).Body);
+            var edit = client.Get(client.PostBack(list, list.PostBackTarget("lnkUpdate", job)).Location.PathAndQuery);
+            Assert.Equal(job, edit.Fields["txtJob"]);
+            Assert.Equal("0", edit.Fields["rblSex"]);
+            Assert.Contains("修改成功", client.Submit(edit, "btnSave", Values("txtJob", changed, "rblSex", "1")).Body);
+
+            list = Get("renManager.aspx");
+            Assert.Contains(changed, list.Body);
+            Assert.Contains("女", list.Body);
+            var deleted = client.PostBack(list, list.PostBackTarget("lnkDelete", changed));
+            Assert.Contains("删除成功", deleted.Body);
+            Assert.DoesNotContain(changed, deleted.Body);
+        }
+
+        [Fact]
+        public void AVisitorsMessageIsListedReadAndDeleted()
+        {
+            var school = SchoolOf(NewSchool());
+            string title = Unique("咨询");
+            var message = BLL.Beltefen_MessageInfoManager.AddBeltefen_MessageInfo(title, "请问周末可以练车吗", DateTime.Now, school.Id);
+
+            var list = Get("message.aspx");
+            Assert.Contains("lookMessage.aspx?messageId=" + message.Id, list.Body);
+            var look = Get("lookMessage.aspx?messageId=" + message.Id);
+            Assert.Equal(title, look.Fields["txtTitle"]);
+            Assert.Contains("请问周末可以练车吗", look.Body);
+            Assert.EndsWith("/message.aspx", client.Submit(look, "btnReturn").Location.AbsolutePath);
+            var deleted = client.PostBack(list, list.PostBackTarget("lnkDelete", title));
+            Assert.Contains("删除成功", deleted.Body);
+            Assert.DoesNotContain(title, deleted.Body);
+        }
+
+        [Fact]
+        public void AnOnlineSignUpIsListedReadAndDeleted()
+        {
+            var school = SchoolOf(NewSchool());
+            string student = Unique("学员");
+            var signUp = BLL.Beltefen_StudyCarInfoManager.AddBeltefen_StudyCarInfo(student, 1, 1, "13800000000", "学院路1号", school.Id);
+
+            var list = Get("studyCarOrderManager.aspx");
+            Assert.Contains("lookStudyInfo.aspx?studyId=" + signUp.Id, list.Body);
+            var look = Get("lookStudyInfo.aspx?studyId=" + signUp.Id);
+            Assert.Equal(student, look.Fields["txtLinkMen"]);
+            Assert.Equal("13800000000", look.Fields["txtLinkTel"]);
+            Assert.Equal("学院路1号", look.Fields["txtAddress"]);
+            Assert.EndsWith("/studyCarOrderManager.aspx", client.Submit(look, "btnReturn").Location.AbsolutePath);
+            var deleted = client.PostBack(list, list.PostBackTarget("lnkDelete", student));
+            Assert.Contains("删除成功", deleted.Body);
+            Assert.DoesNotContain(student, deleted.Body);
+        }
+    }
+}
