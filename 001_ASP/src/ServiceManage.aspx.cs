@@ -35,7 +35,7 @@ public partial class madmin_ServiceManage : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
             }
             else
             {
@@ -47,7 +47,7 @@ public partial class madmin_ServiceManage : System.Web.UI.Page
                 }
                 else
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='organ_admin/about.aspx';</script>");
                     return;
                 }
 
@@ -86,7 +86,7 @@ public partial class madmin_ServiceManage : System.Web.UI.Page
 
         if (Count > 0)
         {
-            Response.Write("<script>alert('删除成功！');window.location.href('ServiceManage.aspx');</script>");
+            Response.Write("<script>alert('删除成功！');window.location.href='ServiceManage.aspx';</script>");
         }
         else
         {

@@ -18,7 +18,7 @@ public partial class madmin_organ_admin_lookAdvic : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -39,6 +39,6 @@ public partial class madmin_organ_admin_lookAdvic : System.Web.UI.Page
 
     protected void btnExit_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('advice.aspx');</script>");
+        Response.Write("<script>window.location.href='advice.aspx';</script>");
     }
 }

@@ -20,7 +20,7 @@ public partial class madmin_organ_admin_lookMessage : System.Web.UI.Page
             //判断用户是否登录
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -47,6 +47,6 @@ public partial class madmin_organ_admin_lookMessage : System.Web.UI.Page
 
     protected void btnExit_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('message.aspx');</script>");
+        Response.Write("<script>window.location.href='message.aspx';</script>");
     }
 }

@@ -37,7 +37,7 @@ public partial class organ_mymessage : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -46,7 +46,7 @@ public partial class organ_mymessage : System.Web.UI.Page
                 IList<CfjgUserInfo> cfjg = CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(admin.Id);
                 if (cfjg.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('addcompany.aspx');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='../madmin/organ_admin/about.aspx';</script>");
                     return;
                 }
                 else

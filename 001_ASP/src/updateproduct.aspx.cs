@@ -77,14 +77,14 @@ public partial class madmin_organ_admin_updateproduct : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
             {
                 if (Request.QueryString["id"] == null)
                 {
-                    Response.Write("<script>alert('您未选中要修改的图片!');window.location.href('productManager.aspx');</script>");
+                    Response.Write("<script>alert('您未选中要修改的图片!');window.location.href='productManager.aspx';</script>");
                     return;
                 }
                 else
@@ -99,7 +99,7 @@ public partial class madmin_organ_admin_updateproduct : System.Web.UI.Page
                     }
                     else
                     {
-                        Response.Write("<script>alert('请您至少添加您的企业简介后，再使用本功能!');window.location.href('about.aspx');</script>");
+                        Response.Write("<script>alert('请您至少添加您的企业简介后，再使用本功能!');window.location.href='about.aspx';</script>");
                     }
 
 

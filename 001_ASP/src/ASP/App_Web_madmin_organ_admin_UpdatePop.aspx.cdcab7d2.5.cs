@@ -3,7 +3,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -16,7 +15,6 @@ namespace ASP {
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilationMappingAttribute(global::System.Runtime.CompilerServices.SourceConstructFlags.SourceFile, "HtmlFiles/madmin/organ-admin/UpdatePop.aspx")]
     public class madmin_organ_admin_UpdatePop : global::System.Web.UI.Page, global::System.Web.SessionState.IRequiresSessionState {
         
         protected global::System.Web.UI.WebControls.TextBox txtJob;
@@ -70,7 +68,7 @@ namespace ASP {
         protected void Page_Load(object sender, System.EventArgs e) {
             if ((this.IsPostBack != true)) {
                 if ((Session["LoginCfjgUser"] == null)) {
-                    Response.Write("<script>alert(\'对不起，您未登陆，请您登陆后进行操作\');window.location.href(\'../../reg.aspx\');</script>");
+                    Response.Write("<script>alert(\'对不起，您未登陆，请您登陆后进行操作\');window.location.href=\'../../reg.aspx\';</script>");
                     return;
                 }
                 int id = int.Parse(Request.QueryString["Id"].ToString());
@@ -98,7 +96,7 @@ namespace ASP {
             person.ReplyTime = System.DateTime.Now.Date;
             int flag = BLL.AddPersonInfoManager.UpdateAddPersonInfo(person);
             if ((flag > 0)) {
-                Response.Write("<script>alert(\'您的基本信息修改成功!\');window.location.href(\'popManager.aspx\');</script>");
+                Response.Write("<script>alert(\'您的基本信息修改成功!\');window.location.href=\'popManager.aspx\';</script>");
             }
             else {
                 Response.Write("<script>alert(\'您的基本信息修改失败!\');</script>");

@@ -5,7 +5,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -18,7 +17,6 @@ namespace ASP {
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilationMappingAttribute(global::System.Runtime.CompilerServices.SourceConstructFlags.SourceFile, "HtmlFiles/madmin/organ-admin/addpop.aspx")]
     public class madmin_organ_admin_addpop : global::System.Web.UI.Page, global::System.Web.SessionState.IRequiresSessionState {
         
         protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
@@ -76,7 +74,7 @@ namespace ASP {
         protected void Page_Load(object sender, System.EventArgs e) {
             if ((this.IsPostBack != true)) {
                 if ((Session["LoginCfjgUser"] == null)) {
-                    Response.Write("<script>alert(\'您未登录或是您的登录超时!\');window.location.href(\'../../reg.aspx\');</script>");
+                    Response.Write("<script>alert(\'您未登录或是您的登录超时!\');window.location.href=\'../../reg.aspx\';</script>");
                     return;
                 }
                 Model.Mo_AdminInfo moAdmin = ((Model.Mo_AdminInfo)(Session["LoginCfjgUser"]));
@@ -85,7 +83,7 @@ namespace ASP {
                     LoginCfjg = cfjgs[0];
                 }
                 else {
-                    Response.Write("<script>alert(\'您的资料不全，请完善您的资料后使用此功能!\');window.location.href(\'about.aspx\');</script>");
+                    Response.Write("<script>alert(\'您的资料不全，请完善您的资料后使用此功能!\');window.location.href=\'about.aspx\';</script>");
                     return;
                 }
                 this.rblExperience.Items[0].Selected = true;
@@ -139,7 +137,7 @@ namespace ASP {
             person.Transact = BLL.TransactInfoManager.GetTransactInfoById(1);
             Model.AddPersonInfo model = BLL.AddPersonInfoManager.AddAddPersonInfo(person);
             if ((model != null)) {
-                Response.Write("<script>alert(\'信息添加成功！\');window.location.href(\'popManager.aspx\');</script>");
+                Response.Write("<script>alert(\'信息添加成功！\');window.location.href=\'popManager.aspx\';</script>");
                 return;
             }
             else {

@@ -5,7 +5,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -19,7 +18,6 @@ namespace ASP {
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilationMappingAttribute(global::System.Runtime.CompilerServices.SourceConstructFlags.SourceFile, "HtmlFiles/madmin/organ-admin/advice.aspx")]
     public class madmin_organ_admin_advice : global::System.Web.UI.Page, global::System.Web.SessionState.IRequiresSessionState {
         
         protected global::System.Web.UI.WebControls.GridView gvResumeInfo;
@@ -50,7 +48,7 @@ namespace ASP {
         
         protected void Page_Load(object sender, System.EventArgs e) {
             if ((Session["LoginCfjgUser"] == null)) {
-                Response.Write("<script>alert(\'对不起，您未登陆，请您登陆后进行操作\');window.location.href(\'../../reg.aspx\');</script>");
+                Response.Write("<script>alert(\'对不起，您未登陆，请您登陆后进行操作\');window.location.href=\'../../reg.aspx\';</script>");
                 return;
             }
             Model.Mo_AdminInfo moAdmin = ((Model.Mo_AdminInfo)(Session["LoginCfjgUser"]));
@@ -60,7 +58,7 @@ namespace ASP {
                 Bind();
             }
             else {
-                Response.Write("<script>alert(\'您的资料不全，请完善您的资料后使用此功能!\');window.location.href(\'about.aspx\');</script>");
+                Response.Write("<script>alert(\'您的资料不全，请完善您的资料后使用此功能!\');window.location.href=\'about.aspx\';</script>");
             }
         }
         

@@ -4,7 +4,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -18,7 +17,6 @@ namespace ASP {
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilationMappingAttribute(global::System.Runtime.CompilerServices.SourceConstructFlags.SourceFile, "HtmlFiles/madmin/service.aspx")]
     public class madmin_service : global::System.Web.UI.Page, global::System.Web.SessionState.IRequiresSessionState {
         
         protected global::System.Web.UI.ScriptManager ScriptManager1;
@@ -72,7 +70,7 @@ namespace ASP {
         protected void Page_Load(object sender, System.EventArgs e) {
             if ((this.IsPostBack != true)) {
                 if ((Session["LoginCfjgUser"] == null)) {
-                    Response.Write("<script>alert(\'您未登录或是您的登录超时!\');window.location.href(\'../../reg.aspx\');</script>");
+                    Response.Write("<script>alert(\'您未登录或是您的登录超时!\');window.location.href=\'../../reg.aspx\';</script>");
                     return;
                 }
                 Model.Mo_AdminInfo moAdmin = ((Model.Mo_AdminInfo)(Session["LoginCfjgUser"]));
@@ -87,7 +85,7 @@ namespace ASP {
         protected void btnSub_Click(object sender, System.EventArgs e) {
             if (((this.txtService.Text.Trim() == "") 
                         || (this.txtService.Text.Trim() == null))) {
-                Response.Write("<script>alert(\'请输入服务名称\');window.location.href(\'service.aspx\');</script>");
+                Response.Write("<script>alert(\'请输入服务名称\');window.location.href=\'service.aspx\';</script>");
                 return;
             }
             Model.Cfjg_ServiceInfo Service = new Model.Cfjg_ServiceInfo();
@@ -95,10 +93,10 @@ namespace ASP {
             Service.ServiceName = this.txtService.Text;
             Model.Cfjg_ServiceInfo model = BLL.Cfjg_ServiceInfoManager.AddCfjg_ServiceInfo(Service);
             if ((model != null)) {
-                Response.Write("<script>alert(\'您的服务项目发布成功!\');window.location.href(\'ServiceManage.aspx\');</script>");
+                Response.Write("<script>alert(\'您的服务项目发布成功!\');window.location.href=\'ServiceManage.aspx\';</script>");
             }
             else {
-                Response.Write("<script>alert(\'你的服务项目发布失败!\');window.location.href(\'service.aspx\');</script>");
+                Response.Write("<script>alert(\'你的服务项目发布失败!\');window.location.href=\'service.aspx\';</script>");
             }
         }
     }

@@ -3,7 +3,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -16,7 +15,6 @@ namespace ASP {
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilationMappingAttribute(global::System.Runtime.CompilerServices.SourceConstructFlags.SourceFile, "HtmlFiles/organ/updateproduct.aspx")]
     public class organ_updateproduct : global::System.Web.UI.Page, global::System.Web.SessionState.IRequiresSessionState {
         
         protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
@@ -86,7 +84,7 @@ namespace ASP {
         protected void Page_Load(object sender, System.EventArgs e) {
             if ((this.IsPostBack != true)) {
                 if ((Session["LoginCfjgUser"] == null)) {
-                    Response.Write("<script>alert(\'您未登录或是您的登录超时!\');window.location.href(\'../../reg.aspx\');</script>");
+                    Response.Write("<script>alert(\'您未登录或是您的登录超时!\');window.location.href=\'../../reg.aspx\';</script>");
                     return;
                 }
                 int id = System.Convert.ToInt32(Request.Params["id"]);
@@ -184,7 +182,7 @@ namespace ASP {
             int affectRow = BLL.Cfjg_SellProductInfoManager.UpdateCfjg_SellProductInfo(product);
             if ((affectRow > 0)) {
                 Response.Write("<script>alert(\'产品信息修改成功！\');</script>");
-                string urlImg = Server.MapPath("../../userImg/organImg/");
+                string urlImg = Server.MapPath("../userImg/organImg/");
                 if (this.imageUpload.HasFile) {
                     this.imageUpload.SaveAs((urlImg + img));
                 }

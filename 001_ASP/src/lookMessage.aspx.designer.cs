@@ -1,0 +1,16 @@
+public partial class madmin_organ_admin_lookMessage
+{
+    protected global::System.Web.UI.WebControls.Label lblName;
+
+    protected global::System.Web.UI.WebControls.Label lblTel;
+
+    protected global::System.Web.UI.WebControls.Label lblAddress;
+
+    protected global::System.Web.UI.WebControls.Label lblContent;
+
+    protected global::System.Web.UI.WebControls.Label lblTime;
+
+    protected global::System.Web.UI.WebControls.Label lblstate;
+
+    protected global::System.Web.UI.WebControls.Button btnExit;
+}
