@@ -30,6 +30,8 @@ fi
 
 stop
 mkdir -p "$RUN_DIR"
+# the folders the pages save uploaded pictures into
+mkdir -p "$ROOT"/Web/userImg/{carImg,carImgs,cheyouImg,clubimg,jiaxiaoImg,organImg,pjypsImg,zlinImg}
 : > "$RUN_DIR/pids"
 trap 'stop' INT TERM
 

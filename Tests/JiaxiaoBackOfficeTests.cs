@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
-using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -34,39 +30,6 @@ namespace Tests
 
         private static Model.BeltefenUserInfo SchoolOf(string name) =>
             BLL.BeltefenUserInfoManager.GetBeltefenUserInfos().Single(b => b.Mo_Admin.LoginName == name);
-
-        /// <summary>Posts the page's form as multipart/form-data with one file, as a click on the submit button.</summary>
-        private WebPage SubmitFile(WebPage page, string button, string field, string fileName, byte[] content, Dictionary<string, string> values)
-        {
-            var cookies = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
-            var fields = new Dictionary<string, string>(page.Fields) { [button] = page.ButtonValue(button) };
-            foreach (var pair in values) fields[pair.Key] = pair.Value;
-            string boundary = "----" + Guid.NewGuid().ToString("N");
-            var body = new StringBuilder();
-            foreach (var f in fields)
-                body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
-            body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName
-                + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
-            var data = new MemoryStream();
-            foreach (var bytes in new[] { Encoding.UTF8.GetBytes(body.ToString()), content, Encoding.UTF8.GetBytes("\r\n--" + boundary + "--\r\n") })
-                data.Write(bytes, 0, bytes.Length);
-            var url = new Uri(page.Url, page.Action);
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "POST";
-            request.CookieContainer = cookies;
-            request.AllowAutoRedirect = false;
-            request.ContentType = "multipart/form-data; boundary=" + boundary;
-            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
-            HttpWebResponse response;
-            try { response = (HttpWebResponse)request.GetResponse(); }
-            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-            using (response)
-            using (var answer = new MemoryStream())
-            {
-                response.GetResponseStream().CopyTo(answer);
-                return new WebPage(url, (int)response.StatusCode, null, answer.ToArray());
-            }
-        }
 
         [Fact]
         public void AnAnonymousVisitorIsSentToLoginAndAMemberWithoutARecordToItsRecordFromEveryMenuPage()
@@ -114,8 +77,8 @@ namespace Tests
             NewSchool();
             var logo = Get("logo.aspx");
             Assert.Contains("userImg/jiaxiaoImg/noimg.jpg", logo.Body);
-            Assert.Contains("图片格式不正确", SubmitFile(logo, "btnSub", "imgUpload", "logo.txt", Gif, Values()).Body);
-            Assert.Contains("添加成功", SubmitFile(logo, "btnSub", "imgUpload", "logo.gif", Gif, Values()).Body);
+            Assert.Contains("图片格式不正确", client.Submit(logo, "btnSub", Values(), ("imgUpload", "logo.txt", Gif)).Body);
+            Assert.Contains("添加成功", client.Submit(logo, "btnSub", Values(), ("imgUpload", "logo.gif", Gif)).Body);
             string src = Regex.Match(Get("logo.aspx").Body, "src=\"([^\"]*logo\\.gif)\"").Groups[1].Value;
             Assert.NotEqual("", src);
             Assert.Equal(Gif, client.Get(new Uri(new Uri(WebFormsClient.Site, "madmin/jiaxiao_admin/"), src).AbsolutePath).Bytes);
@@ -191,8 +154,8 @@ namespace Tests
             NewSchool();
             string intro = Unique("训练场"), changed = Unique("考场");
             var mien = Get("mien.aspx");
-            Assert.Contains("请您输入这张图片的简要说明", SubmitFile(mien, "btnRelease", "flImg", "field.gif", Gif, Values("txtImgIntro", "")).Body);
-            mien = SubmitFile(mien, "btnRelease", "flImg", "field.gif", Gif, Values("txtImgIntro", intro));
+            Assert.Contains("请您输入这张图片的简要说明", client.Submit(mien, "btnRelease", Values("txtImgIntro", ""), ("flImg", "field.gif", Gif)).Body);
+            mien = client.Submit(mien, "btnRelease", Values("txtImgIntro", intro), ("flImg", "field.gif", Gif));
             Assert.Contains("添加成功", mien.Body);
             Assert.Contains(intro, mien.Body);
             string src = Regex.Match(mien.Body, "src='(../../userImg/jiaxiaoImg/[^']*\\.gif)'").Groups[1].Value;
