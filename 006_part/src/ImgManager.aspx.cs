@@ -25,20 +25,20 @@ public partial class madmin_organ_admin_ImgManager : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo moAdmin = (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
             IList<Model.CfjgUserInfo> listUser = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(moAdmin.Id);
             if (listUser.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             LoginCfjg = listUser[0];
             if (BLL.Cfjg_ImgManager.GetCfjg_ImgByCfjgUserInfo(LoginCfjg.Id).Count <= 0)
             {
-                Response.Write("<script>alert('您还未上传实力展示图片，请您上传后进入此页面进行管理!');window.location.href('addImg.aspx');</script>");
+                Response.Write("<script>alert('您还未上传实力展示图片，请您上传后进入此页面进行管理!');window.location.href='addImg.aspx';</script>");
                 return;
             }
             this.rpAllImg.DataSource = BLL.Cfjg_ImgManager.GetCfjg_ImgByCfjgUserInfo(LoginCfjg.Id);

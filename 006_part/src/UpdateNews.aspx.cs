@@ -51,7 +51,7 @@ public partial class madmin_organ_admin_UpdateNews : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["Id"] == null)
@@ -84,7 +84,7 @@ public partial class madmin_organ_admin_UpdateNews : System.Web.UI.Page
         int i = Cfjg_NewsInfoManager.UpdateCfjg_NewsInfo(LoginNews);
         if (i > 0)
         {
-            Response.Write("<script>alert('修改成功！');window.location.href('newsManager.aspx');</script>");
+            Response.Write("<script>alert('修改成功！');window.location.href='newsManager.aspx';</script>");
         }
         else
         {

@@ -34,7 +34,7 @@ public partial class madmin_organ_admin_about : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -84,7 +84,7 @@ public partial class madmin_organ_admin_about : System.Web.UI.Page
             Model.CfjgUserInfo newU = BLL.CfjgUserInfoManager.AddCfjgUserInfo(LoginCfjg);
             if (newU != null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='about.aspx';</script>");
                 this.Editor1.Text = "";
             }
             else
@@ -98,7 +98,7 @@ public partial class madmin_organ_admin_about : System.Web.UI.Page
             int nu=BLL.CfjgUserInfoManager.UpdateCfjgUserInfo(this.LoginCfjg);
             if (nu > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='about.aspx';</script>");
                 this.Editor1.Text = "";
             }
             else

@@ -33,14 +33,14 @@ public partial class organ_addproduct : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
             System.Collections.Generic.IList<Model.CfjgUserInfo> cfjgList = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(admin.Id);
             if (cfjgList.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='../madmin/organ_admin/about.aspx';</script>");
                 return;
             }
             LoginCfjg = cfjgList[0];
@@ -144,7 +144,7 @@ public partial class organ_addproduct : System.Web.UI.Page
             Response.Write("<script>alert('信息提交成功！');</script>");
             if (imageUpload.HasFile)
             {
-                string serverPath = Server.MapPath("../../userImg/organImg/");
+                string serverPath = Server.MapPath("../userImg/organImg/");
                 imageUpload.SaveAs(serverPath + picURL);
             }
             

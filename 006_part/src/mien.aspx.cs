@@ -24,14 +24,14 @@ public partial class madmin_organ_admin_mien : System.Web.UI.Page
     {
         if (Session["LoginCfjgUser"] == null)
         {
-            Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
             return;
         }
         Model.Mo_AdminInfo moAdmin = (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
         IList<Model.CfjgUserInfo> listUser = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(moAdmin.Id);
         if (listUser.Count == 0)
         {
-            Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+            Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
             return;
         }
         LoginCfjg = listUser[0];
@@ -138,6 +138,6 @@ public partial class madmin_organ_admin_mien : System.Web.UI.Page
     protected void lnkUpdate_Click(object sender, EventArgs e)
     {
         LinkButton lb = sender as LinkButton;
-        Response.Redirect("ImgUpdates.aspx?imgId=" + lb.CommandArgument);
+        Response.Redirect("ImgUpdate.aspx?imgId=" + lb.CommandArgument);
     }
 }

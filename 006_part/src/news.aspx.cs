@@ -23,7 +23,7 @@ public partial class madmin_organ_admin_news : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -32,7 +32,7 @@ public partial class madmin_organ_admin_news : System.Web.UI.Page
                 IList<Model.CfjgUserInfo> listUser = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(moAdmin.Id);
                 if (listUser.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('relation.aspx');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='relation.aspx';</script>");
                     return; 
                 }
                 LoginCfjg=listUser[0];
@@ -54,7 +54,7 @@ public partial class madmin_organ_admin_news : System.Web.UI.Page
         Model.Cfjg_NewsInfo newCfjgNew=BLL.Cfjg_NewsInfoManager.AddCfjg_NewsInfo(cfjgNews);
         if (newCfjgNew != null)
         {
-            Response.Write("<script>alert('添加成功！');window.location.href('newsManager.aspx');</script>");
+            Response.Write("<script>alert('添加成功！');window.location.href='newsManager.aspx';</script>");
         }
         else
         {

@@ -42,7 +42,7 @@ public partial class madmin_organ_admin_newsManager : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
 
@@ -54,7 +54,7 @@ public partial class madmin_organ_admin_newsManager : System.Web.UI.Page
             }
             else
             {
-                Response.Write("<script>alert('请您至少写下您的部分信息后使用此功能！');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('请您至少写下您的部分信息后使用此功能！');window.location.href='about.aspx';</script>");
                 return;
             }
 

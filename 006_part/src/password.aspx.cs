@@ -23,7 +23,7 @@ public partial class uadmin_organadmin_password : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else

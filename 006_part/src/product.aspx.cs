@@ -54,7 +54,7 @@ public partial class madmin_organ_admin_product : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo user = (Mo_AdminInfo)Session["LoginCfjgUser"];
@@ -66,7 +66,7 @@ public partial class madmin_organ_admin_product : System.Web.UI.Page
             }
             else
             {
-                Response.Write("<script>alert('请您至少添加您的企业简介后，再使用本功能!');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('请您至少添加您的企业简介后，再使用本功能!');window.location.href='about.aspx';</script>");
                 return;
             }
         }

@@ -32,7 +32,7 @@ public partial class madmin_organ_admin_renManager : System.Web.UI.Page
     {
         if (Session["LoginCfjgUser"] == null)
         {
-            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
             return;
         }
         Model.Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
@@ -43,7 +43,7 @@ public partial class madmin_organ_admin_renManager : System.Web.UI.Page
     {
         LinkButton lnk = sender as LinkButton;
         int id = int.Parse(lnk.CommandArgument);
-        Response.Redirect("UpdateRen.aspx?Id=" + id);
+        Response.Redirect("UpdatePop.aspx?Id=" + id);
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {

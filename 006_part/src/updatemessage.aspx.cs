@@ -32,7 +32,7 @@ public partial class organ_updatemessage : System.Web.UI.Page
         {
             if (Session["LoginCfjgUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             int id = Convert.ToInt32(Request.Params["id"]);
@@ -66,7 +66,7 @@ public partial class organ_updatemessage : System.Web.UI.Page
         int i = BLL.Cfjg_MessageInfoManager.UpdateCfjg_MessageInfo(Cfjg_Message);
         if (i > 0)
         {
-            Response.Write("<script>alert('信息修改成功！');window.location.href('mygust.aspx');</script>");
+            Response.Write("<script>alert('信息修改成功！');window.location.href='mymessage.aspx';</script>");
         }
         else
         {

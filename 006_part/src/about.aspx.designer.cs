@@ -1,0 +1,4 @@
+public partial class madmin_organ_admin_about
+{
+    protected global::Torrolin.Control.Editor Editor1;
+}

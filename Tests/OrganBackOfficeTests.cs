@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The service organisations' back office (madmin/organ_admin/, organ/) through the running site,
+    /// logged in as a new member of type 1.
+    /// </summary>
+    public class OrganBackOfficeTests
+    {
+        private static readonly byte[] Gif = Convert.FromBase64String("R0lGODlhAQABAIAAAAAAAP///yH5BAEAAAAALAAAAAABAAEAAAICRAEAOw==");
+        private const string Office = "madmin/organ_admin/";
+
+        private readonly WebFormsClient client = new WebFormsClient();
+
+        private static string Unique(string text) => text + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        /// <summary>Logs in as a new organisation, writes its company record at about.aspx and returns it.</summary>
+        private Model.CfjgUserInfo LogInWithCompany()
+        {
+            string name = client.LogInAsNewMember("1");
+            Assert.Contains("添加成功", client.Submit(client.Get(Office + "about.aspx"), "btnSub", new Dictionary<string, string> { { "Editor1", "<p>" + name + "</p>" } }).Body);
+            int admin = BLL.Mo_AdminInfoManager.GetMo_AdminInfos().Single(a => a.LoginName == name).Id;
+            return BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(admin).Single();
+        }
+
+        /// <summary>Posts the page's form as multipart/form-data with one file, as a click on the submit button.</summary>
+        private WebPage SubmitWithFile(WebPage page, string button, IDictionary<string, string> values, string fileField, string fileName, byte[] content)
+        {
+            var fields = new Dictionary<string, string>(page.Fields) { { button, page.ButtonValue(button) } };
+            foreach (var pair in values) fields[pair.Key] = pair.Value;
+            string boundary = "----" + Guid.NewGuid().ToString("N");
+            var data = new MemoryStream();
+            void Write(string text) { byte[] b = Encoding.UTF8.GetBytes(text); data.Write(b, 0, b.Length); }
+            foreach (var field in fields)
+                Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field.Key + "\"\r\n\r\n" + field.Value + "\r\n");
+            Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            data.Write(content, 0, content.Length);
+            Write("\r\n--" + boundary + "--\r\n");
+            var url = new Uri(page.Url, page.Action);
+            var request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "POST";
+            request.AllowAutoRedirect = false;
+            request.CookieContainer = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
+            request.ContentType = "multipart/form-data; boundary=" + boundary;
+            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
+            HttpWebResponse response;
+            try { response = (HttpWebResponse)request.GetResponse(); }
+            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+            using (response)
+            using (var stream = response.GetResponseStream())
+            {
+                var bytes = new MemoryStream();
+                stream.CopyTo(bytes);
+                return new WebPage(url, (int)response.StatusCode, null, bytes.ToArray());
+            }
+        }
+
+        [Fact]
+        public void TheBackOfficeSendsAVisitorWhoIsNotLoggedInToTheLogin()
+        {
+            Assert.Contains("window.location.href='../../reg.aspx'", client.Get(Office + "admin.aspx").Body);
+        }
+
+        [Fact]
+        public void TheCompanyRecordIsMadeAtAboutChangedThereAndGetsALogo()
+        {
+            client.LogInAsNewMember("1");
+            var frames = client.Get(Office + "admin.aspx").Body;
+            Assert.Contains("src=\"admin_top.aspx\"", frames);
+            Assert.Contains("src=\"left.aspx\"", frames);
+            Assert.Contains("请填写您的详细资料", client.Get(Office + "admin_top.aspx").Body);
+            Assert.Contains("window.location.href='about.aspx'", client.Get(Office + "addImg.aspx").Body);
+            Assert.Contains("window.location.href='../madmin/organ_admin/about.aspx'", client.Get("organ/addproduct.aspx").Body);
+
+            var about = client.Get(Office + "about.aspx");
+            Assert.Contains("关于我们的内容不能为空", client.Submit(about, "btnSub").Body);
+            Assert.Contains("添加成功", client.Submit(about, "btnSub", new Dictionary<string, string> { { "Editor1", "<p>first words</p>" } }).Body);
+            about = client.Get(Office + "about.aspx");
+            Assert.Equal("<p>first words</p>", about.Fields["Editor1"]);
+            Assert.Contains("修改成功", client.Submit(about, "btnSub", new Dictionary<string, string> { { "Editor1", "<p>other words</p>" } }).Body);
+            Assert.Equal("<p>other words</p>", client.Get(Office + "about.aspx").Fields["Editor1"]);
+            Assert.DoesNotContain("请填写您的详细资料", client.Get(Office + "admin_top.aspx").Body);
+
+            Assert.Contains("添加成功", SubmitWithFile(client.Get(Office + "Logo.aspx"), "btnSub", new Dictionary<string, string>(), "imgUpload", "logo.gif", Gif).Body);
+            var logo = System.Text.RegularExpressions.Regex.Match(client.Get(Office + "Logo.aspx").Body, "src=\"(\\.\\./\\.\\./userImg/organImg/[^\"]*logo\\.gif)\"");
+            Assert.True(logo.Success);
+            Assert.Equal(Gif, client.Get(Office + logo.Groups[1].Value).Bytes);
+        }
+
+        [Fact]
+        public void ALogoUploadedBeforeTheRecordMakesIt()
+        {
+            client.LogInAsNewMember("1");
+            var logo = client.Get(Office + "Logo.aspx");
+            Assert.Contains("noimg.jpg", logo.Body);
+            Assert.Contains("请上传", client.Submit(logo, "btnSub").Body);
+            Assert.Contains("上传成功", SubmitWithFile(logo, "btnSub", new Dictionary<string, string>(), "imgUpload", "logo.gif", Gif).Body);
+            Assert.DoesNotContain("请填写您的详细资料", client.Get(Office + "admin_top.aspx").Body);
+        }
+
+        [Fact]
+        public void ThePasswordIsChangedAndTheNewOneLogsIn()
+        {
+            string name = client.LogInAsNewMember("1");
+            var page = client.Get(Office + "password.aspx");
+            WebPage Change(string old, string pass, string again) =>
+                client.Submit(page, "btnUpdate", new Dictionary<string, string> { { "pwd1", old }, { "pwd2", pass }, { "pwd3", again } });
+            Assert.Contains("您的原始密码不正确", Change("wrong11", "secret2", "secret2").Body);
+            Assert.Contains("新密码不能和原始密码相同", Change("secret1", "secret1", "secret1").Body);
+            Assert.Contains("两次输入的新密码必须一置", Change("secret1", "secret2", "secret3").Body);
+            Assert.Contains("密码更改成功", Change("secret1", "secret2", "secret2").Body);
+
+            var again = new WebFormsClient();
+            WebPage LogIn(string pass) => again.Click(again.Get("reg.aspx"), "ImgLogin", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtPassword", pass }, { "ddlMo_type", "1" },
+            });
+            Assert.NotEqual(302, LogIn("secret1").Status);
+            Assert.Equal(new Uri(WebFormsClient.Site, Office + "admin.aspx"), LogIn("secret2").Location);
+        }
+
+        [Fact]
+        public void NewsIsAddedListedFoundChangedAndDeleted()
+        {
+            LogInWithCompany();
+            var news = client.Get(Office + "news.aspx");
+            Assert.Contains("标题不能为空", client.Submit(news, "btnSave").Body);
+            string title = Unique("news");
+            Assert.Contains("window.location.href='newsManager.aspx'", client.Submit(news, "btnSave", new Dictionary<string, string> { { "txtTitle", title }, { "Editor1", "<p>body</p>" } }).Body);
+
+            var list = client.Get(Office + "newsManager.aspx");
+            Assert.Contains(title, list.Body);
+            Assert.DoesNotContain(title, client.Submit(list, "btnByName", new Dictionary<string, string> { { "txtTitle", "no such title" } }).Body);
+            var edit = client.PostBack(list, list.PostBackTarget("lnkUpdate", title));
+            Assert.Equal(302, edit.Status);
+            var update = client.Get(edit.Location.PathAndQuery);
+            Assert.Equal("<p>body</p>", update.Fields["Editor1"]);
+            Assert.Contains("修改成功", client.Submit(update, "btnSave", new Dictionary<string, string> { { "txtTitle", title + "x" } }).Body);
+
+            list = client.Get(Office + "newsManager.aspx");
+            Assert.Contains(title + "x", list.Body);
+            Assert.DoesNotContain(title + "x", client.PostBack(list, list.PostBackTarget("lnkDelete", title)).Body);
+        }
+
+        [Fact]
+        public void PicturesAreUploadedListedChangedAndDeleted()
+        {
+            LogInWithCompany();
+            Assert.Contains("window.location.href='addImg.aspx'", client.Get(Office + "ImgManager.aspx").Body);
+            var add = client.Get(Office + "addImg.aspx");
+            Assert.Contains("图片格式不正确", SubmitWithFile(add, "btnRelease", new Dictionary<string, string> { { "txtImgIntro", "x" } }, "flImg", "notes.txt", Gif).Body);
+            string intro = Unique("picture");
+            Assert.Contains("添加成功", SubmitWithFile(add, "btnRelease", new Dictionary<string, string> { { "txtImgIntro", intro } }, "flImg", "dot.gif", Gif).Body);
+
+            var list = client.Get(Office + "ImgManager.aspx");
+            Assert.Contains(intro, list.Body);
+            var edit = client.PostBack(list, list.PostBackTarget("lnkUpdate", intro));
+            var update = client.Get(edit.Location.PathAndQuery);
+            Assert.Equal(intro, update.Fields["txtIntro"]);
+            Assert.Contains("您未对图片做任何修改", client.Submit(update, "btnRelease").Body);
+            Assert.Contains("修改成功", client.Submit(update, "btnRelease", new Dictionary<string, string> { { "txtIntro", intro + "x" } }).Body);
+
+            var mien = client.Get(Office + "mien.aspx");
+            Assert.Contains(intro + "x", mien.Body);
+            Assert.Equal(Office + "ImgUpdate.aspx", client.PostBack(mien, mien.PostBackTarget("lnkUpdate", intro)).Location.AbsolutePath.TrimStart('/'));
+            Assert.Contains("删除成功", client.PostBack(mien, mien.PostBackTarget("lnkDelete", intro)).Body);
+            Assert.DoesNotContain(intro, client.Get(Office + "mien.aspx").Body);
+        }
+
+        [Fact]
+        public void ProductsOfBothKindsAreAdded()
+        {
+            var company = LogInWithCompany();
+            var product = client.Get(Office + "product.aspx");
+            Assert.Contains("产品名称不能为空", client.Submit(product, "btnSave").Body);
+            string goods = Unique("goods");
+            Assert.Contains("添加成功", SubmitWithFile(product, "btnSave", new Dictionary<string, string> { { "txtProName", goods }, { "Editor1", "<p>fine</p>" } }, "imgUpload", "goods.gif", Gif).Body);
+            var added = BLL.Cfjg_GoodsInfoManager.GetCfjg_GoodsInfoByCfjgUserInfo(company.Id).Single();
+            Assert.Equal(goods, added.GoodsName);
+            Assert.Equal(Gif, client.Get("userImg/organImg/" + added.Img).Bytes);
+
+            // the product types are the site administration's
+            var type = BLL.TypeInfoManager.AddTypeInfo(Unique("type"));
+            var big = BLL.BigTypeInfoManager.AddBigTypeInfo(type.Id, Unique("big"));
+            var small = BLL.SmallTypeInfoManager.AddSmallTypeInfo(big.Id, Unique("small"));
+            var sell = client.Get("organ/addproduct.aspx");
+            Assert.Contains(type.TypeName, sell.Body);
+            // a browser posts no value for a list without options
+            sell.Fields.Remove("ddlBigType");
+            sell.Fields.Remove("ddlSmallType");
+            sell = client.PostBack(sell, "ddlType", "", new Dictionary<string, string> { { "ddlType", type.Id.ToString() } });
+            Assert.Equal(big.BigTypeName, sell.Options("ddlBigType").Single().Value);
+            sell.Fields.Remove("ddlSmallType");
+            sell = client.PostBack(sell, "ddlBigType");
+            Assert.Equal(small.SmallTypeName, sell.Options("ddlSmallType").Single().Value);
+            var values = new Dictionary<string, string>
+            {
+                { "txtName", Unique("part") }, { "txtPrice", "12.5" }, { "txtBrand", "brand" }, { "txtUnit", "piece" },
+                { "txtProductModel", "m1" }, { "txtProducer", "maker" }, { "Editor1", "<p>good</p>" }, { "txtRemark", "none" },
+            };
+            Assert.Contains("请上传商品图片", client.Submit(sell, "btnSave", values).Body);
+            Assert.Contains("信息提交成功", SubmitWithFile(sell, "btnSave", values, "imageUpload", "part.gif", Gif).Body);
+            var sold = BLL.Cfjg_SellProductInfoManager.GetCfjg_SellProductInfoByCfjgUserInfo(company.Id).Single();
+            Assert.Equal(values["txtName"], sold.ProductName);
+            Assert.Equal(small.Id, sold.SmallType.Id);
+            Assert.Equal(12.5m, sold.Price);
+            Assert.Equal(Gif, client.Get("userImg/organImg/" + sold.Img).Bytes);
+        }
+
+        [Fact]
+        public void JobPostsAreListedFoundAndDeleted()
+        {
+            var company = LogInWithCompany();
+            string job = Unique("job");
+            var post = BLL.AddPersonInfoManager.AddAddPersonInfo("", 1, 1, "li", "123", job, 2, 1, "1", "1", "1", "1", "", company.Mo_Admin.Id, 1, DateTime.Today);
+            string other = Unique("other");
+            BLL.AddPersonInfoManager.AddAddPersonInfo("", 1, 1, "li", "123", other, 1, 0, "1", "1", "1", "1", "", company.Mo_Admin.Id, 1, DateTime.Today);
+
+            var list = client.Get(Office + "popManager.aspx");
+            Assert.Contains("女", list.Body);
+            Assert.Contains("搜索条件不能为空", client.Submit(list, "btnByName").Body);
+            var found = client.Submit(list, "btnByName", new Dictionary<string, string> { { "txtDorlarelName", job } });
+            Assert.Contains(job, found.Body);
+            Assert.DoesNotContain(other, found.Body);
+            Assert.EndsWith("UpdatePop.aspx?Id=" + post.Id, client.PostBack(list, list.PostBackTarget("lnkUpdate", job)).Location.PathAndQuery);
+
+            var ren = client.Get(Office + "renManager.aspx");
+            Assert.EndsWith("UpdatePop.aspx?Id=" + post.Id, client.PostBack(ren, ren.PostBackTarget("lnkUpdate", job)).Location.PathAndQuery);
+            Assert.Contains("删除成功", client.PostBack(ren, ren.PostBackTarget("lnkDelete", job)).Body);
+            Assert.DoesNotContain(job, client.Get(Office + "popManager.aspx").Body);
+        }
+
+        [Fact]
+        public void AVisitorsMessageIsListedAndDeletedAndTheCompanysOwnMessageIsChanged()
+        {
+            var company = LogInWithCompany();
+            string visitor = Unique("visitor");
+            var message = BLL.Cfjg_MessageOnlineManager.AddCfjg_MessageOnline(visitor, "123", "street", "a long question", company.Id, DateTime.Today);
+            var list = client.Get(Office + "message.aspx");
+            Assert.Contains(visitor, list.Body);
+            Assert.Contains("a l...", list.Body);
+            Assert.EndsWith("lookMessage.aspx?id=" + message.Id, client.PostBack(list, list.PostBackTarget("lnkLook", visitor)).Location.PathAndQuery);
+            Assert.DoesNotContain(visitor, client.PostBack(list, list.PostBackTarget("lnkDelete", visitor)).Body);
+
+            // the company's own message to the site, which no page of the program writes
+            var own = Factory.CommonFactory.CreateFactory().CreateCfjg_MessageInfoService().AddCfjg_MessageInfo("title", "<p>text</p>", DateTime.Today, company.Id);
+            var edit = client.Get("organ/updatemessage.aspx?id=" + own.Id);
+            Assert.Equal("title", edit.Fields["txtTitle"]);
+            Assert.Contains("请填写留言标题", client.Submit(edit, "btnsave", new Dictionary<string, string> { { "txtTitle", "" } }).Body);
+            Assert.Contains("信息修改成功", client.Submit(edit, "btnsave", new Dictionary<string, string> { { "txtTitle", "changed" } }).Body);
+            Assert.Equal("changed", BLL.Cfjg_MessageInfoManager.GetCfjg_MessageInfoById(own.Id).Title);
+        }
+
+        [Fact]
+        public void ConsultationsAreListedFoundAndDeleted()
+        {
+            var company = LogInWithCompany();
+            string asker = Unique("asker");
+            var consult = BLL.Cfjg_ConsultInfoManager.AddCfjg_ConsultInfo(asker, "123", "street", "how much", DateTime.Today, company.Id);
+            string other = Unique("other");
+            BLL.Cfjg_ConsultInfoManager.AddCfjg_ConsultInfo(other, "456", "road", "when", DateTime.Today, company.Id);
+
+            var list = client.Get(Office + "ConsultManage.aspx");
+            Assert.Contains(asker, list.Body);
+            var found = client.Submit(list, "btnByName", new Dictionary<string, string> { { "txtDorlarelName", asker } });
+            Assert.Contains(asker, found.Body);
+            Assert.DoesNotContain(other, found.Body);
+            Assert.EndsWith("ConsultDelia.aspx?Id=" + consult.Id, client.PostBack(list, list.PostBackTarget("lnkLook", asker)).Location.PathAndQuery);
+            var left = client.PostBack(list, list.PostBackTarget("lnkDelete", asker));
+            Assert.Contains("删除成功", left.Body);
+            Assert.DoesNotContain(asker, left.Body);
+        }
+    }
+}

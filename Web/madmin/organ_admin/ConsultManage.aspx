@@ -1,0 +1,23 @@
+<%@ Page Language="C#" Inherits="madmin_organ_admin_ConsultManage" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title>咨询管理</title></head>
+<body>
+<form id="form1" runat="server">
+<div>咨询人：<asp:TextBox ID="txtDorlarelName" runat="server" /> <asp:Button ID="btnByName" runat="server" Text="搜索" OnClick="btnByName_Click" /></div>
+<asp:GridView ID="gvConsultInfo" runat="server" AutoGenerateColumns="false" AllowPaging="true" PageSize="10" OnRowDataBound="gvConsultInfo_RowDataBound" OnPageIndexChanging="gvConsultInfo_PageIndexChanging">
+<Columns>
+<asp:BoundField DataField="Name" HeaderText="咨询人" />
+<asp:BoundField DataField="LinkTel" HeaderText="电话" />
+<asp:BoundField DataField="Address" HeaderText="地址" />
+<asp:BoundField DataField="RegistTime" HeaderText="时间" DataFormatString="{0:yyyy-MM-dd}" />
+<asp:TemplateField HeaderText="操作"><ItemTemplate>
+<asp:LinkButton ID="lnkLook" runat="server" CommandArgument='<%# Eval("Id") %>' OnClick="lnkLook_Click">查看</asp:LinkButton>
+<asp:LinkButton ID="lnkDelete" runat="server" CommandArgument='<%# Eval("Id") %>' OnClick="lnkDelete_Click">删除</asp:LinkButton>
+</ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
+<div><asp:Button ID="btnFirst" runat="server" Text="首页" OnClick="btnFirst_Click" /> <asp:Button ID="btnPrv" runat="server" Text="上一页" OnClick="btnPrv_Click" /> <asp:Button ID="btnNext" runat="server" Text="下一页" OnClick="btnNext_Click" /> <asp:Button ID="btnEnd" runat="server" Text="尾页" OnClick="btnEnd_Click" /></div>
+</form>
+</body>
+</html>

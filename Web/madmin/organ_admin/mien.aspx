@@ -1,0 +1,21 @@
+<%@ Page Language="C#" Inherits="madmin_organ_admin_mien" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title>企业风采</title></head>
+<body>
+<form id="form1" runat="server">
+<table>
+<asp:Repeater ID="rpAllImg" runat="server" OnItemDataBound="rpAllImg_ItemDataBound">
+<ItemTemplate>
+<tr><td><img src='../../userImg/organImg/<%# Eval("ImgUrl") %>' alt="" width="120" /></td><td><%# Eval("Intro") %></td>
+<td><asp:LinkButton ID="lnkUpdate" runat="server" CommandArgument='<%# Eval("Id") %>' OnClick="lnkUpdate_Click">修改</asp:LinkButton>
+<asp:LinkButton ID="lnkDelete" runat="server" CommandArgument='<%# Eval("Id") %>' OnClick="lnkDelete_Click">删除</asp:LinkButton></td></tr>
+</ItemTemplate>
+</asp:Repeater>
+</table>
+<div>图片：<asp:FileUpload ID="flImg" runat="server" /></div>
+<div>简要说明：<asp:TextBox ID="txtImgIntro" runat="server" /></div>
+<div><asp:Button ID="btnRelease" runat="server" Text="上传" OnClick="btnRelease_Click" /></div>
+</form>
+</body>
+</html>
