@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
-using System.Text;
 using Xunit;
 
 namespace Tests
@@ -29,38 +25,6 @@ namespace Tests
             Assert.Contains("添加成功", client.Submit(client.Get(Office + "about.aspx"), "btnSub", new Dictionary<string, string> { { "Editor1", "<p>" + name + "</p>" } }).Body);
             int admin = BLL.Mo_AdminInfoManager.GetMo_AdminInfos().Single(a => a.LoginName == name).Id;
             return BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(admin).Single();
-        }
-
-        /// <summary>Posts the page's form as multipart/form-data with one file, as a click on the submit button.</summary>
-        private WebPage SubmitWithFile(WebPage page, string button, IDictionary<string, string> values, string fileField, string fileName, byte[] content)
-        {
-            var fields = new Dictionary<string, string>(page.Fields) { { button, page.ButtonValue(button) } };
-            foreach (var pair in values) fields[pair.Key] = pair.Value;
-            string boundary = "----" + Guid.NewGuid().ToString("N");
-            var data = new MemoryStream();
-            void Write(string text) { byte[] b = Encoding.UTF8.GetBytes(text); data.Write(b, 0, b.Length); }
-            foreach (var field in fields)
-                Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field.Key + "\"\r\n\r\n" + field.Value + "\r\n");
-            Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
-            data.Write(content, 0, content.Length);
-            Write("\r\n--" + boundary + "--\r\n");
-            var url = new Uri(page.Url, page.Action);
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "POST";
-            request.AllowAutoRedirect = false;
-            request.CookieContainer = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
-            request.ContentType = "multipart/form-data; boundary=" + boundary;
-            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
-            HttpWebResponse response;
-            try { response = (HttpWebResponse)request.GetResponse(); }
-            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-            using (response)
-            using (var stream = response.GetResponseStream())
-            {
-                var bytes = new MemoryStream();
-                stream.CopyTo(bytes);
-                return new WebPage(url, (int)response.StatusCode, null, bytes.ToArray());
-            }
         }
 
         [Fact]
@@ -89,7 +53,7 @@ namespace Tests
             Assert.Equal("<p>other words</p>", client.Get(Office + "about.aspx").Fields["Editor1"]);
             Assert.DoesNotContain("请填写您的详细资料", client.Get(Office + "admin_top.aspx").Body);
 
-            Assert.Contains("添加成功", SubmitWithFile(client.Get(Office + "Logo.aspx"), "btnSub", new Dictionary<string, string>(), "imgUpload", "logo.gif", Gif).Body);
+            Assert.Contains("添加成功", client.Submit(client.Get(Office + "Logo.aspx"), "btnSub", new Dictionary<string, string>(), ("imgUpload", "logo.gif", Gif)).Body);
             var logo = System.Text.RegularExpressions.Regex.Match(client.Get(Office + "Logo.aspx").Body, "src=\"(\\.\\./\\.\\./userImg/organImg/[^\"]*logo\\.gif)\"");
             Assert.True(logo.Success);
             Assert.Equal(Gif, client.Get(Office + logo.Groups[1].Value).Bytes);
@@ -102,7 +66,7 @@ namespace Tests
             var logo = client.Get(Office + "Logo.aspx");
             Assert.Contains("noimg.jpg", logo.Body);
             Assert.Contains("请上传", client.Submit(logo, "btnSub").Body);
-            Assert.Contains("上传成功", SubmitWithFile(logo, "btnSub", new Dictionary<string, string>(), "imgUpload", "logo.gif", Gif).Body);
+            Assert.Contains("上传成功", client.Submit(logo, "btnSub", new Dictionary<string, string>(), ("imgUpload", "logo.gif", Gif)).Body);
             Assert.DoesNotContain("请填写您的详细资料", client.Get(Office + "admin_top.aspx").Body);
         }
 
@@ -156,9 +120,9 @@ namespace Tests
             LogInWithCompany();
             Assert.Contains("window.location.href='addImg.aspx'", client.Get(Office + "ImgManager.aspx").Body);
             var add = client.Get(Office + "addImg.aspx");
-            Assert.Contains("图片格式不正确", SubmitWithFile(add, "btnRelease", new Dictionary<string, string> { { "txtImgIntro", "x" } }, "flImg", "notes.txt", Gif).Body);
+            Assert.Contains("图片格式不正确", client.Submit(add, "btnRelease", new Dictionary<string, string> { { "txtImgIntro", "x" } }, ("flImg", "notes.txt", Gif)).Body);
             string intro = Unique("picture");
-            Assert.Contains("添加成功", SubmitWithFile(add, "btnRelease", new Dictionary<string, string> { { "txtImgIntro", intro } }, "flImg", "dot.gif", Gif).Body);
+            Assert.Contains("添加成功", client.Submit(add, "btnRelease", new Dictionary<string, string> { { "txtImgIntro", intro } }, ("flImg", "dot.gif", Gif)).Body);
 
             var list = client.Get(Office + "ImgManager.aspx");
             Assert.Contains(intro, list.Body);
@@ -182,7 +146,7 @@ namespace Tests
             var product = client.Get(Office + "product.aspx");
             Assert.Contains("产品名称不能为空", client.Submit(product, "btnSave").Body);
             string goods = Unique("goods");
-            Assert.Contains("添加成功", SubmitWithFile(product, "btnSave", new Dictionary<string, string> { { "txtProName", goods }, { "Editor1", "<p>fine</p>" } }, "imgUpload", "goods.gif", Gif).Body);
+            Assert.Contains("添加成功", client.Submit(product, "btnSave", new Dictionary<string, string> { { "txtProName", goods }, { "Editor1", "<p>fine</p>" } }, ("imgUpload", "goods.gif", Gif)).Body);
             var added = BLL.Cfjg_GoodsInfoManager.GetCfjg_GoodsInfoByCfjgUserInfo(company.Id).Single();
             Assert.Equal(goods, added.GoodsName);
             Assert.Equal(Gif, client.Get("userImg/organImg/" + added.Img).Bytes);
@@ -193,12 +157,8 @@ namespace Tests
             var small = BLL.SmallTypeInfoManager.AddSmallTypeInfo(big.Id, Unique("small"));
             var sell = client.Get("organ/addproduct.aspx");
             Assert.Contains(type.TypeName, sell.Body);
-            // a browser posts no value for a list without options
-            sell.Fields.Remove("ddlBigType");
-            sell.Fields.Remove("ddlSmallType");
             sell = client.PostBack(sell, "ddlType", "", new Dictionary<string, string> { { "ddlType", type.Id.ToString() } });
             Assert.Equal(big.BigTypeName, sell.Options("ddlBigType").Single().Value);
-            sell.Fields.Remove("ddlSmallType");
             sell = client.PostBack(sell, "ddlBigType");
             Assert.Equal(small.SmallTypeName, sell.Options("ddlSmallType").Single().Value);
             var values = new Dictionary<string, string>
@@ -207,7 +167,7 @@ namespace Tests
                 { "txtProductModel", "m1" }, { "txtProducer", "maker" }, { "Editor1", "<p>good</p>" }, { "txtRemark", "none" },
             };
             Assert.Contains("请上传商品图片", client.Submit(sell, "btnSave", values).Body);
-            Assert.Contains("信息提交成功", SubmitWithFile(sell, "btnSave", values, "imageUpload", "part.gif", Gif).Body);
+            Assert.Contains("信息提交成功", client.Submit(sell, "btnSave", values, ("imageUpload", "part.gif", Gif)).Body);
             var sold = BLL.Cfjg_SellProductInfoManager.GetCfjg_SellProductInfoByCfjgUserInfo(company.Id).Single();
             Assert.Equal(values["txtName"], sold.ProductName);
             Assert.Equal(small.Id, sold.SmallType.Id);

@@ -169,7 +169,8 @@ namespace Tests
                 var options = OptionsOf(select.Value);
                 string selected = Regex.Matches(select.Value, "<option\\b[^>]*>").Cast<Match>()
                     .Where(o => o.Value.Contains("selected")).Select(o => Attribute(o.Value, "value")).FirstOrDefault();
-                Fields[Attribute(select.Value, "name")] = selected ?? options.Select(o => o.Key).FirstOrDefault() ?? "";
+                // a browser posts no value for a list without options
+                if (options.Count > 0) Fields[Attribute(select.Value, "name")] = selected ?? options[0].Key;
             }
             foreach (Match area in Regex.Matches(Body, "<textarea\\b([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
                 Fields[Attribute("<" + area.Groups[1].Value + ">", "name")] = WebUtility.HtmlDecode(area.Groups[2].Value);
