@@ -60,7 +60,7 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
             //检查管理员登录
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo mo_admin = (Model.Mo_AdminInfo)Session["LoginPjypsUser"];
@@ -164,7 +164,7 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
                 object re = BLL.PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
                 if (re != null)
                 {
-                    Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+                    Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
                     string path = Server.MapPath("../../userImg/pjypsImg/");
                     imgUpload.SaveAs(path + date);
                     return;

@@ -14,12 +14,12 @@ public partial class madmin_fittings_admin_ResumeDetails : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
             }
         }
     }
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('ResumeManage.aspx');</script>");
+        Response.Write("<script>window.location.href='ResumeManage.aspx';</script>");
     }
 }

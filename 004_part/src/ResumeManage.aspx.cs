@@ -49,7 +49,7 @@ public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -66,7 +66,7 @@ public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
                     LoginFs = pjyps[0];
                     if (!LoginFs.IsFaithUser)
                     {
-                        Response.Write("<script>alert('对不起，您还不是诚信宝用户!');window.location.href('right.html');</script>");
+                        Response.Write("<script>alert('对不起，您还不是诚信宝用户!');window.location.href='right.aspx';</script>");
                         return;
                     }
                     Bind();

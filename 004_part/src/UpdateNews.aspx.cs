@@ -31,7 +31,7 @@ public partial class madmin_fittings_admin_UpdateNews : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["id"] == null)
@@ -72,7 +72,7 @@ public partial class madmin_fittings_admin_UpdateNews : System.Web.UI.Page
         int result = Pjyps_NewsInfoManager.UpdatePjyps_NewsInfo(RequestNews);
         if (result > 0)
         {
-            Response.Write("<script>alert('修改成功!');window.location.href('newsManager.aspx');</script>");
+            Response.Write("<script>alert('修改成功!');window.location.href='newsManager.aspx';</script>");
         }
         else
         {

@@ -36,7 +36,7 @@ public partial class madmin_fittings_admin_UpdateNotice : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["id"] == null)
@@ -80,7 +80,7 @@ public partial class madmin_fittings_admin_UpdateNotice : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('修改成功!');window.location.href('noticeManager.aspx');</script>");
+            Response.Write("<script>alert('修改成功!');window.location.href='noticeManager.aspx';</script>");
         }
     }
 }

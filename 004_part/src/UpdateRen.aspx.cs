@@ -30,7 +30,7 @@ public partial class madmin_fittings_admin_UpdateRen : System.Web.UI.Page
         {//判断是否登录
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             int id = int.Parse(Request.QueryString["Id"].ToString());
@@ -59,7 +59,7 @@ public partial class madmin_fittings_admin_UpdateRen : System.Web.UI.Page
         int result = AddPersonInfoManager.UpdateAddPersonInfo(person);
         if (result > 0)
         {
-            Response.Write("<script>alert('恭喜您，招聘信息修改成功!');window.location.href('renManager.aspx');</script>");
+            Response.Write("<script>alert('恭喜您，招聘信息修改成功!');window.location.href='renManager.aspx';</script>");
         }
         else
         {

@@ -32,7 +32,7 @@ public partial class madmin_fittings_admin_UpdateSalesPromotion : System.Web.UI.
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
 
@@ -80,7 +80,7 @@ public partial class madmin_fittings_admin_UpdateSalesPromotion : System.Web.UI.
             return;
         }
 
-        Response.Write("<script>alert('修改成功!');window.location.href('salesPromotionManager.aspx');</script>");
+        Response.Write("<script>alert('修改成功!');window.location.href='salesPromotionManager.aspx';</script>");
         
     }
 }

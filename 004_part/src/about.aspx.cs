@@ -54,7 +54,7 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             //判断用户是否登陆成功
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo userAdmin = (Mo_AdminInfo)Session["LoginPjypsUser"];
@@ -97,7 +97,7 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             PjypsUserInfo fsAdd = PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
             if (fsAdd != null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
                 Editor1.Text = "";
             }
             else
@@ -110,7 +110,7 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
         int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
         if (result > 0)
         {
-            Response.Write("<script>alert('修改成功！');window.location.href('right.html');</script>");
+            Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");
             Editor1.Text = "";
         }
         else

@@ -32,14 +32,14 @@ public partial class madmin_fittings_admin_addNews : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo madmin = (Mo_AdminInfo)Session["LoginPjypsUser"];
             IList<PjypsUserInfo> listpjyps = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(madmin.Id);
             if (listpjyps.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             LoginPjyps = listpjyps[0];
@@ -72,6 +72,6 @@ public partial class madmin_fittings_admin_addNews : System.Web.UI.Page
             Response.Write("<script>alert('发布失败!');</script>");
             return;
         }
-        Response.Write("<script>alert('发布成功!');window.location.href('newsManager.aspx');</script>");
+        Response.Write("<script>alert('发布成功!');window.location.href='newsManager.aspx';</script>");
     }
 }

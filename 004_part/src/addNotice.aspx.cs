@@ -39,14 +39,14 @@ public partial class madmin_fittings_admin_addNotice : System.Web.UI.Page
             //检查管理员登录
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo mo_admin = (Model.Mo_AdminInfo)Session["LoginPjypsUser"];
             IList<Model.PjypsUserInfo> listFs = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
             if (listFs.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             LoginPjyps = listFs[0];
@@ -81,7 +81,7 @@ public partial class madmin_fittings_admin_addNotice : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('发布成功!');window.location.href('noticeManager.aspx');</script>");
+            Response.Write("<script>alert('发布成功!');window.location.href='noticeManager.aspx';</script>");
         }
     }
 }

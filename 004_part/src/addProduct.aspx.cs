@@ -31,7 +31,7 @@ public partial class fittings_addProduct : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
             }
             else
             {
@@ -39,7 +39,7 @@ public partial class fittings_addProduct : System.Web.UI.Page
                 System.Collections.Generic.IList<Model.PjypsUserInfo> pjyps = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(admin.Id);
                 if (pjyps.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 }
                 else
                 {
@@ -150,7 +150,7 @@ public partial class fittings_addProduct : System.Web.UI.Page
                         Product_Img successProImg = Product_ImgManager.AddProduct_Img(proimg);
                         if (successPro != null && successProImg != null)
                         {
-                            Response.Write("<script>alert('信息填写成功！');window.location.href('myProduct.aspx');</script>");
+                            Response.Write("<script>alert('信息填写成功！');window.location.href='myProduct.aspx';</script>");
 
                             if (fpUploadImg.HasFile)
                             {

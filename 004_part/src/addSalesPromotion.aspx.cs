@@ -28,14 +28,14 @@ public partial class madmin_fittings_admin_addSalesPromotion : System.Web.UI.Pag
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo userAdmin = (Model.Mo_AdminInfo)Session["LoginPjypsUser"];
             System.Collections.Generic.IList<Model.PjypsUserInfo> pjypList = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(userAdmin.Id);
             if (pjypList.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             LoginPjyps = pjypList[0];
@@ -71,7 +71,7 @@ public partial class madmin_fittings_admin_addSalesPromotion : System.Web.UI.Pag
             return;
         }
 
-        Response.Write("<script>alert('发布成功!');window.location.href('salesPromotionManager.aspx');</script>");
+        Response.Write("<script>alert('发布成功!');window.location.href='salesPromotionManager.aspx';</script>");
 
     }
 }

@@ -32,7 +32,7 @@ public partial class fittings_addren : System.Web.UI.Page
             //判断是否登录成功
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('对不起，您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('对不起，您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             //判断企业资料是否完全
@@ -40,7 +40,7 @@ public partial class fittings_addren : System.Web.UI.Page
             IList<PjypsUserInfo> pjypList = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(adminInfo.Id);
             if (pjypList.Count == 0)
             {
-                Response.Write("<script>alert('对不起，您的资料不全，请完善您的资料后使用此功能！');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('对不起，您的资料不全，请完善您的资料后使用此功能！');window.location.href='about.aspx';</script>");
                 return;
             }
             Loginpjyp = pjypList[0];
@@ -109,7 +109,7 @@ public partial class fittings_addren : System.Web.UI.Page
         AddPersonInfo personResult = AddPersonInfoManager.AddAddPersonInfo(person);
         if (personResult != null)
         {
-            Response.Write("<script>alert('恭喜您，招聘信息添加成功！');window.location.href('renManager.aspx');</script>");
+            Response.Write("<script>alert('恭喜您，招聘信息添加成功！');window.location.href='renManager.aspx';</script>");
         }
         else
         {

@@ -15,7 +15,7 @@ public partial class madmin_fittings_admin_admin : System.Web.UI.Page
             //检查管理员登录
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
         }

@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Collections.Generic;
 using Model;
 using BLL;
-public partial class madmin_organ_admin_admin_top : System.Web.UI.Page
+public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
 {
     private Model.PjypsUserInfo LoginFs
     {
@@ -37,7 +37,7 @@ public partial class madmin_organ_admin_admin_top : System.Web.UI.Page
             //检查管理员登录
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo madmin = (Mo_AdminInfo)Session["LoginPjypsUser"];

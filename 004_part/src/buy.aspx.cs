@@ -86,7 +86,7 @@ public partial class madmin_fittings_admin_buy : System.Web.UI.Page
         int num = 0;
         if (Session["SysCart"] == null)
         {
-            Response.Redirect("index.aspx");
+            Response.Redirect("OrderVIPProduct.aspx");
             return;
         }
         for (int i = 0; i < AllOrderList.Count; i++)
@@ -140,7 +140,7 @@ public partial class madmin_fittings_admin_buy : System.Web.UI.Page
         if (AllOrderList.Count > AllOrderlist.Count)
         {
             Session.Add("SysCart", AllOrderList);
-            Response.Write("<script>window.location.href('buyinfo.aspx');</script>");
+            Response.Write("<script>window.location.href='buyinfo.aspx';</script>");
         }
     }
     protected void imgbtnUpdate_Click(object sender, ImageClickEventArgs e)

@@ -31,7 +31,7 @@ public partial class madmin_fittings_admin_buyOk : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -40,7 +40,7 @@ public partial class madmin_fittings_admin_buyOk : System.Web.UI.Page
                 IList<PjypsUserInfo> pjyps = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
                 if (pjyps.Count <= 0)
                 {
-                    Response.Write("<script>alert('请您至少填写您的企业基本信息后使用此功能!');window.location.href('relation.aspx');</script>");
+                    Response.Write("<script>alert('请您至少填写您的企业基本信息后使用此功能!');window.location.href='relation.aspx';</script>");
                     return;
                 }
                 else
@@ -75,12 +75,12 @@ public partial class madmin_fittings_admin_buyOk : System.Web.UI.Page
         }
         if (oId == null)
         {
-            Response.Write("<script>alert('对不起，由于当前系统或者网络原因，全部或部分订单提交失败！请您稍后再试!');window.location.href('right.aspx');</script>");
+            Response.Write("<script>alert('对不起，由于当前系统或者网络原因，全部或部分订单提交失败！请您稍后再试!');window.location.href='right.aspx';</script>");
 
         }
         else
         {
-            Response.Write("<script>alert('您的订单已经全部发出，请您耐心等待我们的电话确认或者通知！\\n在此之前，如果您想取消定单，请点击‘订单管理’中的‘取消订单’来取消您的订单。\\n 如果还有什么其他疑问，请拨打中国车服免费客服电话：400-000-0000');window.location.href('OrderListManager.aspx');</script>");
+            Response.Write("<script>alert('您的订单已经全部发出，请您耐心等待我们的电话确认或者通知！\\n在此之前，如果您想取消定单，请点击‘订单管理’中的‘取消订单’来取消您的订单。\\n 如果还有什么其他疑问，请拨打中国车服免费客服电话：400-000-0000');window.location.href='OrderListManager.aspx';</script>");
         }
     }
 

@@ -31,7 +31,7 @@ public partial class madmin_fittings_admin_mien : System.Web.UI.Page
             if (Session["LoginPjypsUser"] == null)
             {
                 //示登录不成功或请求超时
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
             }
             else
             {
@@ -39,7 +39,7 @@ public partial class madmin_fittings_admin_mien : System.Web.UI.Page
                 System.Collections.Generic.IList<Model.PjypsUserInfo> pjyp = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(admin.Id);
                 if (pjyp.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 }
                 else
                 {

@@ -30,21 +30,21 @@ public partial class madmin_fittings_admin_newsManager : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo madmin = (Mo_AdminInfo)Session["LoginPjypsUser"];
             IList<PjypsUserInfo> listpjyps = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(madmin.Id);
             if (listpjyps.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             LoginPjyps = listpjyps[0];
             IList<Pjyps_NewsInfo> listNews = Pjyps_NewsInfoManager.GetPjyps_NewsInfoByPjypsUserInfo(LoginPjyps.Id);
             if (listNews.Count == 0)
             {
-                Response.Write("<script>alert('您还未发布过公告，请您先发布公告后使用此功能!');window.location.href('addNews.aspx');</script>");
+                Response.Write("<script>alert('您还未发布过公告，请您先发布公告后使用此功能!');window.location.href='addNews.aspx';</script>");
                 return;
             }
             Info();

@@ -38,21 +38,21 @@ public partial class madmin_fittings_admin_noticeManager : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo mo_admin = (Model.Mo_AdminInfo)Session["LoginPjypsUser"];
             IList<Model.PjypsUserInfo> listFs = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
             if (listFs.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
             LoginPjyps = listFs[0];
             IList<Model.Pjyps_NoticeInfo> listNotice = BLL.Pjyps_NoticeInfoManager.GetPjyps_NoticeInfoByPjypsUserInfo(LoginPjyps.Id);
             if (listNotice.Count == 0)
             {
-                Response.Write("<script>alert('您还未发布过公告，请您先发布公告后使用此功能!');window.location.href('addNotice.aspx');</script>");
+                Response.Write("<script>alert('您还未发布过公告，请您先发布公告后使用此功能!');window.location.href='addNotice.aspx';</script>");
                 return;
             }
             Info();

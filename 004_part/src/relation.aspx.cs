@@ -43,7 +43,7 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
             }
             else
             {
@@ -123,7 +123,7 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
             int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
             if (result > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");
             }
             else
             {
@@ -172,7 +172,7 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
             object result = PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
             if (result != null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.html');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
 
 
             }

@@ -34,7 +34,7 @@ public partial class madmin_fittings_admin_salesPromotionManager : System.Web.UI
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -43,7 +43,7 @@ public partial class madmin_fittings_admin_salesPromotionManager : System.Web.UI
                 IList<PjypsUserInfo> pjyps = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
                 if (pjyps.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('about.aspx');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                     return;
                 }
                 else
@@ -52,7 +52,7 @@ public partial class madmin_fittings_admin_salesPromotionManager : System.Web.UI
                     int cnt = Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoByPjypsUserInfo(LoginPjyps.Id).Count;
                     if (cnt == 0)
                     {
-                        Response.Write("<script>alert('您还未发布过公告，请您先发布公告后使用此功能!');window.location.href('addSalesPromotion.aspx');</script>");
+                        Response.Write("<script>alert('您还未发布过公告，请您先发布公告后使用此功能!');window.location.href='addSalesPromotion.aspx';</script>");
                         return;
                     }
                     Info();

@@ -36,7 +36,7 @@ public partial class fittings_updateproduct : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             else
@@ -45,7 +45,7 @@ public partial class fittings_updateproduct : System.Web.UI.Page
                 IList<PjypsUserInfo> pjyp = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(m_do.Id);
                 if (pjyp.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('addcompany.aspx');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                     return;
                 }
                 else
@@ -145,7 +145,7 @@ public partial class fittings_updateproduct : System.Web.UI.Page
         int imgId = Product_ImgManager.UpdateProduct_Img(imgs[0]);
         if (pId == 0 || imgId == 0)
         {
-            Response.Write("<script>alert('修改失败！');window.location.href('updateproduct.aspx?id=" + NewproductInfo.Id + "');</script>");
+            Response.Write("<script>alert('修改失败！');window.location.href='updateproduct.aspx?id=" + NewproductInfo.Id + "';</script>");
             return;
         }
         if (fileImg.HasFile)
@@ -153,7 +153,7 @@ public partial class fittings_updateproduct : System.Web.UI.Page
             string path = Server.MapPath("../../userImg/pjypsImg/");
             fileImg.SaveAs(path + url);
         }
-        Response.Write("<script>alert('修改成功！');window.location.href('myproduct.aspx');</script>");
+        Response.Write("<script>alert('修改成功！');window.location.href='myProduct.aspx';</script>");
 
     }
     protected void ddlBig_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,0 +1,8 @@
+public partial class madmin_fittings_admin_mien
+{
+    protected global::System.Web.UI.WebControls.FileUpload flImg;
+
+    protected global::System.Web.UI.WebControls.TextBox txtImgIntro;
+
+    protected global::System.Web.UI.WebControls.Repeater rpAllImg;
+}

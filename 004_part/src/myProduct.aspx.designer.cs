@@ -1,0 +1,8 @@
+public partial class madmin_fittings_admin_myProduct
+{
+    protected global::System.Web.UI.WebControls.Repeater Repeater1;
+
+    protected global::System.Web.UI.WebControls.Label lblMessage;
+
+    protected global::Wuqi.Webdiyer.AspNetPager AspNetPager1;
+}

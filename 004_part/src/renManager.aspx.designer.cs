@@ -1,0 +1,6 @@
+public partial class madmin_fittings_admin_renManager
+{
+    protected global::System.Web.UI.WebControls.TextBox txtDorlarelName;
+
+    protected global::System.Web.UI.WebControls.GridView gvResumeInfo;
+}

@@ -1,0 +1,18 @@
+<%@ Page Language="C#" Inherits="madmin_fittings_admin_message" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title>留言管理</title></head>
+<body>
+<form id="form1" runat="server">
+<asp:GridView ID="gvAdmissionInfo" runat="server" AutoGenerateColumns="false" AllowPaging="true" PagerSettings-Visible="false" OnRowDataBound="gvAdmissionInfo_RowDataBound" OnPageIndexChanging="gvAdmissionInfo_PageIndexChanging">
+<Columns>
+<asp:BoundField DataField="Title" HeaderText="标题" />
+<asp:TemplateField HeaderText="内容"><ItemTemplate><%# subStr(Eval("Content").ToString(), 30) %></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="MessageTime" HeaderText="留言时间" />
+<asp:TemplateField HeaderText="操作"><ItemTemplate><asp:LinkButton ID="lnkDelete" runat="server" Text="删除" CommandArgument='<%# Eval("Id") %>' OnClick="lnkDelete_Click" /></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
+<asp:Button ID="btnFirst" runat="server" Text="首页" OnClick="btnFirst_Click" /> <asp:Button ID="btnPrv" runat="server" Text="上一页" OnClick="btnPrv_Click" /> <asp:Button ID="btnNext" runat="server" Text="下一页" OnClick="btnNext_Click" /> <asp:Button ID="btnEnd" runat="server" Text="尾页" OnClick="btnEnd_Click" />
+</form>
+</body>
+</html>
