@@ -38783,4 +38783,14 @@ SET IDENTITY_INSERT WebButtomInfo ON;
 INSERT INTO WebButtomInfo (id) VALUES (1);
 SET IDENTITY_INSERT WebButtomInfo OFF;
 INSERT INTO Sys_AdminInfo (loginName, loginPass) VALUES (N'admin', N'admin888');
+SET IDENTITY_INSERT Sq_photoclas ON;
+INSERT INTO Sq_photoclas (id, classname) VALUES (1, N'风景');
+INSERT INTO Sq_photoclas (id, classname) VALUES (2, N'人物');
+INSERT INTO Sq_photoclas (id, classname) VALUES (3, N'爱车');
+SET IDENTITY_INSERT Sq_photoclas OFF;
+SET IDENTITY_INSERT Sq_rizhifenlei ON;
+INSERT INTO Sq_rizhifenlei (id, rizhifenlei) VALUES (1, N'心情随笔');
+INSERT INTO Sq_rizhifenlei (id, rizhifenlei) VALUES (2, N'用车心得');
+INSERT INTO Sq_rizhifenlei (id, rizhifenlei) VALUES (3, N'旅途见闻');
+SET IDENTITY_INSERT Sq_rizhifenlei OFF;
 GO

@@ -7,7 +7,7 @@ using Model;
 using BLL;
 using System.IO;
 
-public partial class madmin_user_admin_admin_main : System.Web.UI.Page
+public partial class madmin_user_admin_xiangce : System.Web.UI.Page
 {
     private Mo_AdminInfo LoginUser
     {
@@ -38,7 +38,7 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -52,7 +52,7 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
                     IList<Sq_photoname> photonameList = Sq_photonameManager.GetSq_photonameBySydaniaUserInfo(cheyou.Id);
                     if(photonameList.Count==0)
                     {
-                        Response.Write("<script>alert('请先创建相册!');window.location.href('cjxiangce.aspx');</script>");
+                        Response.Write("<script>alert('请先创建相册!');window.location.href='cjxiangce.aspx';</script>");
                         return;
                     }
                     DropDownList1.DataSource = photonameList;
@@ -115,12 +115,12 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
             object resultObj = Sq_photoManager.AddSq_photo(photo);
             if (resultObj == null)
             {
-                Response.Write("<script>alert('添加失败！');window.location.href('xiangce.aspx');</script>");
+                Response.Write("<script>alert('添加失败！');window.location.href='xiangce.aspx';</script>");
                 return;
             }
 
             
-            Response.Write("<script>alert('添加成功！');window.location.href('xiangceguanli.aspx');</script>");
+            Response.Write("<script>alert('添加成功！');window.location.href='xiangceguanli.aspx';</script>");
             string newPath = Server.MapPath("../../userImg/clubimg/");
             imgUpload.SaveAs(newPath + imageName);
         }

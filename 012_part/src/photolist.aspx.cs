@@ -57,7 +57,7 @@ public partial class madmin_user_admin_photolist : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             LoginUser = (Mo_AdminInfo)Session["LoginUserAdmin"];

@@ -32,7 +32,7 @@ public partial class user_addcompany : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             Mo_AdminInfo loginUser = (Mo_AdminInfo)Session["LoginUserAdmin"];
@@ -94,18 +94,18 @@ public partial class user_addcompany : System.Web.UI.Page
             SydaniaUserInfo cyh2 = SydaniaUserInfoManager.AddSydaniaUserInfo(cyh);
             if (cyh2 != null)
             {
-                Response.Write("<script>alert('您的基本信息添加完毕!');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('您的基本信息添加完毕!');window.location.href='addcompany.aspx';</script>");
             }
             else
             {
-                Response.Write("<script>alert('您的基本信息添加失败!');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('您的基本信息添加失败!');window.location.href='addcompany.aspx';</script>");
             }
         }
         else if (LoginCy != null)
         {
             if (int.Parse(ddlProvince.SelectedValue) == 1 || int.Parse(ddlCity.SelectedValue) == 1)
             {
-                Response.Write("<script>alert('请选择所在省市！');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('请选择所在省市！');window.location.href='addcompany.aspx';</script>");
                 return;
             }
             LoginCy.Dizhi = txtdizhi.Text.Trim();
@@ -121,11 +121,11 @@ public partial class user_addcompany : System.Web.UI.Page
             int u1 = SydaniaUserInfoManager.UpdateSydaniaUserInfo(LoginCy);
             if (u1 > 0)
             {
-                Response.Write("<script>alert('您的基本信息修改完毕!');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('您的基本信息修改完毕!');window.location.href='addcompany.aspx';</script>");
             }
             else
             {
-                Response.Write("<script>alert('您的基本信息修改失败!');window.location.href('addcompany.aspx');</script>");
+                Response.Write("<script>alert('您的基本信息修改失败!');window.location.href='addcompany.aspx';</script>");
             }
         }
     }

@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using Model;
 using BLL;
 
-public partial class madmin_user_admin_admin_main : System.Web.UI.Page
+public partial class madmin_user_admin_xiangceguanli : System.Web.UI.Page
 {
     private Model.Mo_AdminInfo LoginUser
     {
@@ -32,7 +32,7 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             LoginUser = (Model.Mo_AdminInfo)Session["LoginUserAdmin"];
@@ -102,12 +102,12 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
         int isDeleted = BLL.Sq_photonameManager.DeleteSq_photonameById(xiangceId);
         if (isDeleted > 0)
         {
-            Response.Write("<script>alert('删除成功！');window.location.href('xiangceguanli.aspx');</script>");
+            Response.Write("<script>alert('删除成功！');window.location.href='xiangceguanli.aspx';</script>");
             rptxiangce.DataBind();
         }
         else
         {
-            Response.Write("<script>alert('删除失败!');window.location.href('xiangceguanli.aspx');</script>");
+            Response.Write("<script>alert('删除失败!');window.location.href='xiangceguanli.aspx';</script>");
         }
     }
     protected void lnkUpdate_Click(object sender, EventArgs e)

@@ -32,7 +32,7 @@ public partial class madmin_user_admin_admin : System.Web.UI.Page
             #region 验证登录
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -48,7 +48,7 @@ public partial class madmin_user_admin_admin : System.Web.UI.Page
     {
         Session.Remove("LoginUserAdmin");
         
-        Response.Write("<script>window.location.href('../../memberlogin.aspx');</script>");
+        Response.Write("<script>window.location.href='../../memberlogin.aspx';</script>");
         
     }
 }

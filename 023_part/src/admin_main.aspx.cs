@@ -10,7 +10,7 @@ using System.Web.UI.WebControls.WebParts;
 using Model;
 using BLL;
 
-public partial class madmin_user_admin_admin_main : System.Web.UI.Page
+public partial class madmin_user_admin_rizhiguanli : System.Web.UI.Page
 {
     private Mo_AdminInfo LoginUser
     {
@@ -45,7 +45,7 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
             #region 验证登录用户是否合法
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>"); return;
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>"); return;
             }
             else
             {
@@ -118,7 +118,7 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
         if (result > 0)
         {
             
-            Response.Write("<script>alert('删除成功!');window.location.href('rizhiguanli.aspx');</script>");
+            Response.Write("<script>alert('删除成功!');window.location.href='rizhiguanli.aspx';</script>");
         }
         else
         {

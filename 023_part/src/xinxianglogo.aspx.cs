@@ -10,7 +10,7 @@ using Model;
 using BLL;
 using System.Collections.Generic;
 
-public partial class user_addcompany : System.Web.UI.Page
+public partial class madmin_user_admin_xxlogo : System.Web.UI.Page
 {
     public SydaniaUserInfo LoginCy
     {
@@ -34,7 +34,7 @@ public partial class user_addcompany : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             #endregion

@@ -51,7 +51,7 @@ public partial class Updaterizhi : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -89,7 +89,7 @@ public partial class Updaterizhi : System.Web.UI.Page
         int result=Sq_rizhiManager.UpdateSq_rizhi(rizhis);
         if (result>0)
         {
-            Response.Write("<script>alert('编辑成功！');window.location.href('rizhiguanli.aspx');</script>");
+            Response.Write("<script>alert('编辑成功！');window.location.href='rizhiguanli.aspx';</script>");
         }
         else
         {

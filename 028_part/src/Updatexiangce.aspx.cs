@@ -50,7 +50,7 @@ public partial class madmin_user_admin_Updatexiangce : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -76,11 +76,11 @@ public partial class madmin_user_admin_Updatexiangce : System.Web.UI.Page
         int result = Sq_photonameManager.UpdateSq_photoname(xiangces);
         if (result>0)
         {
-            Response.Write("<script>alert('编辑成功！');window.location.href('xiangceguanli.aspx');</script>");
+            Response.Write("<script>alert('编辑成功！');window.location.href='xiangceguanli.aspx';</script>");
         }
         else
         {
-            Response.Write("<script>alert('编辑失败！');window.location.href('Updatexiangce.aspx');</script>");
+            Response.Write("<script>alert('编辑失败！');window.location.href='Updatexiangce.aspx';</script>");
         }
     }
 }

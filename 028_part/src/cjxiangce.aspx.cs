@@ -34,7 +34,7 @@ public partial class madmin_user_admin_cjxiangce : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -57,11 +57,11 @@ public partial class madmin_user_admin_cjxiangce : System.Web.UI.Page
         Sq_photoname aha = Sq_photonameManager.AddSq_photoname(photoname);
         if (aha!=null)
         {
-            Response.Write("<script>alert('相册创建成功!');window.location.href('xiangceguanli.aspx');</script>");
+            Response.Write("<script>alert('相册创建成功!');window.location.href='xiangceguanli.aspx';</script>");
         }
         else
         {
-            Response.Write("<script>alert('相册创建失败!');window.location.href('xiangceguanli.aspx');</script>");
+            Response.Write("<script>alert('相册创建失败!');window.location.href='xiangceguanli.aspx';</script>");
         }
     }
 }

@@ -38,7 +38,7 @@ public partial class madmin_user_admin_haoyoulist : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -98,7 +98,7 @@ public partial class madmin_user_admin_haoyoulist : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('暂无好友！');window.location.href('tjhaoyou.aspx');</script>");
+            Response.Write("<script>alert('暂无好友！');window.location.href='tjhaoyou.aspx';</script>");
             return;
         }
        

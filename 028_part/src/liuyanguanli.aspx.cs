@@ -44,7 +44,7 @@ public partial class madmin_user_admin_liuyanguanli : System.Web.UI.Page
          {
              if (Session["LoginUserAdmin"] == null)
              {
-                 Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                 Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                  return;
              }
              else
@@ -95,7 +95,7 @@ public partial class madmin_user_admin_liuyanguanli : System.Web.UI.Page
         int result = Sq_liuyanbanManager.DeleteSq_liuyanbanById(id);
         if (result>0)
         {
-            Response.Write("<script>alert('删除成功!');window.location.href('liuyanguanli.aspx');</script>");
+            Response.Write("<script>alert('删除成功!');window.location.href='liuyanguanli.aspx';</script>");
         }
         else
         {

@@ -32,7 +32,7 @@ public partial class user_password : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -62,7 +62,7 @@ public partial class user_password : System.Web.UI.Page
         int result=Mo_AdminInfoManager.UpdateMo_AdminInfo(LoginCy);
         if (result>0)
         {
-            Response.Write("<script>alert('您的密码修改成功！');window.location.href('password.aspx');</script>");
+            Response.Write("<script>alert('您的密码修改成功！');window.location.href='password.aspx';</script>");
         }
         else
         {

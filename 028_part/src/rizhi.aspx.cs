@@ -11,7 +11,7 @@ using BLL;
 using Model;
 using System.Collections.Generic;
 
-public partial class madmin_user_admin_admin_main : System.Web.UI.Page
+public partial class madmin_user_admin_rizhi : System.Web.UI.Page
 {
     //会员登录
     private Mo_AdminInfo LoginUser
@@ -35,7 +35,7 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -48,7 +48,7 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
     {
         if (Editor1.Text.Trim()==""||Editor1.Text.Trim()==null)
         {
-            Response.Write("<script>alert('请输入内容!');window.location.href('rizhi.aspx');</script>");
+            Response.Write("<script>alert('请输入内容!');window.location.href='rizhi.aspx';</script>");
             return;
         }
         Sq_rizhi rizhi = new Sq_rizhi();
@@ -66,11 +66,11 @@ public partial class madmin_user_admin_admin_main : System.Web.UI.Page
         Sq_rizhi rzh = Sq_rizhiManager.AddSq_rizhi(rizhi);
         if (rzh!=null)
         {
-            Response.Write("<script>alert('您的日志发表成功!');window.location.href('rizhiguanli.aspx');</script>");
+            Response.Write("<script>alert('您的日志发表成功!');window.location.href='rizhiguanli.aspx';</script>");
         }
         else
         {
-            Response.Write("<script>alert('您的日志发表失败!');window.location.href('rizhi.aspx');</script>");
+            Response.Write("<script>alert('您的日志发表失败!');window.location.href='rizhi.aspx';</script>");
         }
     }
 }

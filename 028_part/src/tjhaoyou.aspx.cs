@@ -51,7 +51,7 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
         {
             if (Session["LoginUserAdmin"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../memberlogin.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
                 return;
             }
             else
@@ -64,7 +64,7 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
     {
         if (haoyouUsername.Text.Trim()=="")
         {
-            Response.Write("<script>alert('请输入好友用户名!');window.location.href('tjhaoyou.aspx');</script>");
+            Response.Write("<script>alert('请输入好友用户名!');window.location.href='tjhaoyou.aspx';</script>");
             return;
         }
         string hyUsername = haoyouUsername.Text;
@@ -91,12 +91,12 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
             }
             else
             {
-                Response.Write("<script>alert('暂无该用户信息!');window.location.href('tjhaoyou.aspx');</script>");
+                Response.Write("<script>alert('暂无该用户信息!');window.location.href='tjhaoyou.aspx';</script>");
             }
         }
         else
         {
-            Response.Write("<script>alert('暂无用户!');window.location.href('tjhaoyou.aspx');</script>");
+            Response.Write("<script>alert('暂无用户!');window.location.href='tjhaoyou.aspx';</script>");
         }
     }
 
@@ -108,7 +108,7 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
         {
             if (item.Cheyou == czhaoyouInfo.Id)
             {
-                Response.Write("<script>alert('此用户已是您的好友!');window.location.href('haoyoulist.aspx');</script>");
+                Response.Write("<script>alert('此用户已是您的好友!');window.location.href='haoyoulist.aspx';</script>");
                 return;                
             }
         }
@@ -118,11 +118,11 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
         Sq_haoyou haoyou1 = Sq_haoyouManager.AddSq_haoyou(haoyou);
         if (haoyou1!=null)
         {
-            Response.Write("<script>alert('添加好友成功!');window.location.href('haoyoulist.aspx');</script>");
+            Response.Write("<script>alert('添加好友成功!');window.location.href='haoyoulist.aspx';</script>");
         }
         else
         {
-            Response.Write("<script>alert('添加好友失败!');window.location.href('tjhaoyou.aspx');</script>");
+            Response.Write("<script>alert('添加好友失败!');window.location.href='tjhaoyou.aspx';</script>");
         }
     }
 }

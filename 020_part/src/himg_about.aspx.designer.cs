@@ -1,0 +1,3 @@
+public partial class help_himg_about {
+    protected global::System.Web.UI.WebControls.Label lblAbout;
+}

@@ -1,0 +1,3 @@
+public partial class help_lx {
+    protected global::System.Web.UI.WebControls.Label lblLink;
+}

@@ -1,0 +1,3 @@
+public partial class madmin_user_admin_admin {
+    protected global::System.Web.UI.WebControls.Label username;
+}

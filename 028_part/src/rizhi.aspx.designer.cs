@@ -1,0 +1,5 @@
+public partial class madmin_user_admin_rizhi {
+    protected global::System.Web.UI.WebControls.TextBox rizhititle;
+    protected global::System.Web.UI.WebControls.DropDownList DropDownList1;
+    protected global::Torrolin.Control.Editor Editor1;
+}
