@@ -38783,4 +38783,13 @@ SET IDENTITY_INSERT WebButtomInfo ON;
 INSERT INTO WebButtomInfo (id) VALUES (1);
 SET IDENTITY_INSERT WebButtomInfo OFF;
 INSERT INTO Sys_AdminInfo (loginName, loginPass) VALUES (N'admin', N'admin888');
+SET IDENTITY_INSERT Sys_Product_TypeInfo ON;
+INSERT INTO Sys_Product_TypeInfo (id, typeName) VALUES (1, N'汽车用品');
+INSERT INTO Sys_Product_TypeInfo (id, typeName) VALUES (2, N'汽车配件');
+SET IDENTITY_INSERT Sys_Product_TypeInfo OFF;
+SET IDENTITY_INSERT Sys_Product_SmallTypeInfo ON;
+INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (1, 1, N'车载电器');
+INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (2, 1, N'汽车装饰');
+INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (3, 2, N'发动机配件');
+SET IDENTITY_INSERT Sys_Product_SmallTypeInfo OFF;
 GO

@@ -32,8 +32,8 @@
 <p>产品</p>
 <ul>
 <li><a href="proManager/ProductManager.aspx" target="main">网站产品</a></li>
+<li><a href="../uadmin/fitadmin/ProductTypeManage.aspx" target="main">产品类别</a></li>
 <li><a href="../uadmin/fitadmin/ProductBigTypeManage.aspx" target="main">产品大类</a></li>
-<li><a href="../uadmin/fitadmin/ProductTypeManage.aspx" target="main">产品中类</a></li>
 <li><a href="../uadmin/fitadmin/ProductSmallTypeManage.aspx" target="main">产品小类</a></li>
 <li><a href="../uadmin/fitadmin/ProductManage.aspx" target="main">配件产品</a></li>
 </ul>
