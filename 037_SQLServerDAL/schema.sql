@@ -38793,4 +38793,13 @@ INSERT INTO Sq_rizhifenlei (id, rizhifenlei) VALUES (1, N'心情随笔');
 INSERT INTO Sq_rizhifenlei (id, rizhifenlei) VALUES (2, N'用车心得');
 INSERT INTO Sq_rizhifenlei (id, rizhifenlei) VALUES (3, N'旅途见闻');
 SET IDENTITY_INSERT Sq_rizhifenlei OFF;
+SET IDENTITY_INSERT Sys_Product_TypeInfo ON;
+INSERT INTO Sys_Product_TypeInfo (id, typeName) VALUES (1, N'汽车用品');
+INSERT INTO Sys_Product_TypeInfo (id, typeName) VALUES (2, N'汽车配件');
+SET IDENTITY_INSERT Sys_Product_TypeInfo OFF;
+SET IDENTITY_INSERT Sys_Product_SmallTypeInfo ON;
+INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (1, 1, N'车载电器');
+INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (2, 1, N'汽车装饰');
+INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (3, 2, N'发动机配件');
+SET IDENTITY_INSERT Sys_Product_SmallTypeInfo OFF;
 GO
