@@ -38783,4 +38783,10 @@ SET IDENTITY_INSERT WebButtomInfo ON;
 INSERT INTO WebButtomInfo (id) VALUES (1);
 SET IDENTITY_INSERT WebButtomInfo OFF;
 INSERT INTO Sys_AdminInfo (loginName, loginPass) VALUES (N'admin', N'admin888');
+SET IDENTITY_INSERT Selrolio_carTypeInfo ON;
+INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (1, N'不限');
+INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (2, N'轿车');
+INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (3, N'商务车');
+INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (4, N'越野车');
+SET IDENTITY_INSERT Selrolio_carTypeInfo OFF;
 GO

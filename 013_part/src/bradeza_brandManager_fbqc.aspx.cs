@@ -6,13 +6,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO;
-public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
+public partial class bradeza_selrolioManager_fbqc : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录或登陆超时!');window.location.href('../admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录或登陆超时!');window.location.href='../admin_login.aspx';</script>");
             Response.End();
             return;
         }
@@ -63,11 +63,11 @@ public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
                 string serverpath = Server.MapPath("../../SelrolioCarImg/");
                 fileName.SaveAs(serverpath + newname);
             }
-            Response.Write("<script>alert('车型添加成功！');window.location.href('glqc.aspx');</script>");
+            Response.Write("<script>alert('车型添加成功！');window.location.href='glqc.aspx';</script>");
         }
         else
         {
-            Response.Write("<script>alert('车型添加失败！');window.location.href('glqc.aspx');</script>");
+            Response.Write("<script>alert('车型添加失败！');window.location.href='glqc.aspx';</script>");
         }
     }
 }

@@ -9,13 +9,13 @@ using System.Web.UI.HtmlControls;
 using Wuqi.Webdiyer;
 using System.Collections.Generic;
 
-public partial class bradeza_brandManager_glqc : System.Web.UI.Page
+public partial class bradeza_selrolioManager_glqc : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录或登陆超时!');window.location.href('../admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录或登陆超时!');window.location.href='../admin_login.aspx';</script>");
             Response.End();
             return;
         }

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO;
 
-public partial class upcar : System.Web.UI.Page
+public partial class bradeza_selrolioManager_updateCar : System.Web.UI.Page
 {
     //用于记录要修改的车型
     private Model.Selrolio_chexingInfo LoginCar
@@ -30,7 +30,7 @@ public partial class upcar : System.Web.UI.Page
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('../admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
             Response.End();
             return;
         }
@@ -80,7 +80,7 @@ public partial class upcar : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('车型修改成功！');window.location.href('glqc.aspx');</script>");
+            Response.Write("<script>alert('车型修改成功！');window.location.href='glqc.aspx';</script>");
             if (fileName.HasFile)
             {
                 string serverpath = Server.MapPath("../../SelrolioCarImg/");

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-public partial class bradeza_manageBrand : System.Web.UI.Page
+public partial class bradeza_selrolioManager_manageBrand : System.Web.UI.Page
 {
     /// <summary>
     /// 用于描述需要修改的汽车品牌
@@ -31,7 +31,7 @@ public partial class bradeza_manageBrand : System.Web.UI.Page
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('../admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
             Response.End();
             return;
         }
@@ -75,7 +75,7 @@ public partial class bradeza_manageBrand : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('修改成功');window.location.href('manageBrand.aspx');</script>");
+            Response.Write("<script>alert('修改成功');window.location.href='manageBrand.aspx';</script>");
             UpdateBrand = null;
             updateBrand.Visible = false;
         }
@@ -105,7 +105,7 @@ public partial class bradeza_manageBrand : System.Web.UI.Page
             return;
         }
 
-        Response.Write("<script>alert('添加成功');window.location.href('manageBrand.aspx');</script>");
+        Response.Write("<script>alert('添加成功');window.location.href='manageBrand.aspx';</script>");
     }
 
     /// <summary>
@@ -124,7 +124,7 @@ public partial class bradeza_manageBrand : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('删除成功！');window.location.href('manageBrand.aspx');</script>");
+            Response.Write("<script>alert('删除成功！');window.location.href='manageBrand.aspx';</script>");
         }
     }
 

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-public partial class madmin_fittings_admin_UpdateNews : System.Web.UI.Page
+public partial class bradeza_selrolioManager_UpdateOperation : System.Web.UI.Page
 {
     private Model.OperationInfo operationInfo
     {
@@ -30,7 +30,7 @@ public partial class madmin_fittings_admin_UpdateNews : System.Web.UI.Page
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('未登录或登录超时!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('未登录或登录超时!');window.location.href='admin_login.aspx';</script>");
             Response.End();
             return;
         }
@@ -85,6 +85,6 @@ public partial class madmin_fittings_admin_UpdateNews : System.Web.UI.Page
             return;
         }
 
-        Response.Write("<script>alert('修改成功!');window.location.href('OperationManager.aspx');</script>");
+        Response.Write("<script>alert('修改成功!');window.location.href='OperationManager.aspx';</script>");
     }
 }

@@ -7,13 +7,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-public partial class madmin_fittings_admin_newsManager : System.Web.UI.Page
+public partial class bradeza_selrolioManager_OperationManager : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('未登录或登录超时!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('未登录或登录超时!');window.location.href='admin_login.aspx';</script>");
             Response.End();
             return;
         }

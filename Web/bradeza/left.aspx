@@ -27,7 +27,7 @@
 <li><a href="selrolioManager/fbqc.aspx" target="main">发布车型</a></li>
 <li><a href="selrolioManager/glqc.aspx" target="main">管理车型</a></li>
 <li><a href="selrolioManager/addoper.aspx" target="main">发布运营信息</a></li>
-<li><a href="selrolioManager/newsManager.aspx" target="main">管理运营信息</a></li>
+<li><a href="selrolioManager/OperationManager.aspx" target="main">管理运营信息</a></li>
 </ul>
 <p>产品</p>
 <ul>
