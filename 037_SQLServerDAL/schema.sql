@@ -38802,4 +38802,10 @@ INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (1, 1, N'
 INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (2, 1, N'汽车装饰');
 INSERT INTO Sys_Product_SmallTypeInfo (id, type, smallTypeName) VALUES (3, 2, N'发动机配件');
 SET IDENTITY_INSERT Sys_Product_SmallTypeInfo OFF;
+SET IDENTITY_INSERT Selrolio_carTypeInfo ON;
+INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (1, N'不限');
+INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (2, N'轿车');
+INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (3, N'商务车');
+INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (4, N'越野车');
+SET IDENTITY_INSERT Selrolio_carTypeInfo OFF;
 GO
