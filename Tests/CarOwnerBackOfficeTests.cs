@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
-using System.Net;
-using System.Reflection;
 using System.Text;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -47,37 +44,9 @@ namespace Tests
             return name;
         }
 
-        /// <summary>Posts the page's form as multipart/form-data with one file, as a click on the submit button.</summary>
-        private WebPage SubmitFile(WebPage page, string button, string field, string fileName, IDictionary<string, string> values = null)
-        {
-            var fields = new Dictionary<string, string>(page.Fields) { { button, page.ButtonValue(button) } };
-            foreach (var pair in values ?? new Dictionary<string, string>()) fields[pair.Key] = pair.Value;
-            string boundary = "----" + Guid.NewGuid().ToString("N");
-            var data = new MemoryStream();
-            Action<string> write = s => { var b = Encoding.UTF8.GetBytes(s); data.Write(b, 0, b.Length); };
-            foreach (var f in fields) write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
-            write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName + "\"\r\nContent-Type: image/png\r\n\r\n");
-            data.Write(Png, 0, Png.Length);
-            write("\r\n--" + boundary + "--\r\n");
-            var url = new Uri(page.Url, page.Action);
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "POST";
-            request.AllowAutoRedirect = false;
-            request.CookieContainer = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
-            request.ContentType = "multipart/form-data; boundary=" + boundary;
-            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
-            HttpWebResponse response;
-            try { response = (HttpWebResponse)request.GetResponse(); }
-            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-            using (response)
-            using (var stream = response.GetResponseStream())
-            {
-                var bytes = new MemoryStream();
-                stream.CopyTo(bytes);
-                string location = response.Headers["Location"];
-                return new WebPage(url, (int)response.StatusCode, location == null ? null : new Uri(url, location), bytes.ToArray());
-            }
-        }
+        /// <summary>Posts the page's form with a picture in the file field, as a click on the submit button.</summary>
+        private WebPage SubmitFile(WebPage page, string button, string field, string fileName, IDictionary<string, string> values = null) =>
+            client.Submit(page, button, values, (field, fileName, Png));
 
         private static int OwnerId(string loginName) => BLL.Mo_AdminInfoManager.GetMo_AdminInfos().First(a => a.LoginName == loginName).Id;
 

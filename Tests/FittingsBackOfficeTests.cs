@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
-using System.Text;
 using System.Text.RegularExpressions;
 using BLL;
 using Model;
@@ -46,33 +42,8 @@ namespace Tests
         private static PjypsUserInfo Company(string name) =>
             PjypsUserInfoManager.GetPjypsUserInfos().Single(p => p.Mo_Admin.LoginName == name);
 
-        /// <summary>Posts the page's form with one file, as a click on the submit button (multipart/form-data).</summary>
-        private WebPage SubmitFile(WebPage page, string button, string fileField, string fileName, byte[] content, Dictionary<string, string> values = null)
-        {
-            var fields = new Dictionary<string, string>(page.Fields) { [button] = page.ButtonValue(button) };
-            foreach (var pair in values ?? new Dictionary<string, string>()) fields[pair.Key] = pair.Value;
-            string boundary = "----" + Guid.NewGuid().ToString("N");
-            var data = new MemoryStream();
-            void Write(string s) { var bytes = Encoding.UTF8.GetBytes(s); data.Write(bytes, 0, bytes.Length); }
-            foreach (var f in fields) Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
-            Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
-            data.Write(content, 0, content.Length);
-            Write("\r\n--" + boundary + "--\r\n");
-            var url = new Uri(page.Url, page.Action);
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "POST";
-            request.CookieContainer = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
-            request.AllowAutoRedirect = false;
-            request.UserAgent = "Mozilla/5.0 (X11; Linux x86_64) Chrome/120.0";
-            request.ContentType = "multipart/form-data; boundary=" + boundary;
-            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
-            using (var response = (HttpWebResponse)request.GetResponse())
-            using (var body = new MemoryStream())
-            {
-                response.GetResponseStream().CopyTo(body);
-                return new WebPage(url, (int)response.StatusCode, null, body.ToArray());
-            }
-        }
+        private WebPage SubmitFile(WebPage page, string button, string fileField, string fileName, byte[] content, Dictionary<string, string> values = null) =>
+            client.Submit(page, button, values, (fileField, fileName, content));
 
         [Fact]
         public void TheCompanyRecordIsMadeAndChangedAndGetsALogo()

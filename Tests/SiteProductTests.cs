@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Text;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -26,13 +26,7 @@ namespace Tests
             return values;
         }
 
-        /// <summary>Loads a page without the fields of its empty lists, which a browser does not post.</summary>
-        private WebPage Open(string path)
-        {
-            var page = client.Get(path);
-            foreach (var list in page.Fields.Keys.Where(k => k.StartsWith("ddl") && page.Options(k).Count == 0).ToList()) page.Fields.Remove(list);
-            return page;
-        }
+
 
         private WebFormsClient Administrator()
         {
@@ -44,8 +38,8 @@ namespace Tests
         private string AddAndRename(string page, string list, string addField, string addButton, string updateField, string updateButton, string name, params string[] parent)
         {
             var add = Values(parent.Concat(new[] { addField, name }).ToArray());
-            Assert.Contains("添加成功", client.Submit(Open(page), addButton, add).Body);
-            Assert.Contains("已存在", client.Submit(Open(page), addButton, add).Body);
+            Assert.Contains("添加成功", client.Submit(client.Get(page), addButton, add).Body);
+            Assert.Contains("已存在", client.Submit(client.Get(page), addButton, add).Body);
             var form = client.Get(page);
             string id = IdOf(form, list, name);
             form = client.Submit(form, "btnUpdate", Values(list, id));
@@ -83,7 +77,7 @@ namespace Tests
         public void AnEmptyTypeNameIsRefused(string page, string button, string field, string error)
         {
             Administrator();
-            var answer = client.Submit(Open("uadmin/fitadmin/" + page), button, Values(field, " "));
+            var answer = client.Submit(client.Get("uadmin/fitadmin/" + page), button, Values(field, " "));
             Assert.Contains(error, answer.Body);
             Assert.DoesNotContain("成功", answer.Body);
         }
