@@ -10,7 +10,7 @@ using System.Web.UI.WebControls.WebParts;
 using Model;
 using BLL;
 
-public partial class uadmin_organadmin_MessageDetails : System.Web.UI.Page
+public partial class uadmin_fitadmin_MessageDetail : System.Web.UI.Page
 {
     public int MessageId
     {
@@ -54,7 +54,7 @@ public partial class uadmin_organadmin_MessageDetails : System.Web.UI.Page
         {
             // The alert script runs before the redirect, and Response.End stops the rest of the
             // page from rendering.
-            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             Response.End();
             return;
         }

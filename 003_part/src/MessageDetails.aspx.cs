@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 using Model;
 using BLL;
 
-public partial class uadmin_organadmin_MessageDetails : System.Web.UI.Page
+public partial class uadmin_zlinadmin_MessageDetails : System.Web.UI.Page
 {
     /// <summary>
     /// 截取留言名称，限8个字符
@@ -46,7 +46,7 @@ public partial class uadmin_organadmin_MessageDetails : System.Web.UI.Page
     {
         if (Session["loginSys"] == null) // 如果用户尚未登录
         {
-            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             if (IsPostBack)
             {
                 Response.End();

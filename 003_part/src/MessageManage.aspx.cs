@@ -11,13 +11,13 @@ using System.Collections.Generic;
 using BLL;
 using Model;
 
-public partial class uadmin_organadmin_MessageManage : System.Web.UI.Page
+public partial class uadmin_fitadmin_MessageManages : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["loginSys"] == null) // 如果用户尚未登录
         {
-            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             if (IsPostBack)
             {
                 Response.End();
@@ -102,7 +102,7 @@ public partial class uadmin_organadmin_MessageManage : System.Web.UI.Page
             foreach (Pjyps_MessageInfo messageItem in pjypsMessages)
             {
                 IList<Pjyps_MessageReplayInfo> replies = Pjyps_MessageReplayInfoManager.GetPjyps_MessageReplayInfoByPjyps_MessageInfo(messageItem.Id);
-                if (replies == null) // 若没有信息的回复，则为未回复
+                if (replies.Count == 0) // 若没有信息的回复，则为未回复
                 {
                     selectedPjypsMessages.Add(messageItem);
                 }
@@ -115,7 +115,7 @@ public partial class uadmin_organadmin_MessageManage : System.Web.UI.Page
             foreach (Pjyps_MessageInfo messageItem in pjypsMessages)
             {
                 IList<Pjyps_MessageReplayInfo> replies = Pjyps_MessageReplayInfoManager.GetPjyps_MessageReplayInfoByPjyps_MessageInfo(messageItem.Id);
-                if (replies != null) // 若有信息的回复，则为已回复
+                if (replies.Count > 0) // 若有信息的回复，则为已回复
                 {
                     selectedPjypsMessages.Add(messageItem);
                 }

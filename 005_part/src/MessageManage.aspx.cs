@@ -27,7 +27,7 @@ public class uadmin_organadmin_MessageManage : System.Web.UI.Page
 
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             Response.End();
             return;
         }
@@ -95,7 +95,7 @@ public class uadmin_organadmin_MessageManage : System.Web.UI.Page
             foreach (Cfjg_MessageInfo model in messageInfos)
             {
                 IList<Cfjg_MessageReplayInfo> replay = BLL.Cfjg_MessageReplayInfoManager.GetCfjg_MessageReplayInfoByCfjg_MessageInfo(model.Id);
-                if (replay == null)
+                if (replay.Count == 0)
                 {
                     GvMessageInfo.Add(model);
                      
@@ -109,7 +109,7 @@ public class uadmin_organadmin_MessageManage : System.Web.UI.Page
             foreach (Cfjg_MessageInfo model in messageInfos)
             {
                 IList<Cfjg_MessageReplayInfo> replay = BLL.Cfjg_MessageReplayInfoManager.GetCfjg_MessageReplayInfoByCfjg_MessageInfo(model.Id);
-                if (replay != null)
+                if (replay.Count > 0)
                 {
                     GvMessageInfo.Add(model);
                 }

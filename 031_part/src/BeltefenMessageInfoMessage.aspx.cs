@@ -11,7 +11,7 @@ public partial class uadmin_jiaxiaoadmin_BeltefenMessageInfoMessage : System.Web
         if (Session["loginSys"] == null)
         {
             // Unauthenticated requests end here, before any data is loaded.
-            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             Response.End();
             return;
         }

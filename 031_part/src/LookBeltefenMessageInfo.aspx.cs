@@ -43,7 +43,7 @@ public partial class uadmin_jiaxiaoadmin_LookBeltefenMessageInfo : System.Web.UI
         // here, so no data binding runs.
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             Response.End();
             return;
         }

@@ -42,7 +42,7 @@ public partial class uadmin_organadmin_MessageDetails : System.Web.UI.Page
         // request.
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             Response.End();
             return;
         }

@@ -4,14 +4,14 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public partial class uadmin_organadmin_MessageManage : System.Web.UI.Page
+public partial class uadmin_useradmin_MessageManage : System.Web.UI.Page
 {
 
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             Response.End();
             return;
         }
@@ -84,8 +84,8 @@ public partial class uadmin_organadmin_MessageManage : System.Web.UI.Page
             foreach (Model.Sydania_MessageInfo info in infos)
             {
                 IList<Model.Sydania_MessageReplayInfo> replayInfos = BLL.Sydania_MessageReplayInfoManager.GetSydania_MessageReplayInfoBySydania_MessageInfo(info.Id);
-                // A message counts as unanswered only when the reply query returns null.
-                if (replayInfos == null)
+                // A message counts as unanswered when it has no reply.
+                if (replayInfos.Count == 0)
                 {
                     resultInfos.Add(info);
                 }
@@ -96,7 +96,7 @@ public partial class uadmin_organadmin_MessageManage : System.Web.UI.Page
             foreach (Model.Sydania_MessageInfo info in infos)
             {
                 IList<Model.Sydania_MessageReplayInfo> replayInfos = BLL.Sydania_MessageReplayInfoManager.GetSydania_MessageReplayInfoBySydania_MessageInfo(info.Id);
-                if (replayInfos != null)
+                if (replayInfos.Count > 0)
                 {
                     resultInfos.Add(info);
                 }

@@ -1,10 +1,10 @@
 /// <summary>
-/// uadmin_organadmin_MessageManage 类。
+/// uadmin_useradmin_MessageManage 类。
 /// </summary>
 /// <remarks>
 /// 自动生成的类。
 /// </remarks>
-public partial class uadmin_organadmin_MessageManage {
+public partial class uadmin_useradmin_MessageManage {
     
     /// <summary>
     /// form1 控件。
