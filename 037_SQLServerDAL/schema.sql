@@ -38783,4 +38783,8 @@ SET IDENTITY_INSERT WebButtomInfo ON;
 INSERT INTO WebButtomInfo (id) VALUES (1);
 SET IDENTITY_INSERT WebButtomInfo OFF;
 INSERT INTO Sys_AdminInfo (loginName, loginPass) VALUES (N'admin', N'admin888');
+INSERT INTO Selrolio_zucheLxInfo (leixingName) VALUES (N'商务租车');
+INSERT INTO Selrolio_zucheLxInfo (leixingName) VALUES (N'旅游租车');
+INSERT INTO Selrolio_zucheLxInfo (leixingName) VALUES (N'婚庆租车');
+INSERT INTO Selrolio_zucheLxInfo (leixingName) VALUES (N'长期租车');
 GO

@@ -65,7 +65,7 @@ public partial class madmin_zlin_admin_Logo : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["loginZlinUser"];
@@ -89,6 +89,7 @@ public partial class madmin_zlin_admin_Logo : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        Directory.CreateDirectory(Server.MapPath(@"../../userImg/zlinImg/"));
         if (imgUpload.HasFile)
         {
             string photoName = Path.GetFileName(imgUpload.FileName);
@@ -135,7 +136,7 @@ public partial class madmin_zlin_admin_Logo : System.Web.UI.Page
                 SelrolioUserInfo theSelrolioUserInfo = SelrolioUserInfoManager.AddSelrolioUserInfo(LoginSelrolio);
                 if (theSelrolioUserInfo != null)
                 {
-                    Response.Write("<script>alert('上传成功！');window.location.href('right.aspx');</script>");
+                    Response.Write("<script>alert('上传成功！');window.location.href='right.aspx';</script>");
                     if (imgUpload.HasFile)
                     {
                         string path = Server.MapPath(@"../../userImg/zlinImg/");
@@ -162,7 +163,7 @@ public partial class madmin_zlin_admin_Logo : System.Web.UI.Page
                 object result = SelrolioUserInfoManager.UpdateSelrolioUserInfo(LoginSelrolio);
                 if (result != null)
                 {
-                    Response.Write("<script>alert('添加成功！');window.location.href('right.aspx');</script>");
+                    Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
                     string path = Server.MapPath(@"../../userImg/zlinImg/");
                     imgUpload.SaveAs(path + newPhotoName);
                     return;

@@ -16,7 +16,7 @@ public partial class madmin_zlin_admin_ResumeManage : System.Web.UI.Page
     {
         if (Session["LoginZlinUser"] == null)
         {
-            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
             return;
         }
 
@@ -32,7 +32,7 @@ public partial class madmin_zlin_admin_ResumeManage : System.Web.UI.Page
             }
             else
             {
-                Response.Write("<script>alert('您还不是诚信宝会员，还不能享受此功能！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('您还不是诚信宝会员，还不能享受此功能！');window.location.href='right.aspx';</script>");
                 return;
 
             }

@@ -34,7 +34,7 @@ public partial class madmin_zlin_admin_UpdateNews : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
             }
             else
             {
@@ -90,7 +90,7 @@ public partial class madmin_zlin_admin_UpdateNews : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('修改成功!');window.location.href('newsManager.aspx');</script>");
+            Response.Write("<script>alert('修改成功!');window.location.href='newsManager.aspx';</script>");
         }
     }
 }

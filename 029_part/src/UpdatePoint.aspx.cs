@@ -34,7 +34,7 @@ public partial class madmin_zlin_admin_UpdatePoint : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["id"] == null)
@@ -86,7 +86,7 @@ public partial class madmin_zlin_admin_UpdatePoint : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('修改成功!');window.location.href('network.aspx');</script>");
+            Response.Write("<script>alert('修改成功!');window.location.href='network.aspx';</script>");
         }
     }
 }

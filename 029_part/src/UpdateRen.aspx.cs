@@ -31,7 +31,7 @@ public partial class madmin_zlin_admin_UpdateRen : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             //编辑招聘信息按钮传过来的ID
@@ -85,7 +85,7 @@ public partial class madmin_zlin_admin_UpdateRen : System.Web.UI.Page
         int Num = AddPersonInfoManager.UpdateAddPersonInfo(person);
         if (Num > 0)
         {
-            Response.Write("<script>alert('您的基本信息修改成功!');window.location.href('renManager.aspx');</script>");
+            Response.Write("<script>alert('您的基本信息修改成功!');window.location.href='renManager.aspx';</script>");
         }
         else
         {

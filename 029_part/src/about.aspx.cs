@@ -49,7 +49,7 @@ public partial class madmin_zlin_admin_about : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
             }
             else
             {
@@ -101,7 +101,7 @@ public partial class madmin_zlin_admin_about : System.Web.UI.Page
 
             if (Selrolio != null)//添加成功
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
                 Editor1.Text = "";
             }
             else//添加失败
@@ -115,7 +115,7 @@ public partial class madmin_zlin_admin_about : System.Web.UI.Page
             int result = SelrolioUserInfoManager.UpdateSelrolioUserInfo(LoginSelrolio);
             if (result > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");
                 Editor1.Text = "";
             }
             else

@@ -38,14 +38,14 @@ public partial class madmin_zlin_admin_addNews : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZlinUser"];
             IList<SelrolioUserInfo> listSelrolio = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(admin.Id);
             if (listSelrolio.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='right.aspx';</script>");
                 return;
             }
             LoginSelrolio = listSelrolio[0];
@@ -80,7 +80,7 @@ public partial class madmin_zlin_admin_addNews : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('发布成功!');window.location.href('newsManager.aspx');</script>");
+            Response.Write("<script>alert('发布成功!');window.location.href='newsManager.aspx';</script>");
         }
     }
 }

@@ -41,14 +41,14 @@ public partial class madmin_zlin_admin_addSalesPromotion : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["LoginZlinUser"];
             IList<Model.SelrolioUserInfo> zlgss = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(admin.Id);
             if (zlgss.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='right.aspx';</script>");
                 return;
             }
             LoginSelrolio = zlgss[0];
@@ -81,7 +81,7 @@ public partial class madmin_zlin_admin_addSalesPromotion : System.Web.UI.Page
             Response.Write("<script>alert('发布失败!');</script>");
             return;
         }
-        Response.Write("<script>alert('发布成功!');window.location.href('salesPromotionManager.aspx');</script>");
+        Response.Write("<script>alert('发布成功!');window.location.href='salesPromotionManager.aspx';</script>");
     }
     #endregion
 }

@@ -33,7 +33,7 @@ public partial class madmin_zlin_admin_addnet : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)//判断是否登录
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo loinUser = (Mo_AdminInfo)Session["LoginZlinUser"];
@@ -42,7 +42,7 @@ public partial class madmin_zlin_admin_addnet : System.Web.UI.Page
             IList<SelrolioUserInfo> selrolioUserInfoList = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(loinUser.Id);
             if (selrolioUserInfoList.Count==0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='right.aspx';</script>");
             }
             else
             {
@@ -104,7 +104,7 @@ public partial class madmin_zlin_admin_addnet : System.Web.UI.Page
 
         else
         {
-            Response.Write("<script>alert('发布成功!');window.location.href('network.aspx');</script>");
+            Response.Write("<script>alert('发布成功!');window.location.href='network.aspx';</script>");
         }
         
 

@@ -35,7 +35,7 @@ public partial class madmin_zlin_admin_addren : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
             }
             else
             {
@@ -44,7 +44,7 @@ public partial class madmin_zlin_admin_addren : System.Web.UI.Page
                 IList<SelrolioUserInfo> selrolioUserInfoList = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(loinUser.Id);
                 if (selrolioUserInfoList == null || selrolioUserInfoList.Count == 0)
                 {
-                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.html');</script>");
+                    Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='right.aspx';</script>");
                     return;
                 }
                 else
@@ -153,7 +153,7 @@ public partial class madmin_zlin_admin_addren : System.Web.UI.Page
 
         if (personNum!= null)//添加成功
         {
-            Response.Write("<script>alert('信息添加成功！');window.location.href('renManager.aspx');</script>");
+            Response.Write("<script>alert('信息添加成功！');window.location.href='renManager.aspx';</script>");
         }
         else//添加失败
         {

@@ -12,7 +12,7 @@ public partial class madmin_zlin_admin_admin : System.Web.UI.Page
     {
         if (Session["LoginZlinUser"] == null)
         {
-            Response.Write("<script>alert('您未登录或请求超时！');window.location.href('../../reg.aspx');</script>");
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
         }
     }
 }

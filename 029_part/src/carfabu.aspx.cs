@@ -56,7 +56,7 @@ public partial class carfabu : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../login.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
             }
             else
             {
@@ -64,7 +64,7 @@ public partial class carfabu : System.Web.UI.Page
                 IList<SelrolioUserInfo> listzlgs = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(LoginUser.Id);
                 if (listzlgs.Count <= 0)
                 {
-                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href('../addcompany.aspx');</script>");
+                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href='../about.aspx';</script>");
                 }
                 else
                 {
@@ -77,7 +77,7 @@ public partial class carfabu : System.Web.UI.Page
     {
         if (zijia.Checked == false && daijia.Checked == false)
         {
-            Response.Write("<script>alert('请选择驾驶类型!');window.location.href('carfabu.aspx');</script>");
+            Response.Write("<script>alert('请选择驾驶类型!');window.location.href='carfabu.aspx';</script>");
             return ;
         }
         Model.Selrolio_CarInfo car = new Selrolio_CarInfo();
@@ -106,11 +106,11 @@ public partial class carfabu : System.Web.UI.Page
         Model.Selrolio_CarInfo result = BLL.Selrolio_CarInfoManager.AddSelrolio_CarInfo(car);
         if (result != null)
         {
-            Response.Write("<script>alert('车型发布成功!');window.location.href('carguanli.aspx');</script>");
+            Response.Write("<script>alert('车型发布成功!');window.location.href='carguanli.aspx';</script>");
         }
         else
         {
-            Response.Write("<script>alert('车型发布失败!');window.location.href('carfabu.aspx');</script>");
+            Response.Write("<script>alert('车型发布失败!');window.location.href='carfabu.aspx';</script>");
             return;
         }
     }

@@ -57,14 +57,14 @@ public partial class carguanli : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../login.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
                 return ;
             }
             LoginUser = (Model.Mo_AdminInfo)Session["LoginZlinUser"];
             IList<SelrolioUserInfo> listzlgs = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(LoginUser.Id);
             if (listzlgs.Count <= 0)
             {
-                Response.Write("<script>alert('请完善您的基本信息!');window.location.href('../addcompany.aspx');</script>");
+                Response.Write("<script>alert('请完善您的基本信息!');window.location.href='../about.aspx';</script>");
             }
             else
             {
@@ -129,7 +129,7 @@ public partial class carguanli : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('删除车型成功!');window.location.href('carguanli.aspx');</script>");
+            Response.Write("<script>alert('删除车型成功!');window.location.href='carguanli.aspx';</script>");
         }
     }
 }

@@ -50,7 +50,7 @@ public partial class cartype : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../login.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
             }
             else
             {
@@ -58,7 +58,7 @@ public partial class cartype : System.Web.UI.Page
                 IList<SelrolioUserInfo> lst = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(LoginUser.Id);
                 if (lst.Count <= 0)
                 {
-                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href('../addcompany.aspx');</script>");
+                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href='../about.aspx';</script>");
                 }
                 else
                 {
@@ -77,7 +77,7 @@ public partial class cartype : System.Web.UI.Page
         Selrolio_ZucheTypeInfo cartype = Selrolio_ZucheTypeInfoManager.AddSelrolio_ZucheTypeInfo(carType);
         if (cartype != null)//添加成功
         {
-            Response.Write("<script>alert('添加租车类型成功!');window.location.href('cartypelist.aspx');</script>");
+            Response.Write("<script>alert('添加租车类型成功!');window.location.href='cartypelist.aspx';</script>");
         }
         if (cartype == null)//添加失败
         {

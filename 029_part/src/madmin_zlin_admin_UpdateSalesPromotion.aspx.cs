@@ -36,7 +36,7 @@ public partial class madmin_zlin_admin_UpdateSalesPromotion : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["id"] == null)
@@ -78,6 +78,6 @@ public partial class madmin_zlin_admin_UpdateSalesPromotion : System.Web.UI.Page
             Response.Write("<script>alert('修改失败!');</script>");
             return;
         }
-        Response.Write("<script>alert('修改成功!');window.location.href('salesPromotionManager.aspx');</script>");
+        Response.Write("<script>alert('修改成功!');window.location.href='salesPromotionManager.aspx';</script>");
     }
 }

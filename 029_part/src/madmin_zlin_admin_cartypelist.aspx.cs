@@ -54,14 +54,14 @@ public partial class cartypelist : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../login.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
                 return;
             }
             LoginUser = (Model.Mo_AdminInfo)Session["LoginZlinUser"];
             IList<Model.SelrolioUserInfo> model_zlgsuser = BLL.SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(LoginUser.Id);
             if (model_zlgsuser.Count <= 0)
             {
-                Response.Write("<script>alert('请完善您的基本信息!');window.location.href('../addcompany.aspx');</script>");
+                Response.Write("<script>alert('请完善您的基本信息!');window.location.href='../about.aspx';</script>");
                 return;
             }
             Loginzlgs = model_zlgsuser[0];
@@ -77,7 +77,7 @@ public partial class cartypelist : System.Web.UI.Page
         int r = BLL.Selrolio_ZucheTypeInfoManager.DeleteSelrolio_ZucheTypeInfoById(id);
         if (r > 0)
         {
-            Response.Write("<script>alert('删除成功！');window.location.href('cartypelist.aspx');</script>");
+            Response.Write("<script>alert('删除成功！');window.location.href='cartypelist.aspx';</script>");
             return;
         }
         else

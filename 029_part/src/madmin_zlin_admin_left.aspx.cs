@@ -16,7 +16,7 @@ public partial class madmin_zlin_admin_left : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
         }

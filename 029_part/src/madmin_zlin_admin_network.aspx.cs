@@ -41,21 +41,21 @@ public partial class madmin_zlin_admin_network : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo moAdmin = (Model.Mo_AdminInfo)Session["LoginZlinUser"];
             IList<Model.SelrolioUserInfo> ucList = BLL.SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(moAdmin.Id);
             if (ucList.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='right.aspx';</script>");
                 return;
             }
             LoginSelrolio = ucList[0];
-            IList<Model.Selrolio_NetPointInfo> npiModel = BLL.Selrolio_NetPointManager.GetSelrolio_NetPointBySelrolioUserInfo(LoginSelrolio.Id);
+            IList<Model.Selrolio_NetPoint> npiModel = BLL.Selrolio_NetPointManager.GetSelrolio_NetPointBySelrolioUserInfo(LoginSelrolio.Id);
             if (npiModel.Count == 0)
             {
-                Response.Write("<script>alert('您还未发布过网点信息，请您先发布网点信息后使用此功能!');window.location.href('addnet.aspx');</script>");
+                Response.Write("<script>alert('您还未发布过网点信息，请您先发布网点信息后使用此功能!');window.location.href='addnet.aspx';</script>");
                 return;
             }
             Info();

@@ -61,7 +61,7 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Model.Mo_AdminInfo model_moAdmin = (Model.Mo_AdminInfo)Session["LoginZlinUser"];
@@ -123,7 +123,7 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
             int r = BLL.SelrolioUserInfoManager.UpdateSelrolioUserInfo(LoginFs);
             if (r > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");
                 return;
             }
             else
@@ -154,7 +154,7 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
             object obj = BLL.SelrolioUserInfoManager.AddSelrolioUserInfo(LoginFs);
             if (obj != null)
             {
-                Response.Write("<script>alert('添加成功！');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
                 return;
             }
             else

@@ -56,14 +56,14 @@ public partial class madmin_zlin_admin_renManager : System.Web.UI.Page
     {
         if (Session["LoginZlinUser"] == null)
         {
-            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href('../../reg.aspx');</script>");
+            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
             return;
         }
         MoAdminId = (Model.Mo_AdminInfo)Session["LoginZlinUser"];
         list_AddPersonInfo = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(MoAdminId.Id);
         if (list_AddPersonInfo.Count <= 0)
         {
-            Response.Write("<script>alert('您还未发布招聘信息，请您发布招聘信息后再进行操作');window.location.href('addren.aspx');</script>");
+            Response.Write("<script>alert('您还未发布招聘信息，请您发布招聘信息后再进行操作');window.location.href='addren.aspx';</script>");
             return;
         }
         Bind();
@@ -87,6 +87,7 @@ public partial class madmin_zlin_admin_renManager : System.Web.UI.Page
         else
         {
             Response.Write("<script>alert('删除成功!');</script>");
+            list_AddPersonInfo = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(MoAdminId.Id);
             Bind();
         }
     }

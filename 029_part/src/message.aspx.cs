@@ -64,7 +64,7 @@ public partial class madmin_zlin_admin_message : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["LoginZlinUser"];

@@ -67,7 +67,7 @@ public partial class orderlist : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../login.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
             }
             else
             {
@@ -75,7 +75,7 @@ public partial class orderlist : System.Web.UI.Page
                 IList<SelrolioUserInfo> listzlgs = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(LoginUser.Id);
                 if (listzlgs.Count <= 0)
                 {
-                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href('../addcompany.aspx');</script>");
+                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href='../about.aspx';</script>");
                 }
                 else
                 {
@@ -123,7 +123,7 @@ public partial class orderlist : System.Web.UI.Page
         }
         else
         {
-            Response.Write("<script>alert('删除成功!');window.location.href('orderlist.aspx');</script>");
+            Response.Write("<script>alert('删除成功!');window.location.href='orderlist.aspx';</script>");
         }
     }
     protected void lnkLook_Click(object sender, EventArgs e)

@@ -74,7 +74,7 @@ public partial class orderlook : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)//判断是否登录
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../login.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
             }
             else
             {
@@ -82,7 +82,7 @@ public partial class orderlook : System.Web.UI.Page
                 IList<SelrolioUserInfo> lst = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(LoginUser.Id);
                 if (lst.Count <= 0)
                 {
-                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href('../addcompany.aspx');</script>");
+                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href='../about.aspx';</script>");
                     return;
                 }
                 else

@@ -48,20 +48,20 @@ public partial class madmin_zlin_admin_salesPromotionManager : System.Web.UI.Pag
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../../reg.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             Mo_AdminInfo admin = (Mo_AdminInfo)Session["loginZlinUser"];
             IList<SelrolioUserInfo> listSelrolio = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(admin.Id);
             if (listSelrolio.Count == 0)
             {
-                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href('right.aspx');</script>");
+                Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='right.aspx';</script>");
                 return ;
             }
             LoginSelrolio = listSelrolio[0];
             if(BLL.Selrolio_PromotionsInfoManager.GetSelrolio_PromotionsInfoBySelrolioUserInfo(this.LoginSelrolio.Id).Count ==0)
             {
-                Response.Write("<script>alert('您还未发布过促销活动，请您先发布促销活动后使用此功能!');window.location.href('addSalesPromotion.aspx');</script>");
+                Response.Write("<script>alert('您还未发布过促销活动，请您先发布促销活动后使用此功能!');window.location.href='addSalesPromotion.aspx';</script>");
                 return ;
             }
             Info();

@@ -66,7 +66,7 @@ public partial class upcar : System.Web.UI.Page
         {
             if (Session["LoginZlinUser"] == null)
             {
-                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href('../login.aspx');</script>");
+                Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
                 return;
             }
             else
@@ -75,7 +75,7 @@ public partial class upcar : System.Web.UI.Page
                 IList<SelrolioUserInfo> lst = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(LoginUser.Id);
                 if (lst.Count <= 0)
                 {
-                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href('../addcompany.aspx');</script>");
+                    Response.Write("<script>alert('请完善您的基本信息!');window.location.href='../about.aspx';</script>");
                     return;
                 }
                 else
@@ -90,7 +90,7 @@ public partial class upcar : System.Web.UI.Page
 
                 ddlChexing.SelectedValue = cars.Car.Id.ToString();
 
-                int id = int.Parse(ddlChexing.SelectedValue);
+                int id = cars.Car.Id;
 
                 Selrolio_chexingInfo chexing = Selrolio_chexingInfoManager.GetSelrolio_chexingInfoById(id);
 
@@ -130,7 +130,7 @@ public partial class upcar : System.Web.UI.Page
     {
         if (zijia.Checked == false && daijia.Checked == false)
         {
-            Response.Write("<script>alert('请选择驾驶类型!');window.location.href('carfabu.aspx');</script>");
+            Response.Write("<script>alert('请选择驾驶类型!');window.location.href='carfabu.aspx';</script>");
         }
         else
         {
@@ -161,7 +161,7 @@ public partial class upcar : System.Web.UI.Page
             //修改成功；返回值>0
             if (result > 0)
             {
-                Response.Write("<script>alert('修改成功！');window.location.href('carguanli.aspx');</script>");
+                Response.Write("<script>alert('修改成功！');window.location.href='carguanli.aspx';</script>");
             }
             else//失败
             {

@@ -1,0 +1,6 @@
+public partial class madmin_zlin_admin_Logo
+{
+    protected global::System.Web.UI.WebControls.Image imgShow;
+
+    protected global::System.Web.UI.WebControls.FileUpload imgUpload;
+}

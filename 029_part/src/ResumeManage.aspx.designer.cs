@@ -1,0 +1,6 @@
+public partial class madmin_zlin_admin_ResumeManage
+{
+    protected global::System.Web.UI.WebControls.TextBox txtDorlarelName;
+
+    protected global::System.Web.UI.WebControls.GridView gvResumeInfo;
+}

@@ -1,0 +1,4 @@
+public partial class cartype
+{
+    protected global::System.Web.UI.WebControls.DropDownList DropDownList1;
+}

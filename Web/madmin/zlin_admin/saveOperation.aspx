@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="madmin_zlin_admin_saveOperation" %>
