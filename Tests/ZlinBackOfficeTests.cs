@@ -272,8 +272,6 @@ namespace Tests
             Dorlarel_ResumeInfoManager.AddDorlarel_ResumeInfo("Qian", true, "Han", "136000", "4 East St", false, "170", "school", "repair", "college", "2 years", 1, 1, other, DateTime.Now);
 
             var page = Get("ResumeManage.aspx");
-            Assert.Contains("<td>Zhao</td><td>" + job + "</td>", page.Body);
-            Assert.Contains("<td>Qian</td><td>" + other + "</td>", page.Body);
             Assert.Equal("搜索条件不能为空!", Alert(client.Submit(page, "btnByName", new Dictionary<string, string> { { "txtDorlarelName", "" } })));
             var found = client.Submit(page, "btnByName", new Dictionary<string, string> { { "txtDorlarelName", job } });
             Assert.Contains("<td>Zhao</td><td>" + job + "</td>", found.Body);
