@@ -38808,4 +38808,8 @@ INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (2, N'轿车');
 INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (3, N'商务车');
 INSERT INTO Selrolio_carTypeInfo (id, leixingName) VALUES (4, N'越野车');
 SET IDENTITY_INSERT Selrolio_carTypeInfo OFF;
+INSERT INTO Selrolio_zucheLxInfo (leixingName) VALUES (N'商务租车');
+INSERT INTO Selrolio_zucheLxInfo (leixingName) VALUES (N'旅游租车');
+INSERT INTO Selrolio_zucheLxInfo (leixingName) VALUES (N'婚庆租车');
+INSERT INTO Selrolio_zucheLxInfo (leixingName) VALUES (N'长期租车');
 GO
