@@ -162,7 +162,7 @@ namespace Tests
                 string type = Attribute(input.Value, "type") ?? "text", name = Attribute(input.Value, "name");
                 if (name == null || type == "image" || type == "submit" || type == "button" || type == "file") continue;
                 if ((type == "checkbox" || type == "radio") && !input.Value.Contains("checked")) continue;
-                Fields[name] = Attribute(input.Value, "value") ?? "";
+                Fields[name] = Attribute(input.Value, "value") ?? (type == "checkbox" || type == "radio" ? "on" : "");
             }
             foreach (Match select in Regex.Matches(Body, "<select\\b[^>]*>.*?</select>", RegexOptions.Singleline))
             {

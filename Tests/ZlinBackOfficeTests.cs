@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
 using System.Net;
-using System.Reflection;
-using System.Text;
+using System.Linq;
 using System.Text.RegularExpressions;
 using BLL;
 using Model;
@@ -45,30 +42,8 @@ namespace Tests
             return SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(member.Id).Single();
         }
 
-        /// <summary>Posts the page's form as multipart/form-data with one file, as a click on the button.</summary>
-        private WebPage Upload(WebPage page, string button, string field, string fileName, byte[] content)
-        {
-            string boundary = "----" + Guid.NewGuid().ToString("N");
-            var data = new MemoryStream();
-            void Write(string s) { var b = Encoding.UTF8.GetBytes(s); data.Write(b, 0, b.Length); }
-            foreach (var f in page.Fields.Append(new KeyValuePair<string, string>(button, page.ButtonValue(button))))
-                Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
-            Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName + "\"\r\nContent-Type: image/gif\r\n\r\n");
-            data.Write(content, 0, content.Length);
-            Write("\r\n--" + boundary + "--\r\n");
-            var request = (HttpWebRequest)WebRequest.Create(new Uri(page.Url, page.Action));
-            request.Method = "POST";
-            request.CookieContainer = (CookieContainer)typeof(WebFormsClient).GetField("cookies", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
-            request.AllowAutoRedirect = false;
-            request.ContentType = "multipart/form-data; boundary=" + boundary;
-            using (var stream = request.GetRequestStream()) data.WriteTo(stream);
-            using (var response = (HttpWebResponse)request.GetResponse())
-            using (var body = new MemoryStream())
-            {
-                response.GetResponseStream().CopyTo(body);
-                return new WebPage(request.RequestUri, (int)response.StatusCode, null, body.ToArray());
-            }
-        }
+        private WebPage Upload(WebPage page, string button, string field, string fileName, byte[] content) =>
+            client.Submit(page, button, null, (field, fileName, content));
 
         private static Selrolio_chexingInfo NewModel()
         {

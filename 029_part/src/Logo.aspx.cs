@@ -89,7 +89,6 @@ public partial class madmin_zlin_admin_Logo : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnSub_Click(object sender, EventArgs e)
     {
-        Directory.CreateDirectory(Server.MapPath(@"../../userImg/zlinImg/"));
         if (imgUpload.HasFile)
         {
             string photoName = Path.GetFileName(imgUpload.FileName);
