@@ -10,7 +10,7 @@ using System.Data.SqlTypes;
 using Model;
 using BLL;
 
-public partial class fuwu_index : System.Web.UI.Page
+public partial class fittings_index : System.Web.UI.Page
 {
     /// <summary>
     /// Current city for the page, kept in ViewState across postbacks. Until set, each read searches
