@@ -194,6 +194,6 @@ public partial class fittings_fittingMember_messageDetial : System.Web.UI.Page
     }
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        Response.Redirect("message.aspx");
+        Response.Redirect("message.aspx?id=" + LoginPjyp.Id);
     }
 }

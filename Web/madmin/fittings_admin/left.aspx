@@ -9,6 +9,7 @@
 <li><a href="relation.aspx" target="main">联系方式</a></li>
 <li><a href="Logo.aspx" target="main">企业LOGO</a></li>
 <li><a href="fittings_password.aspx" target="main">修改密码</a></li>
+<% var fs = Session["LoginPjypsUser"] == null ? null : BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(((Model.Mo_AdminInfo)Session["LoginPjypsUser"]).Id); if (fs != null && fs.Count > 0) { %><li><a href="../../fittings/fittingMember/index.aspx?id=<%= fs[0].Id %>" target="_blank">我的网站</a></li><% } %>
 </ul>
 <h4>新闻</h4>
 <ul>

@@ -1,0 +1,12 @@
+public partial class fittings_fittingMember_messageDetial
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl titl;
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+    protected global::System.Web.UI.WebControls.Label lblNoticName;
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+    protected global::System.Web.UI.WebControls.Repeater rpPromotions;
+    protected global::System.Web.UI.WebControls.Label lblTitle;
+    protected global::System.Web.UI.WebControls.Label lblContent;
+    protected global::System.Web.UI.WebControls.Label lblApplyTime;
+    protected global::System.Web.UI.WebControls.Button btnBack;
+}

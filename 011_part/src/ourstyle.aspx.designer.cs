@@ -1,0 +1,11 @@
+public partial class fittings_fittingMember_ourstyle
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl titl;
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+    protected global::System.Web.UI.WebControls.Label lblNoticName;
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+    protected global::System.Web.UI.WebControls.Repeater rpPromotions;
+    protected global::System.Web.UI.WebControls.Repeater rpPjypImg;
+    protected global::System.Web.UI.WebControls.Label lblMessage;
+    protected global::Wuqi.Webdiyer.AspNetPager AspNetPager1;
+}

@@ -1,0 +1,8 @@
+public partial class fittings_fittingMember_shows
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl titl;
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+    protected global::System.Web.UI.WebControls.Label lblNoticName;
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+    protected global::System.Web.UI.WebControls.Repeater rpPromotions;
+}
