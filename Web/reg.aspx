@@ -8,7 +8,7 @@
 <tr><td>用户名：</td><td><asp:TextBox ID="txtLoginName" runat="server" /></td></tr>
 <tr><td>密码：</td><td><asp:TextBox ID="txtPassword" runat="server" TextMode="Password" /></td></tr>
 <tr><td>会员类型：</td><td><asp:DropDownList ID="ddlMo_type" runat="server" /></td></tr>
-<tr><td></td><td><asp:ImageButton ID="ImgLogin" runat="server" ImageUrl="~/images/blank.png" AlternateText="登录" OnClick="ImgLogin_Click" /> <a href="port.aspx">会员注册</a></td></tr>
+<tr><td></td><td><asp:ImageButton ID="ImgLogin" runat="server" ImageUrl="~/images/blank.png" AlternateText="登录" OnClick="ImgLogin_Click" /> <a href="port.aspx">会员注册</a> <a href="daohang/index.aspx">网站导航</a></td></tr>
 </table>
 </form>
 </body>
