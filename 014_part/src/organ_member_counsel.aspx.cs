@@ -98,7 +98,7 @@ public partial class organ_member_counsel : System.Web.UI.Page
         Cfjg_ConsultInfo con = Cfjg_ConsultInfoManager.AddCfjg_ConsultInfo(cfr);
         if (con != null)
         {
-            Response.Write("<script>alert('添加成功！');window.location.href('counsel.aspx?id=" + LoginCfjg.Id + "');</script>");
+            Response.Write("<script>alert('添加成功！');window.location.href='counsel.aspx?id=" + LoginCfjg.Id + "';</script>");
         }
         else
         {

@@ -145,6 +145,6 @@ public partial class organ_member_index : System.Web.UI.Page
 
     protected void LinkButton1_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('show.aspx?id=" + LoginCfjg.Id.ToString() + "');</script>");
+        Response.Write("<script>window.location.href='show.aspx?id=" + LoginCfjg.Id.ToString() + "';</script>");
     }
 }

@@ -1,0 +1,10 @@
+public partial class organ_member_credit
+{
+    protected global::System.Web.UI.WebControls.Literal tit;
+
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+
+    protected global::System.Web.UI.WebControls.Label lblren;
+
+    protected global::System.Web.UI.WebControls.Repeater rpService;
+}

@@ -1,0 +1,14 @@
+public partial class organ_member_show
+{
+    protected global::System.Web.UI.WebControls.Literal tit;
+
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+
+    protected global::System.Web.UI.WebControls.Label lblren;
+
+    protected global::System.Web.UI.WebControls.Repeater rpService;
+
+    protected global::System.Web.UI.WebControls.Image ImgLogo;
+
+    protected global::System.Web.UI.WebControls.Label lblIntroduce;
+}
