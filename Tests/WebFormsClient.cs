@@ -173,7 +173,8 @@ namespace Tests
                 if (options.Count > 0) Fields[Attribute(select.Value, "name")] = selected ?? options[0].Key;
             }
             foreach (Match area in Regex.Matches(Body, "<textarea\\b([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
-                Fields[Attribute("<" + area.Groups[1].Value + ">", "name")] = WebUtility.HtmlDecode(area.Groups[2].Value);
+                // as a browser does, drops the newline that ASP.NET writes after <textarea>
+                Fields[Attribute("<" + area.Groups[1].Value + ">", "name")] = Regex.Replace(WebUtility.HtmlDecode(area.Groups[2].Value), "^\\r?\\n", "");
         }
 
         /// <summary>The value of the named submit button.</summary>
