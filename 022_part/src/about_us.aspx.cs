@@ -61,11 +61,11 @@ public class jiaxiao_jiaxiaomember_about_us : System.Web.UI.Page
     {
         if (!Page.IsPostBack)
         {
-            // A missing beltefenId redirects to the site index. A non-numeric value makes int.Parse
+            // A missing beltefenId redirects to the school list. A non-numeric value makes int.Parse
             // throw.
             if (Request.QueryString["beltefenId"] == null)
             {
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../jiaxiao_second.aspx");
             }
             else
             {

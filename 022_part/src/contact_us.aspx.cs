@@ -47,7 +47,7 @@ public partial class jiaxiao_jiaxiaomember_contact_us : System.Web.UI.Page
         {
             if (Request.QueryString["beltefenId"] == null)
             {
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../jiaxiao_second.aspx");
                 return;
             }
             int beltefenId = int.Parse(Request.QueryString["beltefenId"].ToString());

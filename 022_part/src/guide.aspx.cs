@@ -91,7 +91,7 @@ public class jiaxiao_jiaxiaomember_guide : System.Web.UI.Page
             // throw.
             if (Request.QueryString["beltefenId"] == null)
             {
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../jiaxiao_second.aspx");
             }
             else
             {

@@ -65,11 +65,11 @@ public class jiaxiao_jiaxiaomember_index : System.Web.UI.Page
     {
         if (!Page.IsPostBack)
         {
-            // With no beltefenId, the visitor is redirected to the site index. A non-numeric id makes
+            // With no beltefenId, the visitor is redirected to the school list. A non-numeric id makes
             // int.Parse throw.
             if (Request.QueryString["beltefenId"] == null)
             {
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../jiaxiao_second.aspx");
             }
             else
             {

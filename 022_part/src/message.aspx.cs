@@ -108,7 +108,7 @@ public class jiaxiao_jiaxiaomember_message : System.Web.UI.Page
         {
             if (Request.QueryString["beltefenId"] == null)
             {
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../jiaxiao_second.aspx");
             }
             else
             {

@@ -64,11 +64,11 @@ public class jiaxiao_jiaxiaomember_new_stu : System.Web.UI.Page
     {
         if (!Page.IsPostBack)
         {
-            // With no beltefenId, the visitor is sent to the site index. An id that is not a whole
+            // With no beltefenId, the visitor is sent to the school list. An id that is not a whole
             // number makes int.Parse throw.
             if (Request.QueryString["beltefenId"] == null)
             {
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../jiaxiao_second.aspx");
             }
             else
             {

@@ -65,9 +65,9 @@ public class jiaxiao_jiaxiaomember_news : System.Web.UI.Page
         {
             if (Request.QueryString["beltefenId"] == null)
             {
-                // A missing beltefenId redirects to the site index. A non-numeric value makes
+                // A missing beltefenId redirects to the school list. A non-numeric value makes
                 // int.Parse throw.
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../jiaxiao_second.aspx");
             }
             else
             {

@@ -48,7 +48,7 @@ public partial class jiaxiao_jiaxiaomember_online : System.Web.UI.Page
         {
             if (Request.QueryString["beltefenId"] == null)
             {
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../jiaxiao_second.aspx");
                 return;
             }
             int beltefenId = int.Parse(Request.QueryString["beltefenId"]);

@@ -96,7 +96,7 @@ public class jiaxiao_jiaxiaomember_school : System.Web.UI.Page
         // loaded again each time and the query string must still hold beltefenId.
         if (Request.QueryString["beltefenId"] == null)
         {
-            Response.Redirect("../index.aspx");
+            Response.Redirect("../jiaxiao_second.aspx");
         }
         else
         {

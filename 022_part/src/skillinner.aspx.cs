@@ -61,7 +61,7 @@ public partial class jiaxiao_jiaxiaomember_skillinner : System.Web.UI.Page
     {
         if (Request.QueryString["beltefenId"] == null)
         {
-            Response.Redirect("../index.aspx");
+            Response.Redirect("../jiaxiao_second.aspx");
             return;
         }
         int beltefenId = int.Parse(Request.QueryString["beltefenId"]);

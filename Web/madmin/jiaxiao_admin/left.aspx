@@ -9,6 +9,7 @@
 <li><a href="about.aspx">驾校简介</a></li>
 <li><a href="logo.aspx">驾校LOGO</a></li>
 <li><a href="jiaxiao_password.aspx">修改密码</a></li>
+<% var schools = Session["LoginBeltefenUser"] == null ? null : BLL.BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(((Model.Mo_AdminInfo)Session["LoginBeltefenUser"]).Id); if (schools != null && schools.Count > 0) { %><li><a href="../../jiaxiao/jiaxiaomember/index.aspx?beltefenId=<%= schools[0].Id %>" target="_blank">驾校网站</a></li><% } %>
 </ul>
 <p>驾校新闻</p>
 <ul>

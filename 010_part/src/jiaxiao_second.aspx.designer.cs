@@ -1,0 +1,16 @@
+public partial class jiaxiao_second
+{
+    protected global::System.Web.UI.WebControls.Label MorenCity;
+
+    protected global::System.Web.UI.WebControls.Panel qiehuan;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddlProvince;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddlCity;
+
+    protected global::System.Web.UI.WebControls.Repeater rpSuper;
+
+    protected global::System.Web.UI.WebControls.Repeater Repeater1;
+
+    protected global::Wuqi.Webdiyer.AspNetPager AspNetPager1;
+}

@@ -1,0 +1,26 @@
+public partial class jiaxiao_jiaxiaomember_contact_us
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl myTitle;
+
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+
+    protected global::System.Web.UI.WebControls.Label lblBranchNames;
+
+    protected global::System.Web.UI.WebControls.Label lblProvice;
+
+    protected global::System.Web.UI.WebControls.Label lblLinkMen;
+
+    protected global::System.Web.UI.WebControls.Label lblAddress;
+
+    protected global::System.Web.UI.WebControls.Label lblTel;
+
+    protected global::System.Web.UI.WebControls.Label lblMobile;
+
+    protected global::System.Web.UI.WebControls.Label lblFax;
+
+    protected global::System.Web.UI.WebControls.Label lblPostNum;
+
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+
+    protected global::System.Web.UI.WebControls.Repeater rpImgs;
+}

@@ -1,0 +1,14 @@
+public partial class jiaxiao_jiaxiaomember_innerpage
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl myTitle;
+
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+
+    protected global::System.Web.UI.WebControls.Label lblTitle;
+
+    protected global::System.Web.UI.WebControls.Label lblContent;
+
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+
+    protected global::System.Web.UI.WebControls.Repeater rpImgs;
+}
