@@ -90,7 +90,7 @@ namespace Tests
             var city = NewCity(tag);
             var page = ChooseCity("daohang/index.aspx", city.Province.Id, city.Id);
             Assert.Contains(tag + "市", page.Body);
-            foreach (var index in new[] { "../fuwu/index.aspx", "../fittings/index.aspx", "../carcs/index.aspx", "../jiaxiao/second.aspx", "../zlin/index.aspx" })
+            foreach (var index in new[] { "../fuwu/index.aspx", "../fittings/index.aspx", "../carcs/index.aspx", "../jiaxiao/jiaxiao_second.aspx", "../zlin/index.aspx" })
                 Assert.Contains("href=\"" + index + "\"", page.Body);
             Assert.Contains("服务机构", client.Get(new Uri(page.Url, "../fuwu/index.aspx").PathAndQuery).Body);
             Assert.Contains("汽车配件商", client.Get(new Uri(page.Url, "../fittings/index.aspx").PathAndQuery).Body);

@@ -19,7 +19,7 @@
 <li><a href="../fuwu/index.aspx">服务机构</a></li>
 <li><a href="../carcs/index.aspx">汽车销售机构</a></li>
 <li><a href="../fittings/index.aspx">汽车配件商</a></li>
-<li><a href="../jiaxiao/second.aspx">汽车驾校</a></li>
+<li><a href="../jiaxiao/jiaxiao_second.aspx">汽车驾校</a></li>
 <li><a href="../zlin/index.aspx">汽车租赁公司</a></li>
 </ul>
 <uc1:foot ID="Foot1" runat="server" />
