@@ -25,7 +25,7 @@ public partial class bradeza_brandManager_ChooceLookType : System.Web.UI.Page
         {
             if (Request.QueryString["carId"] == null)
             {
-                Response.Write("<script>window.location.href('glqc.aspx');</script>");
+                Response.Write("<script>window.location.href='glqc.aspx';</script>");
                 return;
             }
             int id = int.Parse(Request.QueryString["carId"].ToString());
@@ -37,10 +37,10 @@ public partial class bradeza_brandManager_ChooceLookType : System.Web.UI.Page
     }
     protected void btnLookCarInfo_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('updateQc.aspx?id=" + RequestCar.Id + "');</script>");
+        Response.Write("<script>window.location.href='updateQc.aspx?id=" + RequestCar.Id + "';</script>");
     }
     protected void btnLookImgs_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('ImgsManager.aspx?carId=" + RequestCar.Id + "');</script>");
+        Response.Write("<script>window.location.href='ImgsManager.aspx?carId=" + RequestCar.Id + "';</script>");
     }
 }

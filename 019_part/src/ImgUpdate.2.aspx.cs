@@ -35,7 +35,7 @@ public partial class bradeza_brandManager_ImgUpdate : System.Web.UI.Page
         {
             if (Request.QueryString["imgId"] == null)
             {
-                Response.Write("<script>window.location.href('ImgsManager.aspx');</script>");
+                Response.Write("<script>window.location.href='ImgsManager.aspx';</script>");
                 return;
             }
 
@@ -78,7 +78,7 @@ public partial class bradeza_brandManager_ImgUpdate : System.Web.UI.Page
             string filePath = Server.MapPath("../../userImg/carImgs/");
             flImg.SaveAs(filePath + newFileName);
 
-            Response.Write("<script>alert('图片修改成功!');window.location.href('ImgsManager.aspx?carId=" + this.RequestImgInfo.Zalvetro_Car.Id + "');</script>");
+            Response.Write("<script>alert('图片修改成功!');window.location.href='ImgsManager.aspx?carId=" + this.RequestImgInfo.Zalvetro_Car.Id + "';</script>");
         }
     }
 }

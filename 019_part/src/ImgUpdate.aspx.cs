@@ -26,12 +26,13 @@ public partial class bradeza_brandManager_ImgUpdate : System.Web.UI.Page
         {
             if (Request.QueryString["imgId"] == null)
             {
-                Response.Write("<script>window.location.href('glqc.aspx');</script>");
+                Response.Write("<script>window.location.href='glqc.aspx';</script>");
                 return;
             }
             int imgId = int.Parse(Request.QueryString["imgId"].ToString());
 
             RequestUpdateImg = Zalvetro_CarImgInfoManager.GetZalvetro_CarImgInfoById(imgId);
+            imgInit.ImageUrl = "../../userImg/carImgs/" + RequestUpdateImg.ImgUrl;
             txtIntro.Text = RequestUpdateImg.Intro;
             lblCarName.Text = RequestUpdateImg.Zalvetro_Car.CarType.ToString();
         }
@@ -66,7 +67,7 @@ public partial class bradeza_brandManager_ImgUpdate : System.Web.UI.Page
         }
         else
         {           
-            Response.Write("<script>alert('图片添加成功!');</script>");
+            Response.Write("<script>alert('图片添加成功!');window.location.href='ImgsManager.aspx?carId=" + RequestUpdateImg.Zalvetro_Car.Id + "';</script>");
         }
     }
 }

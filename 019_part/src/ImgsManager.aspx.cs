@@ -27,7 +27,7 @@ public partial class bradeza_brandManager_ImgsManager : System.Web.UI.Page
         {
             if (Request.QueryString["carId"] == null)
             {
-                Response.Write("<script>window.location.href('glqc.aspx');</script>");
+                Response.Write("<script>window.location.href='glqc.aspx';</script>");
                 return;
             }
             int id = int.Parse(Request.QueryString["carId"].ToString());
@@ -65,7 +65,7 @@ public partial class bradeza_brandManager_ImgsManager : System.Web.UI.Page
     protected void lnkUpdate_Click(object sender, EventArgs e)
     {
         LinkButton lnk = sender as LinkButton;
-        Response.Write("<script>window.location.href('ImgUpdate.aspx?imgId=" + lnk.CommandArgument + "');</script>");
+        Response.Write("<script>window.location.href='ImgUpdate.aspx?imgId=" + lnk.CommandArgument + "';</script>");
     }
 
     protected void rpAllImg_ItemDataBound(object sender, RepeaterItemEventArgs e)

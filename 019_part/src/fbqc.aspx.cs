@@ -10,7 +10,7 @@ using Model;
 using System.Drawing;
 public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
 {
-    private UserInfo LoginZalvetro
+    private Mo_AdminInfo LoginZalvetro
     {
         set { ViewState["LoginZalvetro"] = value; }
         get
@@ -18,7 +18,7 @@ public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
             if (ViewState["LoginZalvetro"] == null)
                 return null;
             else
-                return (UserInfo)ViewState["LoginZalvetro"];
+                return (Mo_AdminInfo)ViewState["LoginZalvetro"];
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -27,12 +27,12 @@ public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
                 return;
             }
             else
             {
-                LoginZalvetro = (UserInfo)Session["loginuserZalvetro"];
+                LoginZalvetro = (Mo_AdminInfo)Session["LoginZalvetroUser"];
             }
         }
     }
@@ -122,7 +122,7 @@ public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
 
                 fileName.SaveAs(path + images);        
             }
-            Response.Write("<script>alert('信息提交成功！');window.location.href('glqc.aspx');</script>");
+            Response.Write("<script>alert('信息提交成功！');window.location.href='glqc.aspx';</script>");
         }
         else
         {

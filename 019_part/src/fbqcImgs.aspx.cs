@@ -25,7 +25,7 @@ public partial class bradeza_brandManager_fbqcImgs : System.Web.UI.Page
         {
             if(Request.QueryString["carId"]==null)
             {
-                Response.Write("<script>window.location.href('glqc.aspx');</script>");
+                Response.Write("<script>window.location.href='glqc.aspx';</script>");
                 return;
             }
             int id = int.Parse(Request.QueryString["carId"].ToString());

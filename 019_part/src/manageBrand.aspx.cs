@@ -27,7 +27,7 @@ public partial class bradeza_manageBrand : System.Web.UI.Page
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
                 return;
             }
             else
@@ -93,6 +93,7 @@ public partial class bradeza_manageBrand : System.Web.UI.Page
 
         //将要添加的数据传入
         newCarBrand.BrandName=BrandName;
+        newCarBrand.Logo = "";
 
         CarBrandInfo addCarBrand = BLL.CarBrandInfoManager.AddCarBrandInfo(newCarBrand);
 

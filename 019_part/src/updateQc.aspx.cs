@@ -26,7 +26,7 @@ public partial class carcs_updateQc : System.Web.UI.Page
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
                 return;
             }
             else
