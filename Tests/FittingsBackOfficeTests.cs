@@ -40,7 +40,7 @@ namespace Tests
         }
 
         private static PjypsUserInfo Company(string name) =>
-            PjypsUserInfoManager.GetPjypsUserInfos().Single(p => p.Mo_Admin.LoginName == name);
+            PjypsUserInfoManager.GetPjypsUserInfos().Single(p => p.Mo_Admin?.LoginName == name);
 
         private WebPage SubmitFile(WebPage page, string button, string fileField, string fileName, byte[] content, Dictionary<string, string> values = null) =>
             client.Submit(page, button, values, (fileField, fileName, content));

@@ -35,7 +35,7 @@ namespace Tests
         {
             string name = seller.LogInAsNewMember("4");
             Assert.Contains("添加成功", seller.Submit(seller.Get("madmin/fittings_admin/about.aspx"), "btnSub", Values("Editor1", introduce)).Body);
-            return PjypsUserInfoManager.GetPjypsUserInfos().Single(p => p.Mo_Admin.LoginName == name);
+            return PjypsUserInfoManager.GetPjypsUserInfos().Single(p => p.Mo_Admin?.LoginName == name);
         }
 
         private WebPage Page(string page, PjypsUserInfo company, string query = "") => visitor.Get(Dir + page + ".aspx?id=" + company.Id + query);

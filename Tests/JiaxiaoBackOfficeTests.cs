@@ -29,7 +29,7 @@ namespace Tests
         }
 
         private static Model.BeltefenUserInfo SchoolOf(string name) =>
-            BLL.BeltefenUserInfoManager.GetBeltefenUserInfos().Single(b => b.Mo_Admin.LoginName == name);
+            BLL.BeltefenUserInfoManager.GetBeltefenUserInfos().Single(b => b.Mo_Admin?.LoginName == name);
 
         [Fact]
         public void AnAnonymousVisitorIsSentToLoginAndAMemberWithoutARecordToItsRecordFromEveryMenuPage()

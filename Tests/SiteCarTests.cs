@@ -22,15 +22,7 @@ namespace Tests
 
         private static string IdOf(WebPage page, string list, string text) => page.Options(list).First(o => o.Value == text).Key;
 
-        private WebPage Open(string page) => AsBrowser(client.Get("bradeza/" + page));
-
-        /// <summary>The page as a browser posts it: a list with no options sends no value.</summary>
-        private static WebPage AsBrowser(WebPage page)
-        {
-            foreach (Match empty in Regex.Matches(page.Body, "<select name=\"([^\"]*)\"[^>]*>\\s*</select>"))
-                page.Fields.Remove(empty.Groups[1].Value);
-            return page;
-        }
+        private WebPage Open(string page) => client.Get("bradeza/" + page);
 
         private static Dictionary<string, string> Values(params string[] pairs) =>
             Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => pairs[2 * i], i => pairs[2 * i + 1]);
