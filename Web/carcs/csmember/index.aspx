@@ -1,0 +1,25 @@
+<%@ Page Language="C#" Inherits="carcs_csmember_index" %>
+<%@ Register TagPrefix="uc1" TagName="foot" Src="~/Files/foot.ascx" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title>首页</title></head>
+<body>
+<form id="form1" runat="server">
+<h1 id="myTitle" runat="server"></h1>
+<h2><asp:Label ID="lblTopBranchName" runat="server" /></h2>
+<p><a href="index.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">首页</a> | <a href="aboutus.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">关于我们</a> | <a href="shows.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">车辆展示</a> | <a href="hotnews.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">新闻动态</a> | <a href="sales.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">促销活动</a> | <a href="employ.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">招贤纳士</a> | <a href="ourstyle.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">企业风采</a> | <a href="attestation.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">诚信认证</a> | <a href="message.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">留言板</a> | <a href="contactus.aspx?zalvetroId=<%= RequestZalvetroUser.Id %>">联系我们</a></p>
+<p><img src="../../userImg/carImg/<%= RequestZalvetroUser.Logo %>" alt="" /></p>
+<h4>销售车辆</h4>
+<ul><asp:Repeater ID="rpCarInfos" runat="server"><ItemTemplate><li><a href='innerpage.aspx?zalvetroId=<%# RequestZalvetroUser.Id %>&amp;carId=<%# Eval("Id") %>'><%# Eval("Car.CarType") %></a> <%# Eval("YourPrice") %></li></ItemTemplate></asp:Repeater></ul>
+<h4>企业风采</h4>
+<asp:Repeater ID="rpImgs" runat="server"><ItemTemplate><a href='ourstyle.aspx?zalvetroId=<%# RequestZalvetroUser.Id %>'><img src='../../userImg/carImg/<%# Eval("ImgUrl") %>' alt='' /> <%# Eval("Intro") %></a> </ItemTemplate></asp:Repeater>
+<h4>公告</h4>
+<p><%= NewNoticeFirst.Title %></p>
+<h4>新闻</h4>
+<ul><asp:Repeater ID="rpNews" runat="server"><ItemTemplate><li><a href='inner.aspx?zalvetroId=<%# RequestZalvetroUser.Id %>&amp;newsId=<%# Eval("Id") %>'><%# SubStr(Eval("Title").ToString(), 15) %></a></li></ItemTemplate></asp:Repeater></ul>
+<h4>促销活动</h4>
+<ul><asp:Repeater ID="rpPromotions" runat="server"><ItemTemplate><li><a href='salesDetails.aspx?zalvetroId=<%# RequestZalvetroUser.Id %>&amp;pId=<%# Eval("Id") %>'><%# SubStr(Eval("Title").ToString(), 15) %></a></li></ItemTemplate></asp:Repeater></ul>
+<uc1:foot ID="foot1" runat="server" />
+</form>
+</body>
+</html>
