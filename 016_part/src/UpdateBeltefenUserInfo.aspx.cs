@@ -15,7 +15,7 @@ public partial class uadmin_jiaxiaoadmin_UpdateBeltefenUserInfo : System.Web.UI.
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
                 return;
             }
             int id = int.Parse(Request.QueryString["Id"].ToString());
@@ -24,8 +24,8 @@ public partial class uadmin_jiaxiaoadmin_UpdateBeltefenUserInfo : System.Web.UI.
             this.txtlinkMen.Text = info.LinkMen.ToString();
             this.txtlinkTel.Text = info.LinkTel.ToString();
             this.txtmobile.Text = info.LinkMobile.ToString();
-            this.ddlProvince.DataValueField = info.Province.ProvinceName.ToString();
-            this.ddlcity.DataValueField =info.City.CityName.ToString();
+            this.ddlProvince.Items.Add(info.Province.ProvinceName.ToString());
+            this.ddlcity.Items.Add(info.City.CityName.ToString());
             this.txtaddress.Text = info.Address.ToString();
             this.txtintroduce.Text = info.Introduce.ToString();
             this.txtfax.Text = info.Fax.ToString();
@@ -39,7 +39,7 @@ public partial class uadmin_jiaxiaoadmin_UpdateBeltefenUserInfo : System.Web.UI.
     }
     protected void btnAdd_Click(object sender, EventArgs e)
     {
-        Model.BeltefenUserInfo info = new Model.BeltefenUserInfo();
+        Model.BeltefenUserInfo info = BLL.BeltefenUserInfoManager.GetBeltefenUserInfoById(int.Parse(Request.QueryString["Id"]));
         info.BranchName = this.txtbranchName.Text.ToString();
         info.LinkMen =this.txtlinkMen.Text.ToString();
         info.LinkTel = this.txtlinkTel.Text.ToString();
@@ -52,6 +52,12 @@ public partial class uadmin_jiaxiaoadmin_UpdateBeltefenUserInfo : System.Web.UI.
         info.Fax = this.txtfax.Text.ToString();
         info.IsAuditing = this.ckIs.Checked;
         info.RegistTime = DateTime.Parse(this.txtregistTime.Text.ToString());
+        if (BLL.BeltefenUserInfoManager.UpdateBeltefenUserInfo(info) > 0)
+        {
+            Response.Write("<script>alert('修改成功！');window.location.href='BeltefenUserInfoMessage.aspx';</script>");
+            return;
+        }
+        Response.Write("<script>alert('修改失败！');</script>");
 
     }
     protected void btnReset_Click(object sender, EventArgs e)

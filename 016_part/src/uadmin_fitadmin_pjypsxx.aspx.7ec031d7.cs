@@ -17,17 +17,17 @@ public class uadmin_fitadmin_pjypsxx : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (Session["loginUser"] == null && !IsPostBack)
+        if (Session["loginSys"] == null && !IsPostBack)
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
             }
         }
     }
 
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        Response.Redirect("pjyps.aspx");
+        Response.Redirect("producer.aspx");
     }
 }

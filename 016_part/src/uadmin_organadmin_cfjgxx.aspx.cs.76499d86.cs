@@ -21,13 +21,13 @@ public class uadmin_organadmin_cfjgxx : System.Web.UI.Page
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
             }
         }
     }
 
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('cfjg.aspx');</script>");
+        Response.Write("<script>window.location.href='cfjg.aspx';</script>");
     }
 }

@@ -14,13 +14,13 @@ public partial class uadmin_zlinadmin_zlgsxx : System.Web.UI.Page
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href('admin_login.aspx');</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
                 return;
             }
         }
     }
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        Response.Write("<script>window.location.href('selrolio.aspx');</script>");
+        Response.Write("<script>window.location.href='selrolio.aspx';</script>");
     }
 }
