@@ -94,7 +94,7 @@ public partial class zlin_zlinmember_inner : System.Web.UI.Page
         if (newsfirstList.Count > 0)
         {
             Selrolio_NewsInfo topNew = null;
-            for (int i = 0; i <= 1 && i < newsfirstList.Count; i++)
+            for (int i = 0; i < 1 && i < newsfirstList.Count; i++)
             {
                 topNew = newsfirstList[i];
             }

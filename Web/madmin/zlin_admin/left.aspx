@@ -14,6 +14,7 @@
 <li>招聘：<a href="addren.aspx" target="right">发布招聘</a> <a href="renManager.aspx" target="right">招聘管理</a> <a href="ResumeManage.aspx" target="right">人才简历</a></li>
 <li>留言：<a href="message.aspx" target="right">留言管理</a></li>
 <li>服务项目：<a href="operation.aspx" target="right">经营项目</a></li>
+<% if (Session["LoginZlinUser"] != null) foreach (Model.SelrolioUserInfo zlin in BLL.SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(((Model.Mo_AdminInfo)Session["LoginZlinUser"]).Id)) { %><li><a href="../../zlin/zlinmember/index.aspx?zlinId=<%= zlin.Id %>" target="_blank">公司主页</a></li><% } %>
 <li><a href="../../reg.aspx" target="_top">重新登录</a></li>
 </ul>
 </form>

@@ -1,0 +1,10 @@
+public partial class zlin_zlinmember_inner
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl myTitle;
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+    protected global::System.Web.UI.WebControls.Repeater rpPromition;
+    protected global::System.Web.UI.WebControls.Label lblNewsName;
+    protected global::System.Web.UI.WebControls.Label lblTitle;
+    protected global::System.Web.UI.WebControls.Label lblContent;
+}

@@ -1,0 +1,12 @@
+public partial class zlin_zlinmember_message
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl myTitle;
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+    protected global::System.Web.UI.WebControls.Repeater rpPromition;
+    protected global::System.Web.UI.WebControls.TextBox txtTitle;
+    protected global::System.Web.UI.WebControls.TextBox txtContent;
+    protected global::System.Web.UI.WebControls.Repeater rpMessage;
+    protected global::System.Web.UI.WebControls.Label lblMessage;
+    protected global::Wuqi.Webdiyer.AspNetPager AspNetPager1;
+}

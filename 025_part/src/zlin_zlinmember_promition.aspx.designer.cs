@@ -1,0 +1,8 @@
+public partial class zlin_zlinmember_promition
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl myTitle;
+    protected global::System.Web.UI.WebControls.Label lblBranchName;
+    protected global::System.Web.UI.WebControls.Repeater rpNews;
+    protected global::System.Web.UI.WebControls.Repeater rpPromition;
+    protected global::System.Web.UI.WebControls.Label lblTitle;
+}

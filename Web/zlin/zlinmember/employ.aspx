@@ -1,0 +1,20 @@
+<%@ Page Language="C#" Inherits="zlin_zlinmember_employ" %>
+<%@ Register Assembly="AspNetPager" Namespace="Wuqi.Webdiyer" TagPrefix="webdiyer" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title id="myTitle" runat="server"></title></head>
+<body>
+<form id="form1" runat="server">
+<h1><asp:Label ID="lblBranchName" runat="server" /></h1>
+<div><a href="index.aspx?zlinId=<%= LoginZlin.Id %>">首页</a> | <a href="aboutus.aspx">公司简介</a> | <a href="shows.aspx">租赁车辆</a> | <a href="hotnews.aspx">新闻动态</a> | <a href="salepromition.aspx">促销信息</a> | <a href="mask.aspx">服务项目</a> | <a href="ourstyle.aspx">公司风采</a> | <a href="employ.aspx">人才招聘</a> | <a href="attestation.aspx">诚信认证</a> | <a href="estimate.aspx">营业网点</a> | <a href="message.aspx">客户留言</a> | <a href="contactus.aspx">联系我们</a></div>
+<h3>人才招聘</h3>
+<asp:Repeater ID="rpAddPersonInfo" runat="server" OnItemDataBound="rpAddPersonInfo_ItemDataBound"><ItemTemplate><div><%# Eval("Job") %> 人数：<%# Eval("WantNum") %> 性别：<asp:Label ID="lblSex" runat="server" /><asp:HiddenField ID="hfSex" runat="server" Value='<%# Eval("Id") %>' /> 期限：<%# Eval("Term") %> <%# Eval("Remark") %></div></ItemTemplate></asp:Repeater>
+<asp:Label ID="lblMessage" runat="server" />
+<webdiyer:AspNetPager ID="AspNetPager1" runat="server" PageSize="3" OnPageChanged="AspNetPager1_PageChanged" />
+<h3>最新动态</h3>
+<asp:Repeater ID="rpNews" runat="server"><ItemTemplate><div><a href='inner.aspx?newsId=<%# Eval("Id") %>'><%# SubStr((string)Eval("Title"), 16) %></a></div></ItemTemplate></asp:Repeater>
+<h3>促销信息</h3>
+<asp:Repeater ID="rpPromition" runat="server"><ItemTemplate><div><a href='promition.aspx?pId=<%# Eval("Id") %>'><%# SubStr((string)Eval("Title"), 16) %></a></div></ItemTemplate></asp:Repeater>
+</form>
+</body>
+</html>
