@@ -106,7 +106,7 @@ public partial class carcs_LookAndOrderCar1 : System.Web.UI.Page
     protected void imgOrder_Click(object sender, System.Web.UI.ImageClickEventArgs e)
     {
         // Passes the car id to the dealer list page, which also stores it in the session.
-        Response.Write("<script>window.location.href('SellCarBranchList.aspx?id=" + RequestCar.Id + "');</script>");
+        Response.Write("<script>window.location.href='SellCarBranchList.aspx?id=" + RequestCar.Id + "';</script>");
     }
 
     protected void Qiehuan_Click(object sender, EventArgs e)

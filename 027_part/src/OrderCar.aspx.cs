@@ -51,7 +51,7 @@ public partial class carcs_OrderCar : System.Web.UI.Page
 
             if (Request.QueryString["id"] == null)
             {
-                Response.Write("<script>alert('请选择您需要的车辆！');window.location.href('index.aspx');</script>");
+                Response.Write("<script>alert('请选择您需要的车辆！');window.location.href='index.aspx';</script>");
                 return;
             }
             int id = int.Parse(Request.QueryString["id"]);
@@ -84,7 +84,7 @@ public partial class carcs_OrderCar : System.Web.UI.Page
             Response.Write("<script>alert('提交失败')</script>");
             return;
         }
-        Response.Write("<script>window.location.href('ordermsg.aspx?id=" + info.Id + "');</script>");
+        Response.Write("<script>window.location.href='ordermsg.aspx?id=" + info.Id + "';</script>");
     }
     protected void Qiehuan_Click(object sender, EventArgs e)
     {

@@ -103,7 +103,7 @@ public partial class carcs_SearchCarByMoney : System.Web.UI.Page
             // visitor back to the index page.
             if (Request.QueryString["type"] == null && (Session["typeId"] == null || (int)Session["typeId"] == 0))
             {
-                Response.Write("<script>window.location.href('index.aspx');</script>");
+                Response.Write("<script>window.location.href='index.aspx';</script>");
                 return;
             }
             else
@@ -125,6 +125,7 @@ public partial class carcs_SearchCarByMoney : System.Web.UI.Page
 
             }
             MorenCity.Text = InitCity.CityName;
+            GetList();
         }
 
         

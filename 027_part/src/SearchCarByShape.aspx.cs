@@ -101,7 +101,7 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
             // search, so the browser is sent back to the index page.
             if (Request.QueryString["type"] == null && Session["typeId"] == null)
             {
-                Response.Write("<script>window.location.href('index.aspx');</script>");
+                Response.Write("<script>window.location.href='index.aspx';</script>");
                 return;
             }
             else
@@ -123,6 +123,7 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
 
             }
             MorenCity.Text = InitCity.CityName;
+            GetList();
         }
     }
     #endregion
@@ -158,9 +159,9 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
         // Clearing here affects only the list returned by the getter, which is replaced on the
         // next line, so the earlier results are simply discarded.
         list_Zalvetro_NewCarInfoByShapeByddl.Clear();
-        // The brand filter is applied by the data layer together with typeId, not to the cached
-        // shape list, so switching brands never narrows an earlier filtered result.
-        list_Zalvetro_NewCarInfoByShapeByddl = BLL.Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarBrandInfo(brandId, typeId);
+        // The data layer returns every car of the brand (it ignores typeId), so only the cars of
+        // this page's shape are kept; switching brands never narrows an earlier filtered result.
+        list_Zalvetro_NewCarInfoByShapeByddl = new System.Collections.Generic.List<Model.Zalvetro_NewCarInfo>(BLL.Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarBrandInfo(brandId, typeId)).FindAll(car => car.CarShape == CarShape);
         if (list_Zalvetro_NewCarInfoByShapeByddl.Count > 0)
         {
             NewMethodList(list_Zalvetro_NewCarInfoByShapeByddl);
@@ -177,7 +178,7 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
         int seriesId = int.Parse(drp.SelectedValue);
         AspNetPager1.CurrentPageIndex = 1;
         list_Zalvetro_NewCarInfoByShapeByddl.Clear();
-        list_Zalvetro_NewCarInfoByShapeByddl = BLL.Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarSeriesInfo(seriesId, typeId);
+        list_Zalvetro_NewCarInfoByShapeByddl = new System.Collections.Generic.List<Model.Zalvetro_NewCarInfo>(BLL.Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarSeriesInfo(seriesId, typeId)).FindAll(car => car.CarShape == CarShape);
         if (list_Zalvetro_NewCarInfoByShapeByddl.Count > 0)
         {
 

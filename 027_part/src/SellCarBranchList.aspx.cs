@@ -120,7 +120,7 @@ public partial class carcs_SellCarBranchList : System.Web.UI.Page
     {
         System.Web.UI.WebControls.ImageButton imgbtn = sender as System.Web.UI.WebControls.ImageButton;
         string userId = imgbtn.CommandArgument;
-        Response.Write("<script>window.location.href('OrderCar.aspx?id=" + userId + "');</script>");
+        Response.Write("<script>window.location.href='OrderCar.aspx?id=" + userId + "';</script>");
     }
 
     protected void Qiehuan_Click(object sender, EventArgs e)

@@ -7,7 +7,7 @@ using Model;
 using System.Data.SqlClient;
 using BLL;
 
-public partial class organ_index : System.Web.UI.Page
+public partial class carcs_index : System.Web.UI.Page
 {
 
     private CityInfo InitCity

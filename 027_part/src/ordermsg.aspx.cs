@@ -6,7 +6,7 @@ using Model;
 using System.Data.SqlClient;
 using BLL;
 
-public partial class zlin_ordermsg : System.Web.UI.Page
+public partial class carcs_ordermsg : System.Web.UI.Page
 {
     private CityInfo InitCity
     {

@@ -1,0 +1,12 @@
+public partial class carcs_ordermsg
+{
+    protected global::System.Web.UI.WebControls.Label MorenCity;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl qiehuan;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddlProvince;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddlCity;
+
+    protected global::System.Web.UI.WebControls.Label Label1;
+}

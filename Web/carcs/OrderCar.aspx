@@ -1,0 +1,27 @@
+<%@ Page Language="C#" Inherits="carcs_OrderCar" %>
+<%@ Register TagPrefix="uc1" TagName="foot" Src="~/Files/foot.ascx" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title>订购</title></head>
+<body>
+<form id="form1" runat="server">
+<div>当前城市：<asp:Label ID="MorenCity" runat="server" /> <asp:LinkButton ID="LinkButton1" runat="server" Text="[切换城市]" OnClick="Qiehuan_Click" /></div>
+<div id="qiehuan" runat="server" visible="false">
+<asp:DropDownList ID="ddlProvince" runat="server" AutoPostBack="true" DataSourceID="OdsProvince" DataTextField="ProvinceName" DataValueField="Id" />
+<asp:ObjectDataSource ID="OdsProvince" runat="server" TypeName="BLL.ProvinceInfoManager" SelectMethod="GetProvinceInfos" />
+<asp:DropDownList ID="ddlCity" runat="server" DataSourceID="OdsCity" DataTextField="CityName" DataValueField="Id" />
+<asp:ObjectDataSource ID="OdsCity" runat="server" TypeName="BLL.CityInfoManager" SelectMethod="GetCityInfoByProvinceInfo">
+<SelectParameters><asp:ControlParameter Name="province" ControlID="ddlProvince" PropertyName="SelectedValue" Type="Int32" /></SelectParameters>
+</asp:ObjectDataSource>
+<asp:Button ID="Button1" runat="server" Text="确定" OnClick="CityCenter_Click" />
+</div>
+<h3>订购</h3>
+<div>姓名：<asp:TextBox ID="txtName" runat="server" /></div>
+<div>联系电话：<asp:TextBox ID="txtLinkTel" runat="server" /></div>
+<div>地址：<asp:TextBox ID="txtAddress" runat="server" /></div>
+<div>备注：<asp:TextBox ID="txtRemark" runat="server" TextMode="MultiLine" /></div>
+<asp:ImageButton ID="imgOrder" runat="server" ImageUrl="~/images/blank.png" AlternateText="提交订单" OnClick="imgOrder_Click" />
+<uc1:foot ID="Foot1" runat="server" />
+</form>
+</body>
+</html>
