@@ -111,7 +111,7 @@ namespace Tests
             var other = BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), brand.Id);
             var series = BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), brand.Id);
             Model.Zalvetro_NewCarInfo Car() => BLL.Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(New("T"), "三厢", brand.Id, series.Id,
-                123456m, "手动", "4米", 5, "1.6L", "", "", 0, DateTime.Now, "");
+                123456m, "手动", "4米", 5, "1.6L", "", "", 0, DateTime.Now, "10:00");
             Car();
             var car = Car();
 

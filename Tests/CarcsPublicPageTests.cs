@@ -68,7 +68,7 @@ namespace Tests
             var brand = CarBrandInfoManager.AddCarBrandInfo(NewText("B"), "");
             var series = CarSeriesInfoManager.AddCarSeriesInfo(NewText("S"), brand.Id);
             var cars = Enumerable.Range(0, 2).Select(i => Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(NewText("T"), "两厢", brand.Id, series.Id,
-                99800m, "自动", "4米", 5, "1.5L", "<p>" + NewText("参数") + "</p>", "noimg.jpg", 0, DateTime.Now, "")).ToList();
+                99800m, "自动", "4米", 5, "1.5L", "<p>" + NewText("参数") + "</p>", "noimg.jpg", 0, DateTime.Now, "10:00")).ToList();
             foreach (var car in cars) Zalvetro_SellCarInfoManager.AddZalvetro_SellCarInfo(car.Id, record.Id, 95000m, "<p>现车</p>");
 
             foreach (var page in new[] { "index", "shows" })
