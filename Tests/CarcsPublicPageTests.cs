@@ -29,7 +29,7 @@ namespace Tests
             string name = dealer.LogInAsNewMember("3");
             Assert.Contains("添加成功", dealer.Submit(dealer.Get("madmin/carcs_admin/about.aspx"), "btnSub",
                 new Dictionary<string, string> { { "Editor1", introduce } }).Body);
-            return ZalvetroUserInfoManager.GetZalvetroUserInfos().Single(z => z.Mo_Admin.LoginName == name);
+            return ZalvetroUserInfoManager.GetZalvetroUserInfos().Single(z => z.Mo_Admin?.LoginName == name);
         }
 
         private WebPage Page(string page, ZalvetroUserInfo dealer, string query = "") => visitor.Get(Dir + page + ".aspx?zalvetroId=" + dealer.Id + query);

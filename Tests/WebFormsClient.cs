@@ -44,7 +44,7 @@ namespace Tests
             var url = new Uri(page.Url, page.Action);
             if (file == null)
             {
-                string body = string.Join("&", fields.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value ?? "")));
+                string body = string.Join("&", fields.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value ?? "")));
                 return Send("POST", url, "application/x-www-form-urlencoded", Encoding.UTF8.GetBytes(body));
             }
             string boundary = "----" + Guid.NewGuid().ToString("N");
