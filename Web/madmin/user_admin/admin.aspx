@@ -19,6 +19,7 @@
 <li><a href="tjhaoyou.aspx" target="main">添加好友</a></li>
 <li><a href="haoyoulist.aspx" target="main">好友列表</a></li>
 <li><a href="liuyanguanli.aspx" target="main">留言管理</a></li>
+<% if (LoginUser != null) { %><li><a href="../../shequ/blog/index.aspx?Id=<%= LoginUser.Id %>" target="_blank">我的博客</a></li><% } %>
 </ul>
 </td>
 <td><iframe name="main" src="../../user/addcompany.aspx" width="800" height="600"></iframe></td></tr>

@@ -1,6 +1,4 @@
-<%@ Page Language="C#" CodeFile="shequ_blog_artic.aspx.cs" Inherits="shequ_blog_artic" ContentType="text/html; charset=utf-8" %>
-
-<%@ Register Assembly="AspNetPager" Namespace="Wuqi.Webdiyer" TagPrefix="webdiyer" %>
+<%@ Page Language="C#" AutoEventWireup="True" Inherits="shequ_blog_index" %>
 
 <!doctype html>
 <html lang="en">
@@ -13,13 +11,6 @@
     <meta name="keywords" content="中华修达网,修达网,修达,xd,修达汽服,修达信息" />
     <meta name="description" content="修达是全球最大的汽修服务企业！" />
     <style type="text/css">
-        .style1 {
-            height: 35px;
-            width: 350px;
-        }
-        .style5 {
-            height: 35px;
-        }
         .style12 {
             width: 80px;
             height: 33px;
@@ -38,11 +29,13 @@
         <div id="container">
             <div id="header">
                 <h1>修达个人博客</h1>
+                <p><a href="index.aspx?Id=<%= adminInfo.Id %>">博客首页</a> | <a href="artic.aspx?Id=<%= adminInfo.Id %>">日志</a> | <a href="photo.aspx?Id=<%= adminInfo.Id %>">相册</a> | <a href="friends.aspx?Id=<%= adminInfo.Id %>">好友</a> | <a href="information.aspx?Id=<%= adminInfo.Id %>">个人资料</a> | <a href="message.aspx?Id=<%= adminInfo.Id %>">留言板</a></p>
             </div>
             <div id="hmain" style="width: 1230px; height: 310px; margin-top: 5px; margin-left: 10px;">
                 <table style="height: 282px; width: 859px; float: left;">
                     <tr>
-                        <td class="style13">昵称：<asp:Label ID="cheyounickname" runat="server" Text="Label"></asp:Label>
+                        <td class="style13">昵称：
+                            <asp:Label ID="cheyouname" runat="server" Text="Label"></asp:Label>
                         </td>
                         <td rowspan="3" class="style18" style="width: 360px; height: 600px;">
                             <asp:Image ID="bozhutouxiang" width="350px" height="350px" ImageUrl="" runat="server" /></td>
@@ -53,85 +46,81 @@
                         </td>
                     </tr>
                     <tr>
-                        <td style="width: 258px; height: 25px;">博客被动击量：<asp:Label ID="liulancount" runat="server" Text="Label"></asp:Label>
+                        <td style="width: 258px; height: 25px;">博客被动击量:&nbsp;
+                            <asp:Label ID="liulanClick" runat="server" Text="Label"></asp:Label>
                         </td>
                     </tr>
                     <tr>
                         <td>
                             <ul>
                                 <li style="float: left">&nbsp;
-                                                                <asp:Image runat="server" ImageUrl="../../Content/images/20100127101153ab5.jpg" />
-                                    日志分类:&nbsp;<asp:Label ID="nicheng" runat="server" Text="Label"></asp:Label>
+                                    <asp:Image runat="server" ImageUrl="../../images/blank.png" />
+                                    日志分类:&nbsp;<asp:Label ID="cheyouneme1" runat="server" Text="Label"></asp:Label>
                                 &nbsp;特别推荐:</li>
                                 <li>
                                     <br />
-                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101300455.jpg" />
-                                    车型方案:<asp:Label ID="count6" runat="server" Text="Label"></asp:Label>篇
-                                </li>
+                                    <asp:Image runat="server" ImageUrl="../../images/blank.png" />
+                                    分类日志:<asp:Label ID="count1" runat="server" Text="Label"></asp:Label>篇</li>
                                 <li>
                                     <br />
-                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101232fa1.jpg" />
-                                    保养美容:<asp:Label ID="count4" runat="server" Text="Label"></asp:Label>篇
-                                </li>
+                                    <asp:Image runat="server" ImageUrl="../../images/blank.png" />
+                                    车友聊天:<asp:Label ID="count2" runat="server" Text="Label"></asp:Label>篇</li>
                                 <li>
                                     <br />
-                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101239a40.jpg" />
-                                    改造装潢:<asp:Label ID="count5" runat="server" Text="Label"></asp:Label>篇
-                                </li>
+                                    <asp:Image runat="server" ImageUrl="../../images/blank.png" />
+                                    装潢美容:<asp:Label ID="count3" runat="server" Text="Label"></asp:Label>篇</li>
                                 <li>
                                     <br />
-                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101210e31.jpg" />
-                                    随拍随记:<asp:Label ID="count3" runat="server" Text="Label"></asp:Label>篇
-                                </li>
+                                    <asp:Image runat="server" ImageUrl="../../images/blank.png" />
+                                    服务咨询<asp:Label ID="count4" runat="server" Text="Label"></asp:Label>篇</li>
                                 <li>
                                     <br />
-                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101221a16.jpg" />
-                                    车友生活:<asp:Label ID="count1" runat="server" Text="Label"></asp:Label>篇
-                                </li>
+                                    <asp:Image runat="server" ImageUrl="../../images/blank.png" />
+                                    随拍随记:<asp:Label ID="count5" runat="server" Text="Label"></asp:Label>篇</li>
                                 <li>
                                     <br />
-                                    <asp:Image runat="server" ImageUrl="../../Content/images/20100127101202d76.jpg" />
-                                    连接美好世界:<asp:Label ID="count2" runat="server" Text="Label"></asp:Label>篇
-                                </li>
+                                    <asp:Image runat="server" ImageUrl="../../images/blank.png" />
+                                    车友生活:<asp:Label ID="count6" runat="server" Text="Label"></asp:Label>篇</li>
                             </ul>
                         </td>
                     </tr>
                 </table>
                 <!--中间start-->
                 <div id="mdll" style="width: 370px; height: 40px; border: solid 1px #ddd; line-height: 40px; float: left; margin-top: 224px; margin-left: 10px; text-align: center">
-                    <asp:HyperLink runat="server" Text="全部日志" NavigateUrl="shequ_rizhi_alllist.aspx" />&nbsp;&nbsp;
-                        <asp:HyperLink runat="server" Text="+发布日志" NavigateUrl="~/admin/shequ/shequ_rizhi_insert.aspx" />
+                    <a href="artic.aspx?Id=<%= adminInfo.Id %>">全部日志</a>&nbsp;&nbsp;
+                <asp:HyperLink runat="server" Text="+发布日志" NavigateUrl="~/madmin/user_admin/rizhi.aspx" />
                 </div>
                 <div
                     style="width: 360px; height: 276px; border: 1px solid #DDD; margin-top: 10px; background-color: #F0F0F0; margin-left: 10px; line-height: 15px; overflow: auto;">
-                    <div
-                        style="height: 25px; line-height: 25px; background: url('../images/title_bg_list.gif'); width: 100%; padding-left: 16px;">
-                        <label style="font-weight: bold; color: black; width: 100%;">
-                            日志近期热门</label></div>
+                    <div style="height: 25px; line-height: 25px;">
+                        <label style="text-align: center; font-weight: bold">
+                            日志近期热门</label>
+                    </div>
                     <asp:Repeater ID="sqrmrizhi" runat="server">
                         <ItemTemplate>
-                            <li style="margin-left: 10px">&nbsp;
-                                                    <a href="../../shequ/shequ_rizhi_artic.aspx?id=<%#DataBinder.Eval(Container.DataItem,"Rizhiadminiinfoid").ToString()%>&Idr=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">
-                                        <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhititle").ToString())%>(浏览量<%#DataBinder.Eval(Container.DataItem,"Rizhiclick").ToString()%>)
-                                    </a>
-                            </li>
+                            <div style="margin-left: 5px;">
+                                <li>
+                                    <a href="inner.aspx?Id=<%#DataBinder.Eval(Container.DataItem,"Cheyou.Mo_Admin.Id").ToString()%>&rizhiId=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">
+                                        <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhiname").ToString())%>(浏览量<%#DataBinder.Eval(Container.DataItem,"Rizhiclick").ToString()%>)</a>
+                                </li>
+                            </div>
                         </ItemTemplate>
                     </asp:Repeater>
                 </div>
                 <div
-                    style="width: 360px; height: 276px; border: 1px solid #DDD; margin-top: 10px; background-color: #F0F0F0; margin-left: 10px; line-height: 25px; overflow: auto;">
-                    <div
-                        style="height: 25px; line-height: 25px; background: url('../../shequ/images/title_bg_list.gif'); width: 100%; padding-left: 16px; margin-bottom: 2px; float: left">
-                        <label style="font-weight: bold; color: black; width: 100%;">
-                            日志最新发表</label></div>
+                    style="width: 360px; height: 276px; border: 1px solid #DDD; margin-top: 10px; background-color: #F0F0F0; margin-left: 10px; line-height: 15px; overflow: auto;">
+                    <div style="height: 25px; line-height: 25px;">
+                        <label style="text-align: center; font-weight: bold">
+                            最新日志发表</label>
+                    </div>
                     <asp:Repeater ID="sqzxrizhi" runat="server">
                         <ItemTemplate>
-                            <li style="margin-left: 10px">&nbsp;
-                                                    <a href="shequ_rizhi_artic.aspx?id=<%#DataBinder.Eval(Container.DataItem,"Rizhiadminiinfoid").ToString()%>&Idr=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">
-                                        <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhititle").ToString())%>
-                                        (发表时间：<%#DataBinder.Eval(Container.DataItem,"Rizhicreatetime").ToString()%>)
-                                    </a>
-                            </li>
+                            <div style="margin-left: 5px">
+                                <li>
+                                    <a href="inner.aspx?Id=<%#DataBinder.Eval(Container.DataItem,"Cheyou.Mo_Admin.Id").ToString()%>&rizhiId=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">
+                                        <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhiname").ToString())%>(发表时间：<%#DataBinder.Eval(Container.DataItem,"Rizhidata").ToString()%>)</a>
+                                </li>
+                            </div>
                         </ItemTemplate>
                     </asp:Repeater>
                 </div>
@@ -139,28 +128,26 @@
             </div>
             <div
                 style="width: 370px; height: 50px; border: 1px solid #DDD; line-height: 50px; margin-top: 200px; margin-right: 10px; background-color: #F0F0F0; text-align: center; float: right">
-                <asp:HyperLink runat="server" NavigateUrl="shequ_blog_information_editor.aspx" Text="编辑个人资料"></asp:HyperLink>
+                <asp:HyperLink runat="server" NavigateUrl="~/user/addcompany.aspx" Text="编辑个人资料"></asp:HyperLink>
             </div>
             <div
                 style="width: 600px; height: 360px; border: 1px solid #DDD; margin-left: 620px; background-color: #F0F0F0; line-height: 30px; position: absolute; overflow: hidden">
-                <asp:Repeater ID="rptrizhilist" runat="server" OnItemDataBound="rizhilistOIDB">
+                <div style="height: 40px; line-height: 40px;">
+                    <label style="text-align: center; font-weight: bold">
+                        最近的几篇日志发表</label>
+                </div>
+                <asp:Repeater ID="rptrightrizhi" runat="server" OnItemDataBound="IDBrightrizhi">
                     <ItemTemplate>
-                        <div
-                            style="height: 25px; line-height: 25px; background: url('../../shequ/images/title_bg_list.gif'); width: 100%; padding-left: 16px; margin-bottom: 2px;">
-                            <label style="font-weight: bold; color: black; width: 100%; text-align: left;">
-                                [<asp:Label ID="leibie" runat="server" Text="Label"></asp:Label>][评论:<asp:Label ID="pinglunshu" runat="server" Text="Label"></asp:Label>条] <a style="color: black" href="shequ_rizhi_artic.aspx?id=<%#DataBinder.Eval(Container.DataItem,"Rizhiadminiinfoid").ToString()%>&Idr=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">
-                                    <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhititle").ToString())%></a> (阅读量:<%#DataBinder.Eval(Container.DataItem,"Rizhiclick").ToString()%>)
-                            </label>
-                            <asp:HiddenField ID="rizhipinglunId" runat="server" Value='<%#Eval("Id") %>' />
+                        <div style="margin-left: 5px;">
+                            <li>
+                                <a href="inner.aspx?Id=<%#DataBinder.Eval(Container.DataItem,"Cheyou.Mo_Admin.Id").ToString()%>&rizhiId=<%#DataBinder.Eval(Container.DataItem,"Id").ToString()%>">[<asp:Label ID="rizhifenlei" runat="server" Text="Label"></asp:Label>][评论:<asp:Label ID="rizhipinglun" runat="server" Text="Label"></asp:Label>条]
+                                    <%#Server.HtmlEncode(DataBinder.Eval(Container.DataItem, "Rizhiname").ToString())%>(阅读量:<%#DataBinder.Eval(Container.DataItem,"Rizhiclick").ToString()%>)</a>
+                            </li>
                         </div>
+                        <asp:HiddenField ID="rizhiId" runat="server" Value='<%#Eval("Rizhifenlei.Id") %>' />
+                        <asp:HiddenField ID="rizId" runat="server" Value='<%#Eval("Id") %>' />
                     </ItemTemplate>
                 </asp:Repeater>
-                &nbsp;
-                        <webdiyer:AspNetPager ID="AspNetPager1" CurrentPageButtonPosition="Center" runat="server"
-                            FirstPageText="首页" PagingButtonSpacing="10px" LayoutType="Table" LastPageText="尾页"
-                            NextPageText="下页" OnPageChanged="AspNetPager1_PageChanged" PageSize="6" PrevPageText="上页"
-                            Style="font-size: 9pt; float: left">
-                        </webdiyer:AspNetPager>
             </div>
         </div>
     </form>

@@ -1,0 +1,23 @@
+public partial class shequ_blog_inner
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl myTitle;
+    protected global::System.Web.UI.WebControls.Image bozhutouxiang;
+    protected global::System.Web.UI.WebControls.Label jiyu;
+    protected global::System.Web.UI.WebControls.Label count1;
+    protected global::System.Web.UI.WebControls.Label count2;
+    protected global::System.Web.UI.WebControls.Label count3;
+    protected global::System.Web.UI.WebControls.Label count4;
+    protected global::System.Web.UI.WebControls.Label count5;
+    protected global::System.Web.UI.WebControls.Label count6;
+    protected global::System.Web.UI.WebControls.Repeater sqrmrizhi;
+    protected global::System.Web.UI.WebControls.Repeater sqzxrizhi;
+    protected global::System.Web.UI.WebControls.Label cheyounickname;
+    protected global::System.Web.UI.WebControls.Label nicheng;
+    protected global::System.Web.UI.WebControls.Label liulancount;
+    protected global::System.Web.UI.WebControls.Label rizhiname;
+    protected global::System.Web.UI.WebControls.Label rizhicontent;
+    protected global::System.Web.UI.WebControls.Repeater rptpinglun;
+    protected global::System.Web.UI.WebControls.TextBox loginName;
+    protected global::System.Web.UI.WebControls.TextBox loginPass;
+    protected global::System.Web.UI.WebControls.TextBox pingluncontent;
+}
