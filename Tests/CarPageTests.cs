@@ -23,7 +23,7 @@ namespace Tests
 
         // as the administration's new-car page makes them
         private static Zalvetro_NewCarInfo Car(string type, string shape, CarSeriesInfo series, decimal price) =>
-            Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(type, shape, series.CarBrand.Id, series.Id, price, "", "", 0, "", "<p>参数" + type + "</p>", "", 0, DateTime.Now.Date, "10:00");
+            Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(type, shape, series.CarBrand.Id, series.Id, price, "", "", 0, "", "<p>参数" + type + "</p>", "", 0, DateTime.Now, "10:00");
 
         private CarSeriesInfo Series(CarBrandInfo brand, string name) => CarSeriesInfoManager.AddCarSeriesInfo(tag + name, brand.Id);
 
