@@ -306,6 +306,8 @@ namespace Tests
             var rows = Entities.List(Entities.Call(m));
             Assert.Equal(mine.OrderByDescending(x => p.GetValue(x)).Take(n).Select(Entities.IdOf), rows.Select(Entities.IdOf));
             AssertCarriesStoredValues(member, rows, t);
+            // the site's pages list the top rows too: leave them the rows of their own
+            foreach (var x in mine) Entities.Call(t.Name, "Delete" + t.Name + "ById", Entities.IdOf(x));
         }
 
         /// <summary>Class sets 1 to 5 and 6 to 10: the first ten rows by id, split in two.</summary>

@@ -18,12 +18,13 @@ namespace Tests
         private readonly WebFormsClient client = new WebFormsClient();
         private readonly string tag = "c" + Guid.NewGuid().ToString("N").Substring(0, 7);
 
+        // a dealer is a member of type 3 with its record
         private ZalvetroUserInfo Dealer(string name, int province, int city) => ZalvetroUserInfoManager.AddZalvetroUserInfo(name, province, city,
-            "路", "", "", "", "", 0, "", "", 0, true, DateTime.Now, 0, "", false, 1, false, 0);
+            "路", "", "", "", "", 0, "", "", Mo_AdminInfoManager.AddMo_AdminInfo("secret1", name, 3, "dealer@example.com").Id, true, DateTime.Now, 0, "", false, 1, false, 0);
 
         // as the administration's new-car page makes them
         private static Zalvetro_NewCarInfo Car(string type, string shape, CarSeriesInfo series, decimal price) =>
-            Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(type, shape, series.CarBrand.Id, series.Id, price, "", "", 0, "", "<p>参数" + type + "</p>", "", 0, DateTime.Now, "10:00");
+            Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(type, shape, series.CarBrand.Id, series.Id, price, "", "", 0, "", "<p>参数" + type + "</p>", "", 0, DateTime.Now, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 
         private CarSeriesInfo Series(CarBrandInfo brand, string name) => CarSeriesInfoManager.AddCarSeriesInfo(tag + name, brand.Id);
 

@@ -136,7 +136,8 @@ namespace Tests
 
             record.IsFaithUser = true;
             ZalvetroUserInfoManager.UpdateZalvetroUserInfo(record);
-            string honesty = NewText("诚"), credit = NewText("信");
+            var random = new Random();
+            string honesty = "cfw010" + random.Next(1000, 9999), credit = "cfw010" + random.Next(1000, 9999);
             HonestyInfoManager.AddHonestyInfo("诚信宝", DateTime.Now.AddYears(1), DateTime.Now, honesty, record.Mo_Admin.Id);
             CreditInfoManager.AddCreditInfo(credit, DateTime.Now, DateTime.Now.AddYears(1), record.Mo_Admin.Id);
             var page = Page("attestation", record).Body;

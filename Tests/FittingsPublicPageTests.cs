@@ -140,7 +140,8 @@ namespace Tests
 
             company.IsFaithUser = true;
             PjypsUserInfoManager.UpdatePjypsUserInfo(company);
-            string honesty = NewText("诚"), credit = NewText("信");
+            var random = new Random();
+            string honesty = "cfw010" + random.Next(1000, 9999), credit = "cfw010" + random.Next(1000, 9999);
             HonestyInfoManager.AddHonestyInfo("诚信宝", DateTime.Now.AddYears(1), DateTime.Now, honesty, company.Mo_Admin.Id);
             CreditInfoManager.AddCreditInfo(credit, DateTime.Now, DateTime.Now.AddYears(1), company.Mo_Admin.Id);
             var page = Page("attestation", company).Body;

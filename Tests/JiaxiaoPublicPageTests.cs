@@ -82,10 +82,10 @@ namespace Tests
             var record = BLL.BeltefenUserInfoManager.GetBeltefenUserInfoById(id);
             record.IsFaithUser = true;
             BLL.BeltefenUserInfoManager.UpdateBeltefenUserInfo(record);
-            BLL.HonestyInfoManager.AddHonestyInfo("优质服务", DateTime.Now.AddYears(1), DateTime.Now, "HX-001", record.Mo_Admin.Id);
-            BLL.CreditInfoManager.AddCreditInfo("XY-002", DateTime.Now, DateTime.Now.AddYears(1), record.Mo_Admin.Id);
+            BLL.HonestyInfoManager.AddHonestyInfo("优质服务", DateTime.Now.AddYears(1), DateTime.Now, "cfw0291001", record.Mo_Admin.Id);
+            BLL.CreditInfoManager.AddCreditInfo("cfw0291002", DateTime.Now, DateTime.Now.AddYears(1), record.Mo_Admin.Id);
             var page = Public("renzheng.aspx", id).Body;
-            foreach (var text in new[] { "优质服务", "HX-001", "XY-002" })
+            foreach (var text in new[] { "优质服务", "cfw0291001", "cfw0291002" })
                 Assert.Contains(text, page);
             Assert.DoesNotContain("还不是本站的诚信会员", page);
         }

@@ -14,6 +14,9 @@ namespace Tests
     /// </summary>
     public class PublicIndexTests
     {
+        // a company's record belongs to a member of its type
+        private static int Owner(string name, int type) => Mo_AdminInfoManager.AddMo_AdminInfo("secret1", name, type, "member@example.com").Id;
+
         private readonly WebFormsClient client = new WebFormsClient();
 
         private static string Tag() => "t" + Guid.NewGuid().ToString("N").Substring(0, 7);
@@ -37,7 +40,7 @@ namespace Tests
             string tag = Tag();
             var city = NewCity(tag);
             var ids = Enumerable.Range(1, 12).Select(i => CfjgUserInfoManager.AddCfjgUserInfo(tag + "o" + i.ToString("00"), city.Province.Id, city.Id,
-                "路" + i, "", "", "", "", "", 0, "", 0, "", i != 12, DateTime.Now, 0, i == 1, 1, 1, false, 0).Id).ToList();
+                "路" + i, "", "", "", "", "", 0, "", Owner(tag + "o" + i, 1), "", i != 12, DateTime.Now, 0, i == 1, 1, 1, false, 0).Id).ToList();
 
             var page = ChooseCity("fuwu/index.aspx", city.Province.Id, city.Id);
             Assert.Contains(tag + "市", page.Body);
@@ -72,7 +75,7 @@ namespace Tests
             string tag = Tag();
             var city = NewCity(tag);
             var ids = Enumerable.Range(1, 11).Select(i => PjypsUserInfoManager.AddPjypsUserInfo(tag + "p" + i.ToString("00"), city.Province.Id, city.Id,
-                "路" + i, "", "", "", "", "", 0, "", 0, "logo.gif", false, DateTime.Now, 0, i == 1).Id).ToList();
+                "路" + i, "", "", "", "", "", 0, "", Owner(tag + "p" + i, 4), "logo.gif", false, DateTime.Now, 0, i == 1).Id).ToList();
 
             var page = ChooseCity("fittings/index.aspx", city.Province.Id, city.Id);
             Assert.Contains(tag + "市", page.Body);

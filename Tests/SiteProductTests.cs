@@ -98,7 +98,8 @@ namespace Tests
         public void PartsSellersProductsAreFoundByNameAndSellerAndDeleted()
         {
             string name = NewName();
-            int seller = BLL.PjypsUserInfoManager.AddPjypsUserInfo("配件商" + name, 1, 1, "地址", "联系人", "", "", "", "", 0, "", 0, "", true, DateTime.Now, 0, false).Id;
+            int seller = BLL.PjypsUserInfoManager.AddPjypsUserInfo("配件商" + name, 1, 1, "地址", "联系人", "", "", "", "", 0, "",
+                BLL.Mo_AdminInfoManager.AddMo_AdminInfo("secret1", "p" + name, 4, "member@example.com").Id, "", true, DateTime.Now, 0, false).Id;
             BLL.ProductInfoManager.AddProductInfo("刹车片" + name, 0, 0, 0, 80m, "品牌", "个", "型号", "厂家", "介绍", "", seller, 0);
             var list = Administrator().Get("uadmin/fitadmin/ProductManage.aspx");
             var found = client.Submit(list, "btnByBranchName", Values("txtBranchName", "配件商" + name));

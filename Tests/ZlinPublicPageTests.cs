@@ -73,8 +73,8 @@ namespace Tests
             company = SelrolioUserInfoManager.GetSelrolioUserInfoById(company.Id);
             company.IsFaithUser = true;
             SelrolioUserInfoManager.UpdateSelrolioUserInfo(company);
-            HonestyInfoManager.AddHonestyInfo("rental", new DateTime(2031, 1, 1), new DateTime(2030, 1, 1), "HC-4711", company.Mo_Admin.Id);
-            CreditInfoManager.AddCreditInfo("CC-0815", new DateTime(2030, 1, 1), new DateTime(2032, 1, 1), company.Mo_Admin.Id);
+            HonestyInfoManager.AddHonestyInfo("rental", new DateTime(2031, 1, 1), new DateTime(2030, 1, 1), "cfw0294711", company.Mo_Admin.Id);
+            CreditInfoManager.AddCreditInfo("cfw0290815", new DateTime(2030, 1, 1), new DateTime(2032, 1, 1), company.Mo_Admin.Id);
 
             var index = Follow(client, client.Get(Office + "left.aspx"), "../../zlin/zlinmember/index.aspx?zlinId=" + company.Id);
             Assert.Contains(">行车网--" + name + "</title>", index.Body);
@@ -97,8 +97,8 @@ namespace Tests
             Assert.Contains("<img src='../../userImg/zlinImg/noimg.jpg' alt='" + picture + "' />", Page("ourstyle.aspx").Body);
             Assert.Contains("to and from the airport", Follow(client, Page("mask.aspx"), "workinner.aspx?oId=").Body);
             var attestation = Page("attestation.aspx");
-            Assert.Contains("HC-4711", attestation.Body);
-            Assert.Contains("CC-0815", attestation.Body);
+            Assert.Contains("cfw0294711", attestation.Body);
+            Assert.Contains("cfw0290815", attestation.Body);
             Assert.DoesNotContain("尚未通过诚信认证", attestation.Body);
             Assert.Contains(branch + " 联系人：Li 电话：010-5678 地址：2 North Rd", Page("estimate.aspx").Body);
         }
