@@ -74,7 +74,7 @@ namespace Tests
         public void ThePasswordIsChangedAndTheNewOneLogsIn()
         {
             string name = client.LogInAsNewMember("1");
-            var page = client.Get(Office + "password.aspx");
+            var page = client.Get("uadmin/organadmin/password.aspx");
             WebPage Change(string old, string pass, string again) =>
                 client.Submit(page, "btnUpdate", new Dictionary<string, string> { { "pwd1", old }, { "pwd2", pass }, { "pwd3", again } });
             Assert.Contains("您的原始密码不正确", Change("wrong11", "secret2", "secret2").Body);

@@ -154,7 +154,7 @@ namespace Tests
             Assert.Contains("此机构暂无预约信息", visitor.Get("organ/member/counsel.aspx" + query).Body);
 
             foreach (string page in new[] { "index", "show", "company", "Services", "credit", "product", "productinfo", "album", "info", "infodetail", "job", "guestbook", "messageLook", "counsel", "consultLook" })
-                Assert.Equal("/organ/index.aspx", visitor.Get("organ/member/" + page + ".aspx").Location.AbsolutePath);
+                Assert.Equal("/fuwu/index.aspx", visitor.Get("organ/member/" + page + ".aspx").Location.AbsolutePath);
             Assert.EndsWith("organ/member/counsel.aspx" + query, visitor.Get("organ/member/consultLook.aspx" + query).Location.PathAndQuery);
         }
     }

@@ -94,7 +94,10 @@ namespace Tests
             var page = ChooseCity("daohang/index.aspx", city.Province.Id, city.Id);
             Assert.Contains(tag + "市", page.Body);
             foreach (var index in new[] { "../fuwu/index.aspx", "../fittings/index.aspx", "../carcs/index.aspx", "../jiaxiao/jiaxiao_second.aspx", "../zlin/index.aspx" })
+            {
                 Assert.Contains("href=\"" + index + "\"", page.Body);
+                Assert.Equal(200, client.Get(new Uri(page.Url, index).PathAndQuery).Status);
+            }
             Assert.Contains("服务机构", client.Get(new Uri(page.Url, "../fuwu/index.aspx").PathAndQuery).Body);
             Assert.Contains("汽车配件商", client.Get(new Uri(page.Url, "../fittings/index.aspx").PathAndQuery).Body);
         }

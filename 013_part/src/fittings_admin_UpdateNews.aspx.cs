@@ -30,7 +30,7 @@ public partial class bradeza_selrolioManager_UpdateOperation : System.Web.UI.Pag
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('未登录或登录超时!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('未登录或登录超时!');window.location.href='../admin_login.aspx';</script>");
             Response.End();
             return;
         }

@@ -12,7 +12,7 @@ public partial class bradeza_selrolioManager_addoper : System.Web.UI.Page
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('未登录或登录超时!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('未登录或登录超时!');window.location.href='../admin_login.aspx';</script>");
             Response.End();
             return;
         }

@@ -44,7 +44,7 @@ public partial class organ_member_guestbook : System.Web.UI.Page
         {
             if (Request.QueryString["id"] == null)
             {
-                Response.Redirect("../index.aspx");
+                Response.Redirect("../../fuwu/index.aspx");
                 return;
             }
             int id = int.Parse(Request.QueryString["id"]);

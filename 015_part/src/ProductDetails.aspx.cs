@@ -36,7 +36,7 @@ public partial class bradeza_proManager_ProductDetails : System.Web.UI.Page
         {
             // Response.End stops the rest of the page and events from running for a visitor
             // without a login.
-            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
             Response.End();
             return;
         }

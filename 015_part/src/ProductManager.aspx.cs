@@ -15,7 +15,7 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
             Response.End();
             return;
         }

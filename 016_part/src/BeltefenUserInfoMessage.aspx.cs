@@ -15,7 +15,7 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
     {
         if (Session["loginSys"] == null)
         {
-            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             if (IsPostBack)
             {
                 Response.End();

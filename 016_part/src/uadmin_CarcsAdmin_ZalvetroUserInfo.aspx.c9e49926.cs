@@ -30,7 +30,7 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
                 return;
             }
             IList<ZalvetroUserInfo> list = ZalvetroUserInfoManager.GetZalvetroUserInfos();

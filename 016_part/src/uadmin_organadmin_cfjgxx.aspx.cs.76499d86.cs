@@ -21,7 +21,7 @@ public class uadmin_organadmin_cfjgxx : System.Web.UI.Page
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
             }
         }
     }

@@ -14,7 +14,7 @@ public partial class uadmin_zlinadmin_zlgsxx : System.Web.UI.Page
         {
             if (Session["loginSys"] == null)
             {
-                Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+                Response.Write("<script>alert('您未登录!');window.location.href='../../bradeza/admin_login.aspx';</script>");
                 return;
             }
         }
