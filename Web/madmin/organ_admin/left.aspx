@@ -12,7 +12,7 @@
 <li>服务项目：<a href="../service.aspx" target="main">发布服务</a> | <a href="../ServiceManage.aspx" target="main">服务管理</a></li>
 <li>人才招聘：<a href="addpop.aspx" target="main">发布招聘</a> | <a href="popManager.aspx" target="main">招聘管理</a> | <a href="renManager.aspx" target="main">人才管理</a></li>
 <li>留言咨询：<a href="message.aspx" target="main">访客留言</a> | <a href="ConsultManage.aspx" target="main">咨询管理</a> | <a href="advice.aspx" target="main">客户咨询</a> | <a href="../../organ/mymessage.aspx" target="main">我的留言</a></li>
-<li><a href="../../organ/member/index.aspx?id=<%= LoginCfjg.Id %>" target="_blank">我的网站</a></li>
+<% if (LoginCfjg.Id > 0) { %><li><a href="../../organ/member/index.aspx?id=<%= LoginCfjg.Id %>" target="_blank">我的网站</a></li><% } %>
 </ul>
 </body>
 </html>
