@@ -22,10 +22,10 @@ namespace Tests
             ?? BLL.CityInfoManager.AddCityInfo("西安", BLL.ProvinceInfoManager.AddProvinceInfo("陕西").Id);
 
         /// <summary>A company of a new type 8 member in 西安 that rents out a car of a new brand and model,
-        /// for weddings (rental type 3).</summary>
-        private static Model.Selrolio_CarInfo RentalCar()
+        /// for weddings (rental type 3); the member stays logged in on the given client.</summary>
+        private static Model.Selrolio_CarInfo RentalCar(WebFormsClient owner = null)
         {
-            string login = new WebFormsClient().LogInAsNewMember("8");
+            string login = (owner ?? new WebFormsClient()).LogInAsNewMember("8");
             var member = BLL.Mo_AdminInfoManager.GetMo_AdminInfos().First(a => a.LoginName == login);
             var city = Xian();
             var company = BLL.SelrolioUserInfoManager.AddSelrolioUserInfo("租车公司" + NewName(), city.Province.Id, city.Id, "地址", "联系人",
@@ -69,7 +69,8 @@ namespace Tests
         [Fact]
         public void AVisitorBooksACarAndTheCompanyHasTheOrder()
         {
-            var car = RentalCar();
+            var company = new WebFormsClient();
+            var car = RentalCar(company);
             var form = visitor.Get("zlin/order.aspx?SelrolioCarId=" + car.Id);
             Assert.Contains(car.Car.CarName, form.Body);
             Assert.Contains(car.Selrolio.BranchName, form.Body);
@@ -89,6 +90,10 @@ namespace Tests
             Assert.Equal(car.Car.Id, order.Car.Id);
             Assert.Equal("2030-05-01", order.QucheTime);
             Assert.Equal("13900000000", order.ContactTel);
+            // the company sees it in its back office
+            var orders = company.Get("madmin/zlin_admin/zuche/orderlist.aspx").Body;
+            Assert.Contains("王先生", orders);
+            Assert.Contains("13900000000", orders);
         }
 
         [Fact]
