@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using BLL;
 using Model;
 using Xunit;
+using static Tests.WebFormsClient;
 
 namespace Tests
 {
@@ -23,13 +24,6 @@ namespace Tests
         private static string NewText(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         private WebPage Get(string page) => client.Get(Dir + page);
-
-        private static Dictionary<string, string> Values(params string[] pairs)
-        {
-            var values = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) values[pairs[i]] = pairs[i + 1];
-            return values;
-        }
 
         /// <summary>Logs in a new parts seller and makes its company record at about.aspx.</summary>
         private string NewSellerWithCompany()

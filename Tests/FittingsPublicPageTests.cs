@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using BLL;
 using Model;
 using Xunit;
+using static Tests.WebFormsClient;
 
 namespace Tests
 {
@@ -22,13 +23,6 @@ namespace Tests
         private readonly WebFormsClient visitor = new WebFormsClient();
 
         private static string NewText(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        private static Dictionary<string, string> Values(params string[] pairs)
-        {
-            var values = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) values[pairs[i]] = pairs[i + 1];
-            return values;
-        }
 
         /// <summary>Logs in a new parts seller and makes its company record at its back office's about.aspx.</summary>
         private PjypsUserInfo NewSeller(string introduce = "<p>关于我们</p>")

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.WebFormsClient;
 
 namespace Tests
 {
@@ -16,9 +17,6 @@ namespace Tests
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         private WebPage Get(string page) => client.Get("madmin/jiaxiao_admin/" + page);
-
-        private static Dictionary<string, string> Values(params string[] pairs) =>
-            Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => pairs[2 * i], i => pairs[2 * i + 1]);
 
         /// <summary>Logs in a new driving school member and makes its record on about.aspx; returns its login name.</summary>
         private string NewSchool()

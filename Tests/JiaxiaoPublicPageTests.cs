@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.WebFormsClient;
 
 namespace Tests
 {
@@ -21,9 +22,6 @@ namespace Tests
         public JiaxiaoPublicPageTests() => city = BLL.CityInfoManager.AddCityInfo(Unique("市"), province.Id);
 
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        private static Dictionary<string, string> Values(params string[] pairs) =>
-            Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => pairs[2 * i], i => pairs[2 * i + 1]);
 
         private WebPage Office(string page) => school.Get("madmin/jiaxiao_admin/" + page);
 

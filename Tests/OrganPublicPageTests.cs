@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.WebFormsClient;
 
 namespace Tests
 {
@@ -19,9 +20,6 @@ namespace Tests
         private readonly WebFormsClient visitor = new WebFormsClient();
 
         private static string Unique(string text) => text + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        private static Dictionary<string, string> Values(params string[] pairs) =>
-            Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => pairs[2 * i], i => pairs[2 * i + 1]);
 
         /// <summary>Logs in as a new organisation, writes its company record and returns the address of its
         /// public pages as its back office's menu links them ("organ/member/index.aspx?id=N").</summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.WebFormsClient;
 
 namespace Tests
 {
@@ -23,9 +24,6 @@ namespace Tests
         private static string IdOf(WebPage page, string list, string text) => page.Options(list).First(o => o.Value == text).Key;
 
         private WebPage Open(string page) => client.Get("bradeza/" + page);
-
-        private static Dictionary<string, string> Values(params string[] pairs) =>
-            Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => pairs[2 * i], i => pairs[2 * i + 1]);
 
         /// <summary>A brand, a series of it and a new car of that series, made through the back end.</summary>
         private static Model.Zalvetro_NewCarInfo NewCar()

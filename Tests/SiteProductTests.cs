@@ -4,6 +4,7 @@ using System.Text;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.WebFormsClient;
 
 namespace Tests
 {
@@ -18,13 +19,6 @@ namespace Tests
         private static string NewName() => Guid.NewGuid().ToString("N").Substring(0, 10);
 
         private static string IdOf(WebPage page, string list, string text) => page.Options(list).First(o => o.Value == text).Key;
-
-        private static Dictionary<string, string> Values(params string[] pairs)
-        {
-            var values = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) values[pairs[i]] = pairs[i + 1];
-            return values;
-        }
 
 
 

@@ -59,6 +59,10 @@ namespace Tests
             return Send("POST", url, "multipart/form-data; boundary=" + boundary, data.ToArray());
         }
 
+        /// <summary>Form values from name, value pairs.</summary>
+        public static Dictionary<string, string> Values(params string[] pairs) =>
+            Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => pairs[2 * i], i => pairs[2 * i + 1]);
+
         /// <summary>Registers a new member of the given type at port.aspx and logs it in at reg.aspx, which
         /// puts it into its session; returns its login name (password "secret1").</summary>
         public string LogInAsNewMember(string type)
