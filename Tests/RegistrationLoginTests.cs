@@ -24,37 +24,6 @@ namespace Tests
 
         private static string NewName() => "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
-        private WebPage Register(string name, string pass, string repass, string type = null, string email = "member@example.com")
-        {
-            var page = client.Get("port.aspx");
-            return client.Click(page, "imgbtnRegist", new Dictionary<string, string>
-            {
-                { "txtLoginName", name }, { "txtEmail", email }, { "txtPassword", pass }, { "txtRepass", repass },
-                { "ddlType", type ?? page.Fields["ddlType"] },
-            });
-        }
-
-        private WebPage Login(string name, string pass, string type)
-        {
-            var page = client.Get("reg.aspx");
-            return client.Click(page, "ImgLogin", new Dictionary<string, string>
-            {
-                { "txtLoginName", name }, { "txtPassword", pass }, { "ddlMo_type", type },
-            });
-        }
-
-        private WebPage RegisterOwner(string name, string pass, string repass, string email = "owner@example.com") =>
-            client.Click(client.Get("mport.aspx"), "imgbtnOk", new Dictionary<string, string>
-            {
-                { "txtLoginName", name }, { "txtEmail", email }, { "txtLoginPass", pass }, { "txtRepass", repass },
-            });
-
-        private WebPage LoginOwner(string name, string pass) =>
-            client.Click(client.Get("memberlogin.aspx"), "imgbtnLogin", new Dictionary<string, string>
-            {
-                { "txtLoginName", name }, { "txtLoginPass", pass },
-            });
-
         [Fact]
         public void EachOfferedMemberTypeRegistersLogsInAndReachesItsBackOffice()
         {
@@ -64,8 +33,8 @@ namespace Tests
             foreach (var type in types)
             {
                 string name = NewName();
-                Assert.Contains("注册成功", Register(name, "secret1", "secret1", type.Key).Body);
-                var login = Login(name, "secret1", type.Key);
+                Assert.Contains("注册成功", client.Register(name, "secret1", "secret1", type.Key).Body);
+                var login = client.LogIn(name, "secret1", type.Key);
                 Assert.True(BackOffice.ContainsKey(type.Key), "no back office for " + type.Value);
                 Assert.Equal(302, login.Status);
                 Assert.Equal(new Uri(WebFormsClient.Site, BackOffice[type.Key]), login.Location);
@@ -76,8 +45,8 @@ namespace Tests
         public void CarOwnerRegistersLogsInAndReachesTheOwnersBackOffice()
         {
             string name = NewName();
-            Assert.Contains("注册成功", RegisterOwner(name, "secret12", "secret12").Body);
-            var login = LoginOwner(name, "secret12");
+            Assert.Contains("注册成功", client.RegisterOwner(name, "secret12", "secret12").Body);
+            var login = client.LogInOwner(name, "secret12");
             Assert.Equal(302, login.Status);
             Assert.Equal(new Uri(WebFormsClient.Site, "madmin/user_admin/admin.aspx"), login.Location);
         }
@@ -90,11 +59,11 @@ namespace Tests
         public void RegistrationRefusesEmptyFieldsMismatchedAndShortPasswords(string name, string pass, string repass, string error)
         {
             name = name.Replace("NAME", NewName());
-            var page = Register(name, pass, repass);
+            var page = client.Register(name, pass, repass);
             Assert.Contains(error, page.Body);
             Assert.DoesNotContain("注册成功", page.Body);
             if (name != "" && pass != "")
-                Assert.Contains("您的帐号或密码有误", Login(name, pass, page.Fields["ddlType"]).Body);
+                Assert.Contains("您的帐号或密码有误", client.LogIn(name, pass, page.Fields["ddlType"]).Body);
         }
 
         [Theory]
@@ -105,7 +74,7 @@ namespace Tests
         public void OwnerRegistrationRefusesEmptyFieldsMismatchedAndShortPasswords(string name, string pass, string repass, string error)
         {
             name = name.Replace("NAME", NewName());
-            var page = RegisterOwner(name, pass, repass);
+            var page = client.RegisterOwner(name, pass, repass);
             Assert.Contains(error, page.Body);
             Assert.DoesNotContain("注册成功", page.Body);
         }
@@ -114,9 +83,9 @@ namespace Tests
         public void ATakenNameIsRefused()
         {
             string name = NewName();
-            Assert.Contains("注册成功", Register(name, "secret1", "secret1").Body);
-            Assert.Contains("已存在的用户名", Register(name, "secret2", "secret2").Body);
-            Assert.Contains("已存在的用户名", RegisterOwner(name, "secret12", "secret12").Body);
+            Assert.Contains("注册成功", client.Register(name, "secret1", "secret1").Body);
+            Assert.Contains("已存在的用户名", client.Register(name, "secret2", "secret2").Body);
+            Assert.Contains("已存在的用户名", client.RegisterOwner(name, "secret12", "secret12").Body);
         }
 
         [Fact]
@@ -124,17 +93,17 @@ namespace Tests
         {
             var types = client.Get("reg.aspx").Options("ddlMo_type");
             string name = NewName();
-            Assert.Contains("注册成功", Register(name, "secret1", "secret1", types[0].Key).Body);
+            Assert.Contains("注册成功", client.Register(name, "secret1", "secret1", types[0].Key).Body);
 
-            Assert.Contains("用户名不能为空", Login("", "secret1", types[0].Key).Body);
-            Assert.Contains("密码不能为空", Login(name, "", types[0].Key).Body);
-            Assert.Contains("您的帐号或密码有误", Login(name, "secret2", types[0].Key).Body);
-            var other = Login(name, "secret1", types[1].Key);
+            Assert.Contains("用户名不能为空", client.LogIn("", "secret1", types[0].Key).Body);
+            Assert.Contains("密码不能为空", client.LogIn(name, "", types[0].Key).Body);
+            Assert.Contains("您的帐号或密码有误", client.LogIn(name, "secret2", types[0].Key).Body);
+            var other = client.LogIn(name, "secret1", types[1].Key);
             Assert.Contains("您的帐号不属于此会员类型", other.Body);
             Assert.Null(other.Location);
             // the car owners' login takes car owners only
-            Assert.Contains("您的帐号或密码有误", LoginOwner(name, "secret1").Body);
-            Assert.Contains("用户名不能为空", LoginOwner("", "secret1").Body);
+            Assert.Contains("您的帐号或密码有误", client.LogInOwner(name, "secret1").Body);
+            Assert.Contains("用户名不能为空", client.LogInOwner("", "secret1").Body);
         }
     }
 }

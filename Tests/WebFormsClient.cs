@@ -63,37 +63,55 @@ namespace Tests
         public static Dictionary<string, string> Values(params string[] pairs) =>
             Enumerable.Range(0, pairs.Length / 2).ToDictionary(i => pairs[2 * i], i => pairs[2 * i + 1]);
 
-        /// <summary>Registers a new member of the given type at port.aspx and logs it in at reg.aspx, which
-        /// puts it into its session; returns its login name (password "secret1").</summary>
+        /// <summary>Registers a member at port.aspx (the first offered type unless one is given).</summary>
+        public WebPage Register(string name, string pass, string repass, string type = null, string email = "member@example.com")
+        {
+            var page = Get("port.aspx");
+            return Click(page, "imgbtnRegist", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtEmail", email }, { "txtPassword", pass }, { "txtRepass", repass },
+                { "ddlType", type ?? page.Fields["ddlType"] },
+            });
+        }
+
+        /// <summary>Logs a member in at reg.aspx as the given member type.</summary>
+        public WebPage LogIn(string name, string pass, string type) =>
+            Click(Get("reg.aspx"), "ImgLogin", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtPassword", pass }, { "ddlMo_type", type },
+            });
+
+        /// <summary>Registers a car owner at mport.aspx.</summary>
+        public WebPage RegisterOwner(string name, string pass, string repass, string email = "owner@example.com") =>
+            Click(Get("mport.aspx"), "imgbtnOk", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtEmail", email }, { "txtLoginPass", pass }, { "txtRepass", repass },
+            });
+
+        /// <summary>Logs a car owner in at memberlogin.aspx.</summary>
+        public WebPage LogInOwner(string name, string pass) =>
+            Click(Get("memberlogin.aspx"), "imgbtnLogin", new Dictionary<string, string>
+            {
+                { "txtLoginName", name }, { "txtLoginPass", pass },
+            });
+
+        /// <summary>Registers a new member of the given type and logs it in, which puts it into its session;
+        /// returns its login name (password "secret1").</summary>
         public string LogInAsNewMember(string type)
         {
             string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            var port = Get("port.aspx");
-            Click(port, "imgbtnRegist", new Dictionary<string, string>
-            {
-                { "txtLoginName", name }, { "txtEmail", "member@example.com" }, { "txtPassword", "secret1" }, { "txtRepass", "secret1" }, { "ddlType", type },
-            });
-            var login = Click(Get("reg.aspx"), "ImgLogin", new Dictionary<string, string>
-            {
-                { "txtLoginName", name }, { "txtPassword", "secret1" }, { "ddlMo_type", type },
-            });
+            Register(name, "secret1", "secret1", type);
+            var login = LogIn(name, "secret1", type);
             if (login.Status != 302) throw new InvalidOperationException("login failed: " + login.Body);
             return name;
         }
 
-        /// <summary>Registers a new car owner at mport.aspx and logs it in at memberlogin.aspx; returns its
-        /// login name (password "secret12").</summary>
+        /// <summary>Registers a new car owner and logs it in; returns its login name (password "secret12").</summary>
         public string LogInAsNewOwner()
         {
             string name = "o" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Click(Get("mport.aspx"), "imgbtnOk", new Dictionary<string, string>
-            {
-                { "txtLoginName", name }, { "txtEmail", "owner@example.com" }, { "txtLoginPass", "secret12" }, { "txtRepass", "secret12" },
-            });
-            var login = Click(Get("memberlogin.aspx"), "imgbtnLogin", new Dictionary<string, string>
-            {
-                { "txtLoginName", name }, { "txtLoginPass", "secret12" },
-            });
+            RegisterOwner(name, "secret12", "secret12");
+            var login = LogInOwner(name, "secret12");
             if (login.Status != 302) throw new InvalidOperationException("login failed: " + login.Body);
             return name;
         }
