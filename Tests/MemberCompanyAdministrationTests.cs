@@ -65,7 +65,7 @@ namespace Tests
         [InlineData(1, "lnkLook", "organadmin/cfjgxx.aspx", "btnBack")]
         [InlineData(3, "lnkLook", "carcsadmin/LookZalvetroUserInfo.aspx", "Button1")]
         [InlineData(4, "lnkLook", "fitadmin/pjypsxx.aspx", "btnBack")]
-        [InlineData(7, "lnkUpdate", "jiaxiaoadmin/UpdateBeltefenUserInfo.aspx", null)]
+        [InlineData(7, "lnkLook", "jiaxiaoadmin/LookBeltefenUserInfo.aspx", "Button1")]
         [InlineData(8, "lnkLook", "zlinadmin/zlgsxx.aspx", "btnBack")]
         public void TheMenusListShowsTheCompanyAndItsPageShowsItsRecord(int type, string link, string page, string back)
         {
@@ -80,7 +80,6 @@ namespace Tests
             var shown = client.Get(look.Location.PathAndQuery);
             Assert.Contains(company.Branch, shown.Body);
             Assert.Contains("张经理", shown.Body);
-            if (back == null) return;
             var answer = client.Submit(shown, back);
             string goesTo = listPage.Substring(listPage.LastIndexOf('/') + 1);
             Assert.True(answer.Location?.AbsolutePath == "/" + listPage || answer.Body.Contains("window.location.href='" + goesTo + "'"), answer.Body);
@@ -141,17 +140,51 @@ namespace Tests
         }
 
         [Fact]
+        public void AServiceOrganisationIsTakenIntoAUnion()
+        {
+            string num = new Random().Next(100, 100000).ToString();
+            var companies = new[] { NewCompany(1), NewCompany(1) };
+            foreach (var company in companies)
+            {
+                // the union link is open to faith users only
+                var info = CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(company.Admin).Single();
+                info.IsFaithUser = true;
+                CfjgUserInfoManager.UpdateCfjgUserInfo(info);
+            }
+            Administrator();
+            foreach (var company in companies)
+            {
+                var list = Find(1, company.Branch);
+                Assert.Contains("点击将其纳入联盟", Row(list, company.Branch));
+                var go = client.PostBack(list, list.PostBackTarget("lnkUnion", company.Branch));
+                var form = client.Get(go.Location.PathAndQuery);
+                Assert.Contains(company.Branch, form.Body);
+                Assert.Contains("联盟编号不能为空", client.Submit(form, "btnOk", new Dictionary<string, string> { { "txtUnionNum", " " } }).Body);
+                Assert.Contains("window.location.href='cfjg.aspx'", client.Submit(form, "btnOk", new Dictionary<string, string> { { "txtUnionNum", num } }).Body);
+                Assert.Contains("联盟 " + num, Row(Find(1, company.Branch), company.Branch));
+            }
+            // the second organisation joins the union the first one made
+            Assert.Single(UnionNumInfoManager.GetUnionNumInfos(), u => u.UnionNum == num);
+        }
+
+        [Fact]
         public void ADrivingSchoolIsChanged()
         {
-            string branch = NewCompany(7).Branch;
+            var (admin, branch) = NewCompany(7);
+            var school = BeltefenUserInfoManager.GetBeltefenUserInfoByMo_AdminInfo(admin).Single();
+            school.IsAuditing = true;
+            BeltefenUserInfoManager.UpdateBeltefenUserInfo(school);
             Administrator();
             var list = Find(7, branch);
             var form = client.Get(client.PostBack(list, list.PostBackTarget("lnkUpdate", branch)).Location.PathAndQuery);
             Assert.Equal("张经理", form.Fields["txtlinkMen"]);
-            var answer = client.Submit(form, "btnAdd", new Dictionary<string, string> { { "txtbranchName", branch + "新" }, { "txtlinkMen", "王教练" }, { "txtemail", "100001" } });
+            // saved as it opens but for the name and the contact: the postcode and the audited flag stay
+            var answer = client.Submit(form, "btnAdd", new Dictionary<string, string> { { "txtbranchName", branch + "新" }, { "txtlinkMen", "王教练" } });
             Assert.Contains("修改成功", answer.Body);
             string row = Row(Find(7, branch + "新"), branch + "新");
             Assert.Contains("王教练", row);
+            Assert.Contains("已审核", row);
+            Assert.Equal(100000, BeltefenUserInfoManager.GetBeltefenUserInfoById(school.Id).PostNum);
         }
 
         [Theory]
@@ -169,7 +202,8 @@ namespace Tests
         public void NoPageOpensBeforeLogin()
         {
             foreach (var page in new[] { "organadmin/cfjg", "organadmin/cfjgxx", "fitadmin/producer", "fitadmin/pjypsxx", "carcsadmin/ZalvetroUserInfo",
-                "carcsadmin/LookZalvetroUserInfo", "jiaxiaoadmin/BeltefenUserInfoMessage", "jiaxiaoadmin/UpdateBeltefenUserInfo", "zlinadmin/selrolio", "zlinadmin/zlgsxx" })
+                "carcsadmin/LookZalvetroUserInfo", "jiaxiaoadmin/BeltefenUserInfoMessage", "jiaxiaoadmin/UpdateBeltefenUserInfo", "jiaxiaoadmin/LookBeltefenUserInfo",
+                "organadmin/unionxx", "zlinadmin/selrolio", "zlinadmin/zlgsxx" })
                 Assert.Contains("您未登录", client.Get("uadmin/" + page + ".aspx?Id=0").Body);
         }
     }

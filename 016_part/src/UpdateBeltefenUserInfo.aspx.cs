@@ -29,7 +29,8 @@ public partial class uadmin_jiaxiaoadmin_UpdateBeltefenUserInfo : System.Web.UI.
             this.txtaddress.Text = info.Address.ToString();
             this.txtintroduce.Text = info.Introduce.ToString();
             this.txtfax.Text = info.Fax.ToString();
-            this.ckIs.Text =info.IsAuditing==false?"是":"否";
+            this.txtemail.Text = info.PostNum.ToString();
+            this.ckIs.Checked = info.IsAuditing;
             this.txtregistTime.Text = info.RegistTime.ToString();
             
            
