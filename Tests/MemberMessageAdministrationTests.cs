@@ -50,7 +50,7 @@ namespace Tests
             {
                 "organadmin/MessageManage", "organadmin/MessageDetails", "fitadmin/MessageManages", "fitadmin/MessageDetail", "zlinadmin/MessageDetails",
                 "jiaxiaoadmin/BeltefenMessageInfoMessage", "jiaxiaoadmin/LookBeltefenMessageInfo", "4sadmin/LookFsMessageInfo",
-                "carcsadmin/LookZalvetroMessageInfo", "useradmin/MessageManage",
+                "carcsadmin/LookZalvetroMessageInfo", "useradmin/MessageManage", "zlinadmin/zlinMessageManage", "carcsadmin/ZalvetroMessageInfo",
             })
                 Assert.Contains("您未登录!');window.location.href='../../bradeza/admin_login.aspx'", client.Get("uadmin/" + page + ".aspx?Id=1").Body);
         }
@@ -74,6 +74,31 @@ namespace Tests
 
             Assert.Contains("删除成功", client.PostBack(list, list.PostBackTarget("lnkDelete", name)).Body);
             Assert.DoesNotContain(name, client.Submit(client.Get("uadmin/" + page), "Button4").Body);
+        }
+
+        [Theory]
+        [InlineData("zlinadmin/zlinMessageManage.aspx", "Selrolio", 8, "MessageDetails.aspx?Id=", "btnBack")]
+        [InlineData("carcsadmin/ZalvetroMessageInfo.aspx", "Zalvetro", 3, "LookZalvetroMessageInfo.aspx?id=", "Button1")]
+        public void TheAdministratorAnswersAMessageFromItsListAndGoesBackToIt(string page, string type, int moType, string details, string back)
+        {
+            string name = New("T"), reply = New("R"), list = "uadmin/" + page;
+            int id = NewMessage(type, moType, name);
+            Assert.Contains("href=\"../" + list + "\" target=\"main\"", Administrator().Get("bradeza/left.aspx").Body);
+
+            var messages = client.Get(list);
+            Assert.Contains(name, messages.Body);
+            var look = client.PostBack(messages, messages.PostBackTarget("lnkLook", name));
+            Assert.Equal(new Uri(WebFormsClient.Site, "uadmin/" + page.Split('/')[0] + "/" + details + id), look.Location);
+
+            var message = client.Get(look.Location.PathAndQuery);
+            Assert.Contains(name, message.Body);
+            message = client.Submit(client.Submit(message, "btnAddReply"), "btnReplay", WebFormsClient.Values("txtReplyContent", reply));
+            Assert.Contains(reply, message.Body);
+            Assert.Equal(new Uri(WebFormsClient.Site, list), client.Submit(message, back).Location);
+
+            messages = client.Get(list);
+            Assert.Contains("删除成功", client.PostBack(messages, messages.PostBackTarget("lnkDelete", name)).Body);
+            Assert.DoesNotContain(name, client.Get(list).Body);
         }
 
         [Theory]

@@ -42,11 +42,13 @@
 <li><a href="../uadmin/organadmin/cfjg.aspx" target="main">服务机构</a></li>
 <li><a href="../uadmin/organadmin/MessageManage.aspx" target="main">服务机构留言</a></li>
 <li><a href="../uadmin/carcsadmin/ZalvetroUserInfo.aspx" target="main">汽车销售机构</a></li>
+<li><a href="../uadmin/carcsadmin/ZalvetroMessageInfo.aspx" target="main">汽车销售机构留言</a></li>
 <li><a href="../uadmin/fitadmin/producer.aspx" target="main">汽车配件商</a></li>
 <li><a href="../uadmin/fitadmin/MessageManages.aspx" target="main">汽车配件商留言</a></li>
 <li><a href="../uadmin/jiaxiaoadmin/BeltefenUserInfoMessage.aspx" target="main">汽车驾校</a></li>
 <li><a href="../uadmin/jiaxiaoadmin/BeltefenMessageInfoMessage.aspx" target="main">汽车驾校留言</a></li>
 <li><a href="../uadmin/zlinadmin/selrolio.aspx" target="main">汽车租赁公司</a></li>
+<li><a href="../uadmin/zlinadmin/zlinMessageManage.aspx" target="main">汽车租赁公司留言</a></li>
 <li><a href="../uadmin/useradmin/MessageManage.aspx" target="main">车友会员留言</a></li>
 </ul>
 </form>

@@ -1,0 +1,4 @@
+public partial class uadmin_carcsadmin_ZalvetroMessageInfo
+{
+    protected global::System.Web.UI.WebControls.GridView gvMessageInfo;
+}

@@ -1,0 +1,4 @@
+public partial class uadmin_zlinadmin_zlinMessageManage
+{
+    protected global::System.Web.UI.WebControls.GridView gvMessageInfo;
+}
