@@ -58,9 +58,10 @@ namespace Tests
             foreach (string picture in new[] { "日出", "日落" })
                 Assert.Contains("添加成功", client.Submit(client.Get(Office + "xiangce.aspx"), "btnSub", new Dictionary<string, string> { { "photoname", picture } },
                     ("imgUpload", "p.png", Encoding.ASCII.GetBytes("PNG"))).Body);
+            var kinds = client.Get(Office + "rizhi.aspx").Options("DropDownList1");
             foreach (string title in new[] { "游记一", "游记二" })
                 Assert.Contains("日志发表成功", client.Submit(client.Get(Office + "rizhi.aspx"), "btnSub", new Dictionary<string, string>
-                    { { "rizhititle", title }, { "DropDownList1", "2" }, { "Editor1", "<p>" + title + "的内容</p>" } }).Body);
+                    { { "rizhititle", title }, { "DropDownList1", kinds.Single(k => k.Value == "车友聊天").Key }, { "Editor1", "<p>" + title + "的内容</p>" } }).Body);
             var found = client.Submit(client.Get(Office + "tjhaoyou.aspx"), "tjhaoyou", new Dictionary<string, string> { { "haoyouUsername", friend } });
             Assert.Contains("添加好友成功", client.Submit(found, "btnjhy").Body);
 
@@ -69,12 +70,14 @@ namespace Tests
             Assert.Contains("博主甲的博客", home.Body);
             Assert.Contains("<span id=\"liulanClick\">0</span>", home.Body);
             Assert.Contains("<span id=\"count2\">2</span>", home.Body);
+            Assert.Equal(6, kinds.Count);
+            foreach (var kind in kinds) Assert.Matches(kind.Value + ":?<span id=\"count" + kind.Key + "\">", home.Body);
             Assert.Contains("游记二", home.Body);
             Assert.Contains("<span id=\"liulanClick\">1</span>", visitor.Get(index).Body);
 
             var logs = visitor.Get(Blog + Link(home, "artic\\.aspx\\?Id=\\d+"));
             Assert.Contains("游记一", logs.Body);
-            Assert.Contains("用车心得", logs.Body);
+            Assert.Contains("车友聊天", logs.Body);
             var log = visitor.Get(Blog + Link(logs, "inner\\.aspx\\?Id=" + id + "&(?:amp;)?rizhiId=\\d+"));
             Assert.Contains("<p>游记", log.Body);
             var me = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoByMo_AdminInfo(int.Parse(id))[0];
@@ -138,7 +141,9 @@ namespace Tests
             Assert.Equal("/shequ/index.aspx", client.Get(Blog + "index.aspx?Id=0").Location.AbsolutePath);
             var bare = new WebFormsClient();
             bare.LogInAsNewOwner();
-            Assert.Contains("请登录完善基本信息", client.Get(BlogLink(bare)).Body);
+            string blog = BlogLink(bare);
+            string details = Regex.Match(bare.Get(blog).Body, "请登录完善基本信息！'\\);window\\.location\\.href='([^']+)'").Groups[1].Value;
+            Assert.Contains("txtnickname", bare.Get(new Uri(new Uri(WebFormsClient.Site, blog), details).AbsoluteUri).Body);
 
             var (visitorName, _) = NewOwnerWithRecord(new WebFormsClient(), "路人");
             var (_, index) = NewOwnerWithRecord(client, "博主丙");

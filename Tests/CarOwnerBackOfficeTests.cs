@@ -172,7 +172,7 @@ namespace Tests
         {
             string name = NewOwnerWithRecord("车友丙");
             var write = client.Get(Office + "rizhi.aspx");
-            Assert.Contains(write.Options("DropDownList1"), o => o.Value == "用车心得");
+            Assert.Contains(write.Options("DropDownList1"), o => o.Value == "车友聊天");
             Assert.Contains("请输入内容", client.Submit(write, "btnSub", new Dictionary<string, string> { { "rizhititle", "空的" }, { "Editor1", "" } }).Body);
             foreach (string title in new[] { "第一篇", "第二篇" })
                 Assert.Contains("日志发表成功", client.Submit(client.Get(Office + "rizhi.aspx"), "btnSub", new Dictionary<string, string>
@@ -180,7 +180,7 @@ namespace Tests
             var list = client.Get(Office + "rizhiguanli.aspx");
             Assert.Contains("第一篇", list.Body);
             Assert.Contains("第二篇", list.Body);
-            Assert.Contains("用车心得", list.Body);
+            Assert.Contains("车友聊天", list.Body);
 
             var update = client.Get(client.PostBack(list, list.PostBackTarget("lnkUpdate", "第一篇")).Location.PathAndQuery);
             Assert.Equal("<p>第一篇的内容</p>", update.Fields["Editor1"]);
@@ -189,7 +189,7 @@ namespace Tests
                 { { "rizhititle", "改过的" }, { "DropDownList1", "3" }, { "Editor1", "<p>新内容</p>" } }).Body);
             list = client.Get(Office + "rizhiguanli.aspx");
             Assert.Contains("改过的", list.Body);
-            Assert.Contains("旅途见闻", list.Body);
+            Assert.Contains("装潢美容", list.Body);
             Assert.DoesNotContain("第一篇", list.Body);
 
             var log = BLL.Sq_rizhiManager.GetSq_rizhiBySydaniaUserInfo(Record(name).Id).First(r => r.Rizhiname == "第二篇");

@@ -78,7 +78,7 @@ public partial class shequ_blog_index : System.Web.UI.Page
         // their "Label" text and no visit is counted.
         if (userInfos.Count == 0)
         {
-            Response.Write("<script>alert('请登录完善基本信息！');window.location.href='../../bbs/index.aspx';</script>");
+            Response.Write("<script>alert('请登录完善基本信息！');window.location.href='../../user/addcompany.aspx';</script>");
             return;
         }
 
