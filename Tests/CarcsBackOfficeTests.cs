@@ -106,26 +106,28 @@ namespace Tests
         public void TheDealerPutsACarUpForSaleChangesAndDeletesIt()
         {
             MakeRecord();
-            // brands, series and cars come from the site administration
+            // brands, series and cars come from the site administration; a brand without series made first
+            // comes before the dealer's brand, which has one series
+            var none = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
             var brand = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
-            var other = BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), brand.Id);
             var series = BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), brand.Id);
             Model.Zalvetro_NewCarInfo Car() => BLL.Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(New("T"), "三厢", brand.Id, series.Id,
                 123456m, "手动", "4米", 5, "1.6L", "", "", 0, DateTime.Now, "10:00");
-            Car();
+            var before = Car();
             var car = Car();
 
             var page = Open("addSellCar.aspx");
             Assert.Contains("请选择车型", client.Submit(page, "Button1").Body);
-            if (page.Fields["ddlBrand"] != brand.Id.ToString())
-            {
-                // the page reads the shown series when the brand changes: the first brand has one
-                int first = int.Parse(page.Fields["ddlBrand"]);
-                if (BLL.CarSeriesInfoManager.GetCarSeriesInfoByCarBrandInfo(first).Count == 0) BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), first);
-                page = client.PostBack(Open("addSellCar.aspx"), "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", brand.Id.ToString() } });
-            }
-            Assert.Equal(other.Id.ToString(), page.Fields["ddlSeries"]);
-            page = client.PostBack(page, "ddlSeries", "", new Dictionary<string, string> { { "ddlSeries", series.Id.ToString() } });
+            // choosing the brand shows its series and offers that series' cars
+            page = client.PostBack(page, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", brand.Id.ToString() } });
+            Assert.Equal(series.Id.ToString(), page.Fields["ddlSeries"]);
+            Assert.Equal("0", page.Fields["ddlNewCar"]);
+            Assert.Contains(page.Options("ddlNewCar"), o => o.Key == before.Id.ToString() && o.Value == before.CarType);
+            Assert.Contains(page.Options("ddlNewCar"), o => o.Key == car.Id.ToString() && o.Value == car.CarType);
+            // a brand without series has no car to offer
+            var empty = client.PostBack(page, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", none.Id.ToString() } });
+            Assert.Empty(empty.Options("ddlSeries"));
+            Assert.Equal("1", empty.Fields["ddlNewCar"]);
             page = client.PostBack(page, "ddlNewCar", "", new Dictionary<string, string> { { "ddlNewCar", car.Id.ToString() } });
             Assert.Contains("123456", page.Body);
             Assert.Contains("发布成功", client.Submit(page, "Button1", new Dictionary<string, string> { { "Editor1", "new" } }).Body);
@@ -136,6 +138,7 @@ namespace Tests
             string id = Regex.Match(list.Body, "updateSellCar\\.aspx\\?id=(\\d+)").Groups[1].Value;
             var update = Open("updateSellCar.aspx?id=" + id);
             Assert.Equal(car.Id.ToString(), update.Fields["ddlNewCar"]);
+            Assert.Equal("1", client.PostBack(update, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", none.Id.ToString() } }).Fields["ddlNewCar"]);
             Assert.Contains("修改成功", client.Submit(update, "Button1", new Dictionary<string, string> { { "Editor1", "cheap" } }).Body);
             list = Open("SellCarManage.aspx");
             Assert.Contains("cheap", list.Body);

@@ -59,8 +59,8 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
     {
         IList<Model.Sys_Hot_ProductInfo> productInfos;
 
-        // Every value except "1" searches all products; only "1" filters by that small-type id.
-        if (ddlSmallTypeInfo.SelectedValue != "1")
+        // With no small type to choose every product is searched, otherwise the chosen small type's.
+        if (ddlSmallTypeInfo.SelectedValue == "")
         {
             productInfos = BLL.Sys_Hot_ProductInfoManager.GetSys_Hot_ProductInfos();
         }

@@ -94,8 +94,13 @@ public partial class madmin_carcs_admin_addSellCar : System.Web.UI.Page
     /// <param name="e"></param>
     protected void ddlBrand_SelectedIndexChanged(object sender, EventArgs e)
     {
-        int carSeries = int.Parse(ddlSeries.SelectedValue);
-        CheckIsExists(carSeries);
+        ddlSeries.DataBind();
+        if (ddlSeries.Items.Count == 0)
+        {
+            this.ddlNewCar.SelectedValue = "1";
+            return;
+        }
+        ddlSeries_SelectedIndexChanged(sender, e);
     }
 
     /// <summary>

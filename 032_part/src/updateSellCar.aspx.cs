@@ -111,8 +111,12 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 	//品牌改变时，车系跟上
 	protected void ddlBrand_SelectedIndexChanged(object sender, EventArgs e)
 	{
-		int carSeries = int.Parse(ddlSeries.SelectedValue);
-		CheckIsExists(carSeries);
+		ddlSeries.DataBind();
+		if (ddlSeries.Items.Count == 0)
+		{
+			ddlNewCar.SelectedValue = "1";return;
+		}
+		ddlSeries_SelectedIndexChanged(sender, e);
 	}
 
 	protected void ddlSeries_SelectedIndexChanged(object sender, EventArgs e)
