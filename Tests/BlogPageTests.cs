@@ -77,7 +77,8 @@ namespace Tests
 
             var logs = visitor.Get(Blog + Link(home, "artic\\.aspx\\?Id=\\d+"));
             Assert.Contains("游记一", logs.Body);
-            Assert.Contains("车友聊天", logs.Body);
+            Assert.Matches("\\[<span id=\"[^\"]*leibie[^\"]*\">车友聊天</span>\\]", logs.Body);
+            Assert.Contains("车友聊天:<span id=\"count2\">2</span>", logs.Body);
             var log = visitor.Get(Blog + Link(logs, "inner\\.aspx\\?Id=" + id + "&(?:amp;)?rizhiId=\\d+"));
             Assert.Contains("<p>游记", log.Body);
             var me = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoByMo_AdminInfo(int.Parse(id))[0];

@@ -67,32 +67,32 @@
                                 <li>
                                     <br />
                                     <asp:Image runat="server" ImageUrl="../../images/blank.png" />
-                                    车型方案:<asp:Label ID="count6" runat="server" Text="Label"></asp:Label>篇
+                                    车友生活:<asp:Label ID="count6" runat="server" Text="Label"></asp:Label>篇
                                 </li>
                                 <li>
                                     <br />
                                     <asp:Image runat="server" ImageUrl="../../images/blank.png" />
-                                    保养美容:<asp:Label ID="count4" runat="server" Text="Label"></asp:Label>篇
+                                    服务咨询:<asp:Label ID="count4" runat="server" Text="Label"></asp:Label>篇
                                 </li>
                                 <li>
                                     <br />
                                     <asp:Image runat="server" ImageUrl="../../images/blank.png" />
-                                    改造装潢:<asp:Label ID="count5" runat="server" Text="Label"></asp:Label>篇
+                                    随拍随记:<asp:Label ID="count5" runat="server" Text="Label"></asp:Label>篇
                                 </li>
                                 <li>
                                     <br />
                                     <asp:Image runat="server" ImageUrl="../../images/blank.png" />
-                                    随拍随记:<asp:Label ID="count3" runat="server" Text="Label"></asp:Label>篇
+                                    装潢美容:<asp:Label ID="count3" runat="server" Text="Label"></asp:Label>篇
                                 </li>
                                 <li>
                                     <br />
                                     <asp:Image runat="server" ImageUrl="../../images/blank.png" />
-                                    车友生活:<asp:Label ID="count1" runat="server" Text="Label"></asp:Label>篇
+                                    分类日志:<asp:Label ID="count1" runat="server" Text="Label"></asp:Label>篇
                                 </li>
                                 <li>
                                     <br />
                                     <asp:Image runat="server" ImageUrl="../../images/blank.png" />
-                                    连接美好世界:<asp:Label ID="count2" runat="server" Text="Label"></asp:Label>篇
+                                    车友聊天:<asp:Label ID="count2" runat="server" Text="Label"></asp:Label>篇
                                 </li>
                             </ul>
                         </td>
