@@ -106,24 +106,32 @@ namespace Tests
         public void TheDealerPutsACarUpForSaleChangesAndDeletesIt()
         {
             MakeRecord();
-            // brands, series and cars come from the site administration; a brand without series made first
-            // comes before the dealer's brand, which has one series
-            var none = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
+            // brands, series and cars come from the site administration: the dealer's brand with one series,
+            // another brand with a series and a car, and a brand without series
             var brand = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
             var series = BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), brand.Id);
-            Model.Zalvetro_NewCarInfo Car() => BLL.Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(New("T"), "三厢", brand.Id, series.Id,
-                123456m, "手动", "4米", 5, "1.6L", "", "", 0, DateTime.Now, "10:00");
-            var before = Car();
-            var car = Car();
+            var other = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
+            var none = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
+            Model.Zalvetro_NewCarInfo Car(int brandId, int seriesId, decimal price) => BLL.Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(New("T"), "三厢",
+                brandId, seriesId, price, "手动", "4米", 5, "1.6L", "", "", 0, DateTime.Now, "10:00");
+            var before = Car(brand.Id, series.Id, 123456m);
+            var car = Car(brand.Id, series.Id, 123456m);
+            var another = Car(other.Id, BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), other.Id).Id, 654321m);
+            List<string> Cars(WebPage p) => p.Options("ddlNewCar").Skip(2).Select(o => o.Key).ToList();
 
+            // the first open offers the cars of the series shown, the first brand's first series
             var page = Open("addSellCar.aspx");
-            Assert.Contains("请选择车型", client.Submit(page, "Button1").Body);
+            Assert.Equal(page.Options("ddlSeries").Take(1).SelectMany(s => BLL.Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarSeriesInfo(int.Parse(s.Key)))
+                .Select(c => c.Id.ToString()), Cars(page));
             // choosing the brand shows its series and offers that series' cars
             page = client.PostBack(page, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", brand.Id.ToString() } });
             Assert.Equal(series.Id.ToString(), page.Fields["ddlSeries"]);
             Assert.Equal("0", page.Fields["ddlNewCar"]);
             Assert.Contains(page.Options("ddlNewCar"), o => o.Key == before.Id.ToString() && o.Value == before.CarType);
-            Assert.Contains(page.Options("ddlNewCar"), o => o.Key == car.Id.ToString() && o.Value == car.CarType);
+            Assert.Equal(new[] { before.Id.ToString(), car.Id.ToString() }, Cars(page));
+            Assert.Contains("请选择车型", client.Submit(page, "Button1").Body);
+            // then another brand offers only its series' cars
+            Assert.Equal(new[] { another.Id.ToString() }, Cars(client.PostBack(page, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", other.Id.ToString() } })));
             // a brand without series has no car to offer
             var empty = client.PostBack(page, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", none.Id.ToString() } });
             Assert.Empty(empty.Options("ddlSeries"));
@@ -139,12 +147,18 @@ namespace Tests
             var update = Open("updateSellCar.aspx?id=" + id);
             Assert.Equal(car.Id.ToString(), update.Fields["ddlNewCar"]);
             Assert.Equal("1", client.PostBack(update, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", none.Id.ToString() } }).Fields["ddlNewCar"]);
+            // an update to the other brand's car is listed with that car and its price
+            update = client.PostBack(update, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", other.Id.ToString() } });
+            Assert.Equal(new[] { another.Id.ToString() }, Cars(update));
+            update = client.PostBack(update, "ddlNewCar", "", new Dictionary<string, string> { { "ddlNewCar", another.Id.ToString() } });
             Assert.Contains("修改成功", client.Submit(update, "Button1", new Dictionary<string, string> { { "Editor1", "cheap" } }).Body);
             list = Open("SellCarManage.aspx");
             Assert.Contains("cheap", list.Body);
+            Assert.Contains("654321", list.Body);
+            Assert.DoesNotContain(car.CarType, list.Body);
 
-            Assert.Contains("删除数据成功", client.PostBack(list, list.PostBackTarget("lnkDel", car.CarType)).Body);
-            Assert.DoesNotContain(car.CarType, Open("SellCarManage.aspx").Body);
+            Assert.Contains("删除数据成功", client.PostBack(list, list.PostBackTarget("lnkDel", another.CarType)).Body);
+            Assert.DoesNotContain(another.CarType, Open("SellCarManage.aspx").Body);
         }
 
         [Fact]

@@ -49,6 +49,9 @@ public partial class madmin_carcs_admin_addSellCar : System.Web.UI.Page
                 return;
             }
             LoginZalvetro = csccuser[0];
+            ddlBrand.DataBind();
+            if (ddlBrand.Items.Count > 0)
+                ddlBrand_SelectedIndexChanged(sender, e);
         }
     }
 
@@ -144,6 +147,8 @@ public partial class madmin_carcs_admin_addSellCar : System.Web.UI.Page
     private void CarTypeBind(int carSeries)
     {
         IList<Zalvetro_NewCarInfo> carList =Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarSeriesInfo(carSeries);
+        while (this.ddlNewCar.Items.Count > 2)
+            this.ddlNewCar.Items.RemoveAt(2);
         this.ddlNewCar.DataTextField = "CarType";
         this.ddlNewCar.DataValueField = "Id";
         this.ddlNewCar.DataSource = carList;

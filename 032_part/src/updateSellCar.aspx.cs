@@ -93,7 +93,7 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 		}			
 		int id = int.Parse(Request.QueryString["id"]);
 		Zalvetro_SellCarInfo SellCarInfoModel = Zalvetro_SellCarInfoManager.GetZalvetro_SellCarInfoById(id);
-		SellCarInfoModel.Car = Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoById(SellCarInfoModel.Car.Id);
+		SellCarInfoModel.Car = Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoById(int.Parse(ddlNewCar.SelectedValue));
 		SellCarInfoModel.Zalvetro = this.LoginZalvetro;
 		SellCarInfoModel.Remark = Editor1.Text;
 		SellCarInfoModel.YourPrice = decimal.Parse(lblOurPrice.Text.ToString());
@@ -135,6 +135,8 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 	private void CarTypeBind(int carSeries)
 	{
 		IList<Zalvetro_NewCarInfo> list = Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarSeriesInfo(carSeries);
+		while (ddlNewCar.Items.Count > 2)
+			ddlNewCar.Items.RemoveAt(2);
 		ddlNewCar.DataTextField = "CarType";
 		ddlNewCar.DataValueField = "Id";
 		ddlNewCar.DataSource = list;
