@@ -140,7 +140,10 @@ namespace Tests
         public void AVisitorsMessageIsShown()
         {
             var company = LogInWithCompany();
-            var message = Cfjg_MessageOnlineManager.AddCfjg_MessageOnline("visitor", "137", "street 1", "when are you open?", company.Id, DateTime.Now);
+            // the page reads the state from the replies kept under the message's id, which another test's site message may share
+            Cfjg_MessageOnline message;
+            do message = Cfjg_MessageOnlineManager.AddCfjg_MessageOnline("visitor", "137", "street 1", "when are you open?", company.Id, DateTime.Now);
+            while (Cfjg_MessageReplayInfoManager.GetCfjg_MessageReplayInfoByCfjg_MessageInfo(message.Id).Count > 0);
             var page = client.Get("madmin/organ_admin/lookMessage.aspx?id=" + message.Id);
             Assert.Contains("when are you open?", page.Body);
             Assert.Contains("未回复", page.Body);
