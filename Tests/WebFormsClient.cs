@@ -20,6 +20,10 @@ namespace Tests
 
         private readonly CookieContainer cookies = new CookieContainer();
 
+        // Mono leaves a timer of the connection's idle time (100 s by default) behind each request; thousands of them
+        // can hang the unload of the tests' domain at the end of a run
+        static WebFormsClient() => ServicePointManager.MaxServicePointIdleTime = 1000;
+
         public WebPage Get(string path) => Send("GET", new Uri(Site, path), null, null);
 
         /// <summary>Posts the page's form with the given values, as a click on the image button.</summary>
