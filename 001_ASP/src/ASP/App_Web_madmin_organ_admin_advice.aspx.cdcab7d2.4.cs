@@ -128,7 +128,7 @@ namespace ASP {
         }
         
         protected void btnEnd_Click(object sender, System.EventArgs e) {
-            this.gvResumeInfo.PageIndex = (this.gvResumeInfo.PageCount - 1);
+            this.gvResumeInfo.PageIndex = Math.Max(0, (this.gvResumeInfo.PageCount - 1));
             Bind();
         }
         
