@@ -155,9 +155,18 @@ namespace ASP {
                 return;
             }
             int id = System.Convert.ToInt32(Request.Params["id"]);
+            if ((Session["LoginCfjgUser"] == null)) {
+                Response.Write("<script>alert(\'您未登录或是您的登录超时!\');window.location.href=\'../../reg.aspx\';</script>");
+                return;
+            }
             Model.Mo_AdminInfo moAdmin = ((Model.Mo_AdminInfo)(Session["LoginCfjgUser"]));
             int moAdminId = moAdmin.Id;
             LoginCfjg = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(moAdminId)[0];
+            Model.Cfjg_SellProductInfo oldProduct = BLL.Cfjg_SellProductInfoManager.GetCfjg_SellProductInfoById(id);
+            if (((oldProduct == null) || (oldProduct.Cfjg == null) || (oldProduct.Cfjg.Id != LoginCfjg.Id))) {
+                Response.Write("<script>alert(\'产品信息修改失败！\');</script>");
+                return;
+            }
             Model.Cfjg_SellProductInfo product = new Model.Cfjg_SellProductInfo();
             product.Id = id;
             product.Cfjg = LoginCfjg;
@@ -165,7 +174,12 @@ namespace ASP {
             product.Type = BLL.TypeInfoManager.GetTypeInfoById(System.Convert.ToInt32(this.ddlType.SelectedValue));
             product.BigType = BLL.BigTypeInfoManager.GetBigTypeInfoById(System.Convert.ToInt32(this.ddlBigType.SelectedValue));
             product.SmallType = BLL.SmallTypeInfoManager.GetSmallTypeInfoById(System.Convert.ToInt32(this.ddlSmallType.SelectedValue));
-            product.Price = decimal.Parse(this.txtPrice.Text.Trim());
+            decimal price;
+            if (!decimal.TryParse(this.txtPrice.Text.Trim(), out price)) {
+                Response.Write("<script>alert(\'请填写商品价格\');</script>");
+                return;
+            }
+            product.Price = price;
             product.Brand = this.txtBrand.Text.Trim();
             product.Unit = this.txtUnit.Text.Trim();
             product.ProductModel = this.txtProductModel.Text.Trim();
@@ -174,9 +188,15 @@ namespace ASP {
             product.Remark = this.txtRemark.Text.Trim();
             string img = this.imageUpload.FileName;
             if (string.IsNullOrEmpty(img)) {
-                product.Img = "../../userImg/organImg/noimg.jpg";
+                product.Img = string.IsNullOrEmpty(oldProduct.Img) ? "../../userImg/organImg/noimg.jpg" : oldProduct.Img;
             }
             else {
+                string ext = System.IO.Path.GetExtension(img).ToLower();
+                if (((ext != ".jpg") && (ext != ".jpeg") && (ext != ".gif") && (ext != ".png") && (ext != ".bmp"))) {
+                    Response.Write("<script>alert(\'您上传的图片格式不正确，无法上传!\');</script>");
+                    return;
+                }
+                img = System.Guid.NewGuid().ToString("N") + ext;
                 product.Img = img;
             }
             int affectRow = BLL.Cfjg_SellProductInfoManager.UpdateCfjg_SellProductInfo(product);
