@@ -22,10 +22,10 @@ public partial class madmin_organ_admin_ConsultDelia : System.Web.UI.Page
             {
                 int _id = int.Parse(Request.QueryString["Id"]);
                 Cfjg_ConsultInfo _consultInfo = Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoById(_id);
-                this.lblName.Text = _consultInfo.Name;
-                this.lblLinkMan.Text = _consultInfo.LinkTel;
-                this.lblAddress.Text = _consultInfo.Address;
-                this.lblResult.Text = _consultInfo.Content;
+                this.lblName.Text = HttpUtility.HtmlEncode(_consultInfo.Name);
+                this.lblLinkMan.Text = HttpUtility.HtmlEncode(_consultInfo.LinkTel);
+                this.lblAddress.Text = HttpUtility.HtmlEncode(_consultInfo.Address);
+                this.lblResult.Text = HttpUtility.HtmlEncode(_consultInfo.Content);
             }
 
         }
