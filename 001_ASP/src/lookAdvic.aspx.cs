@@ -27,10 +27,10 @@ public partial class madmin_organ_admin_lookAdvic : System.Web.UI.Page
                 {
                     int id = int.Parse(Request.Params["id"]);
                     Cfjg_ConsultInfo consult = Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoById(id);
-                    lblName.Text = consult.Name.ToString();
-                    lblTel.Text = consult.LinkTel.ToString();
-                    lblAddress.Text = consult.Address.ToString();
-                    lblContent.Text = consult.Content;
+                    lblName.Text = HttpUtility.HtmlEncode(consult.Name.ToString());
+                    lblTel.Text = HttpUtility.HtmlEncode(consult.LinkTel.ToString());
+                    lblAddress.Text = HttpUtility.HtmlEncode(consult.Address.ToString());
+                    lblContent.Text = HttpUtility.HtmlEncode(consult.Content);
                     lblTime.Text = consult.RegistTime.ToString();
                 }
             }
