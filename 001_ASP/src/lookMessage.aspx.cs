@@ -30,10 +30,10 @@ public partial class madmin_organ_admin_lookMessage : System.Web.UI.Page
                 {
                     int id = int.Parse(Request.Params["id"]);
                     Cfjg_MessageOnline gbook = Cfjg_MessageOnlineManager.GetCfjg_MessageOnlineById(id);
-                    lblName.Text = gbook.Name.ToString();
-                    lblTel.Text = gbook.Tel.ToString();
-                    lblAddress.Text = gbook.Address.ToString();
-                    lblContent.Text = gbook.Content;
+                    lblName.Text = HttpUtility.HtmlEncode(gbook.Name.ToString());
+                    lblTel.Text = HttpUtility.HtmlEncode(gbook.Tel.ToString());
+                    lblAddress.Text = HttpUtility.HtmlEncode(gbook.Address.ToString());
+                    lblContent.Text = HttpUtility.HtmlEncode(gbook.Content);
                     lblTime.Text = gbook.ReplyTime.ToString();
                     if (Cfjg_MessageReplayInfoManager.GetCfjg_MessageReplayInfoByCfjg_MessageInfo(id).Count > 0)
                         this.lblstate.Text = "已回复";
