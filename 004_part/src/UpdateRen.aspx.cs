@@ -49,7 +49,13 @@ public partial class madmin_fittings_admin_UpdateRen : System.Web.UI.Page
     {
         person.Experience = rblExperience.SelectedValue;
         person.Job = txtJob.Text;
-        person.WantNum = int.Parse(txtWantNum.Text.Trim());
+        int wantNum;
+        if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
+        {
+            Response.Write("<script>alert('请您填写正确的需求人数！');</script>");
+            return;
+        }
+        person.WantNum = wantNum;
         person.Pay = rblPay.SelectedValue;
         person.Study = rblStudy.SelectedValue;
         person.Term = txtTerm.Text;
