@@ -77,7 +77,7 @@ public partial class madmin_fittings_admin_addNotice : System.Web.UI.Page
         object o = BLL.Pjyps_NoticeInfoManager.AddPjyps_NoticeInfo(notice);
         if (o == null)
         {
-            Response.Write("<script>alert('发布成功!');</script>");
+            Response.Write("<script>alert('发布失败!');</script>");
         }
         else
         {
