@@ -94,7 +94,13 @@ public partial class fittings_addProduct : System.Web.UI.Page
                         }
                         else
                         {
-                            product.Price = System.Convert.ToDecimal(txtprice.Text.Trim());
+                            decimal price;
+                            if (!decimal.TryParse(txtprice.Text.Trim(), out price))
+                            {
+                                Response.Write("<script>alert('请填写正确的产品价格！');</script>");
+                                return;
+                            }
+                            product.Price = price;
                         }
                         product.Producer = txtproducer.Text.Trim();
                         product.ProductModel = txtModel.Text.Trim();
