@@ -97,7 +97,13 @@ public partial class fittings_addren : System.Web.UI.Page
         person.LinkMen = Loginpjyp.LinkMen;
         person.LinkTel = Loginpjyp.Tel;
         person.Job = txtJob.Text.Trim();
-        person.WantNum = Convert.ToInt32(txtWantNum.Text.Trim());
+        int wantNum;
+        if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
+        {
+            Response.Write("<script>alert('请您填写正确的需求人数！');</script>");
+            return;
+        }
+        person.WantNum = wantNum;
         person.Sex = int.Parse(rblSex.SelectedValue);//此地方需要转换成整型
         person.Pay = rblPay.SelectedValue;
         person.Study = rblStudy.SelectedValue;
