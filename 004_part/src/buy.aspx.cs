@@ -178,6 +178,11 @@ public partial class madmin_fittings_admin_buy : System.Web.UI.Page
         try
         {
             count = int.Parse(txtCountUpdate.Text);
+            if (count <= 0)
+            {
+                count = UpdatingProduct.Count;
+                Response.Write("<script>alert('请输入大于0的正整数!');</script>");
+            }
         }
         catch (Exception)
         {
@@ -240,7 +245,7 @@ public partial class madmin_fittings_admin_buy : System.Web.UI.Page
     protected void gvBuyPartInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvBuyPartInfo.PageIndex = e.NewPageIndex;
-        gvBuyPartInfo.DataBind();
+        Info();
     }
     #endregion
 }
