@@ -50,13 +50,16 @@ public partial class madmin_fittings_admin_buyOk : System.Web.UI.Page
                 }
             }
             IList<OrderSysProList> orders = (IList<OrderSysProList>)Session["SysCart"];
-            DoSubList(orders);
+            Session.Remove("SysCart");
+            if (orders != null)
+                DoSubList(orders);
         }
     }
     private void DoSubList(IList<OrderSysProList> allOrderList)
     {
         Random r = new Random();
         object oId = null;
+        bool failed = false;
         foreach (OrderSysProList one in allOrderList)
         {
             Sys_ProductOrder sp = new Sys_ProductOrder();
@@ -72,8 +75,10 @@ public partial class madmin_fittings_admin_buyOk : System.Web.UI.Page
             sp.Remark = "";
             sp.SysProduct = one.Product;
             oId = Sys_ProductOrderManager.AddSys_ProductOrder(sp);
+            if (oId == null)
+                failed = true;
         }
-        if (oId == null)
+        if (oId == null || failed)
         {
             Response.Write("<script>alert('对不起，由于当前系统或者网络原因，全部或部分订单提交失败！请您稍后再试!');window.location.href='right.aspx';</script>");
 
