@@ -104,7 +104,7 @@ public partial class madmin_fittings_admin_message : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvAdmissionInfo.PageIndex = gvAdmissionInfo.PageCount - 1;
+        gvAdmissionInfo.PageIndex = Math.Max(gvAdmissionInfo.PageCount - 1, 0);
         Info();
     }
     protected void gvAdmissionInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
