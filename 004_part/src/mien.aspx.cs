@@ -60,6 +60,11 @@ public partial class madmin_fittings_admin_mien : System.Web.UI.Page
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Loginpjyp == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');</script>");
+            return;
+        }
         if (this.flImg.HasFile)
         {
             //获取文件格式是否是规定范围
