@@ -62,10 +62,10 @@ public class uadmin_4sadmin_LookFsMessageInfo : System.Web.UI.Page
             this.MessageId = int.Parse(Request.QueryString["id"].ToString());
             Fs_MessageInfo zalvetro_messageinfo = Fs_MessageInfoManager.GetFs_MessageInfoById(MessageId);
 
-            lbllinkMen.Text = zalvetro_messageinfo.Fs.BranchName.ToString();
-            lblTitle.Text = zalvetro_messageinfo.Title.ToString();
+            lbllinkMen.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Fs.BranchName.ToString());
+            lblTitle.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Title.ToString());
             lbltime.Text = zalvetro_messageinfo.MessageTime.ToString();
-            lblcontent.Text = zalvetro_messageinfo.Content.ToString();
+            lblcontent.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Content.ToString());
             gvReplyList.DataSource = Fs_MessageReplayInfoManager.GetFs_MessageReplayInfoByFs_MessageInfo(MessageId);
             gvReplyList.DataBind();
         }
