@@ -62,10 +62,10 @@ public class uadmin_carcsadmin_LookZalvetroMessageInfo : System.Web.UI.Page
             this.MessageId = int.Parse(Request.QueryString["id"].ToString());
             Zalvetro_MessageInfo zalvetro_messageinfo = Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoById(MessageId);
 
-            lbllinkMen.Text = zalvetro_messageinfo.Zalvetro.LinkMen.ToString();
-            lblTitle.Text = zalvetro_messageinfo.Title.ToString();
-            lblcontent.Text = zalvetro_messageinfo.Content.ToString();
-            lbltime.Text = zalvetro_messageinfo.MessageTime.ToString();
+            lbllinkMen.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Zalvetro.LinkMen.ToString());
+            lblTitle.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Title.ToString());
+            lblcontent.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Content.ToString());
+            lbltime.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.MessageTime.ToString());
 
             gvReplyList.DataSource = Zalvetro_MessageReplayInfoManager.GetZalvetro_MessageReplayInfoByZalvetro_MessageInfo(MessageId);
             gvReplyList.DataBind();
