@@ -42,6 +42,7 @@ public partial class madmin_organ_admin_ConsultManage : System.Web.UI.Page
     }
     protected void btnByName_Click(object sender, EventArgs e)
     {
+        if (this.LoginCfjg == null) return;
         if (this.txtDorlarelName.Text == "" || this.txtDorlarelName.Text == null)
         {
             Response.Write("<script>alert('输入的数据不能为空！');</script>");
@@ -92,18 +93,21 @@ public partial class madmin_organ_admin_ConsultManage : System.Web.UI.Page
     }
     protected void gvConsultInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
+        if (LoginCfjg == null) return;
         this.gvConsultInfo.PageIndex = e.NewPageIndex;
         this.gvConsultInfo.DataSource = BLL.Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoByCfjgUserInfo(LoginCfjg.Id);
         this.gvConsultInfo.DataBind();
     }
     protected void btnFirst_Click(object sender, EventArgs e)
     {
+        if (LoginCfjg == null) return;
         this.gvConsultInfo.PageIndex = 0;
         this.gvConsultInfo.DataSource = BLL.Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoByCfjgUserInfo(LoginCfjg.Id);
         this.gvConsultInfo.DataBind();
     }
     protected void btnPrv_Click(object sender, EventArgs e)
     {
+        if (LoginCfjg == null) return;
         if (this.gvConsultInfo.PageIndex != 0)
         {
             this.gvConsultInfo.PageIndex = this.gvConsultInfo.PageIndex - 1;
@@ -113,6 +117,7 @@ public partial class madmin_organ_admin_ConsultManage : System.Web.UI.Page
     }
     protected void btnNext_Click(object sender, EventArgs e)
     {
+        if (LoginCfjg == null) return;
         if (this.gvConsultInfo.PageIndex != this.gvConsultInfo.PageCount)
         {
             this.gvConsultInfo.PageIndex = this.gvConsultInfo.PageIndex + 1;
@@ -122,6 +127,7 @@ public partial class madmin_organ_admin_ConsultManage : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
+        if (LoginCfjg == null) return;
         this.gvConsultInfo.PageIndex = this.gvConsultInfo.PageCount - 1;
         this.gvConsultInfo.DataSource = BLL.Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoByCfjgUserInfo(LoginCfjg.Id);
         this.gvConsultInfo.DataBind();
