@@ -144,7 +144,7 @@ public partial class madmin_organ_admin_Logo : System.Web.UI.Page
             picURL = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + picName + moAdmin.Id + saveStr;
             LoginCfjg.Logo = picURL;
             var cfjgUp = BLL.CfjgUserInfoManager.UpdateCfjgUserInfo(LoginCfjg);
-            if (cfjgUp != null)
+            if (cfjgUp > 0)
             {
                 Response.Write("<script>alert('添加成功！');</script>");
                 string serverPath = Server.MapPath("../../userImg/organImg/");
