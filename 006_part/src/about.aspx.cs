@@ -52,6 +52,11 @@ public partial class madmin_organ_admin_about : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["LoginCfjgUser"] == null || this.moAdmin == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (this.Editor1.Text.Trim() == "")
         {
             Response.Write("<script>alert('关于我们的内容不能为空！');</script>");
