@@ -10,11 +10,11 @@ public partial class uadmin_organadmin_password : System.Web.UI.Page
     {
         set
         {
-            ViewState["LoginCfjg"] = value;
+            Session["LoginCfjgUser"] = value;
         }
         get
         {
-            return ViewState["LoginCfjg"] == null ? null : (Model.Mo_AdminInfo)ViewState["LoginCfjg"];
+            return Session["LoginCfjgUser"] == null ? null : (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -34,6 +34,11 @@ public partial class uadmin_organadmin_password : System.Web.UI.Page
     }
     protected void btnUpdate_Click(object sender, EventArgs e)
     {
+        if (this.LoginCfjg == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (this.pwd1.Text.Trim() == null || this.pwd1.Text.Trim() == "")
         {
             Response.Write("<script>alert('原始密码不能为空！');</script>");
