@@ -154,7 +154,7 @@ public partial class madmin_organ_admin_popManager : System.Web.UI.Page
     protected void gvResumeInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvResumeInfo.PageIndex = e.NewPageIndex;
-        gvResumeInfo.DataBind();
+        Bind();
     }
     private void Bind()
     {
