@@ -82,6 +82,16 @@ public partial class madmin_organ_admin_product : System.Web.UI.Page
     protected void btnSave_Click(object sender, EventArgs e)
     {
         #region 验证
+        if (this.moAdmin == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (this.LoginCfjg == null)
+        {
+            Response.Write("<script>alert('请您至少添加您的企业简介后，再使用本功能!');window.location.href='about.aspx';</script>");
+            return;
+        }
         if (txtProName.Text == "")
         {
             Response.Write("<script>alert('产品名称不能为空！');</script>");
