@@ -37,6 +37,13 @@ public partial class organ_updatemessage : System.Web.UI.Page
             }
             int id = Convert.ToInt32(Request.Params["id"]);
             Model.Cfjg_MessageInfo Cfjg_MessageInfo = BLL.Cfjg_MessageInfoManager.GetCfjg_MessageInfoById(id);
+            Model.Mo_AdminInfo loginAdmin = (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
+            Model.CfjgUserInfo loginCfjg = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(loginAdmin.Id)[0];
+            if (Cfjg_MessageInfo.Cfjg == null || Cfjg_MessageInfo.Cfjg.Id != loginCfjg.Id)
+            {
+                Response.Write("<script>alert('您无权查看该留言！');window.location.href='mymessage.aspx';</script>");
+                return;
+            }
             txtTitle.Text = Cfjg_MessageInfo.Title;
             Editor1.Text = Cfjg_MessageInfo.Content;
         }
@@ -53,10 +60,21 @@ public partial class organ_updatemessage : System.Web.UI.Page
             Response.Write("<script>alert('请填写留言内容！');</script>");
             return;
         }
+        if (Session["LoginCfjgUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         int id = Convert.ToInt32(Request.Params["id"]);
         Model.Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
         int adminId = admin.Id;
         Model.CfjgUserInfo Cfjg = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(adminId)[0];
+        Model.Cfjg_MessageInfo oldMessage = BLL.Cfjg_MessageInfoManager.GetCfjg_MessageInfoById(id);
+        if (oldMessage == null || oldMessage.Cfjg == null || oldMessage.Cfjg.Id != Cfjg.Id)
+        {
+            Response.Write("<script>alert('您无权修改该留言！');</script>");
+            return;
+        }
         Model.Cfjg_MessageInfo Cfjg_Message = new Model.Cfjg_MessageInfo();
         Cfjg_Message.Id = id;
         Cfjg_Message.Title = txtTitle.Text.Trim();
