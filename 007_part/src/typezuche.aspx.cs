@@ -283,8 +283,7 @@ public partial class typezuche : System.Web.UI.Page
             }
 
             // A real city choice is stored in ViewState, so later postbacks on this page use it.
-            // Only the top list is redrawn here; the type listing stays on the old city until it
-            // is rebound.
+            // The top list and the type listing are both redrawn here for the new city.
             if (int.Parse(ddlCity.SelectedValue) != 1)
             {
                 int i2 = int.Parse(ddlCity.SelectedValue);
@@ -292,6 +291,8 @@ public partial class typezuche : System.Web.UI.Page
                 
                     MorenCity.Text = InitCity.CityName;
                     GetSuperzlgs();
+                    AspNetPager1.CurrentPageIndex = 1;
+                    GetTpyeSelrolio();
 
                     qiehuan.Visible = false;
               
