@@ -126,7 +126,7 @@ public class jiaxiao_message : System.Web.UI.Page,IRequiresSessionState
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvAdmissionInfo.PageIndex = gvAdmissionInfo.PageCount - 1;
+        gvAdmissionInfo.PageIndex = Math.Max(gvAdmissionInfo.PageCount - 1, 0);
         Info();
     }
     protected void gvAdmissionInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
