@@ -17,17 +17,17 @@ public class jiaxiao_password : System.Web.UI.Page,IRequiresSessionState
     {
         set
         {
-            ViewState["LoginBeltefen"] = value;
+            Session["LoginBeltefen"] = value;
         }
         get
         {
-            if (ViewState["LoginBeltefen"] == null)
+            if (Session["LoginBeltefen"] == null)
             {
                 return null;
             }
             else
             {
-                return (Mo_AdminInfo)ViewState["LoginBeltefen"];
+                return (Mo_AdminInfo)Session["LoginBeltefen"];
             }
         }
     }
@@ -48,6 +48,11 @@ public class jiaxiao_password : System.Web.UI.Page,IRequiresSessionState
     }
     protected void btnUpdate_Click(object sender, EventArgs e)
     {
+        if (LoginBeltefen == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (pwd1.Text.Trim()==null||pwd1.Text.Trim()=="")
         {
             Response.Write("<script>alert('原始密码不能为空！');</script>");
