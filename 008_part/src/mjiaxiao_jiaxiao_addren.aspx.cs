@@ -128,8 +128,14 @@ public partial class jiaxiao_addren : System.Web.UI.Page
         info.LinkMen = LoginBeltefen.LinkMen;
         info.LinkTel = LoginBeltefen.LinkTel;
         info.Job = txtJob.Text.Trim();
-        // Throws a format error on non-numeric input; only emptiness is checked above.
-        info.WantNum = Convert.ToInt32(txtWantNum.Text.Trim());
+        // Non-numeric or out-of-range input is answered with a message instead of saving.
+        int wantNum;
+        if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
+        {
+            Response.Write("<script>alert('需求人数必须为整数！');</script>");
+            return;
+        }
+        info.WantNum = wantNum;
         // Sex is stored as an int; renManager.GetSex maps 0, 1 and 2 to male, female and any.
         info.Sex = int.Parse(rblSex.SelectedValue);
         info.Pay = rblPay.SelectedValue;
