@@ -90,6 +90,12 @@ public partial class madmin_jiaxiao_admin_relation : System.Web.UI.Page
             Response.Write("<script>alert('请填写联系人！');</script>");
             return;
         }
+        int postNum = 0;
+        if (txtPostNum.Text.Trim() != "" && !int.TryParse(txtPostNum.Text.Trim(), out postNum))
+        {
+            Response.Write("<script>alert('邮编不是必填项，但是如果要填，就必须是纯数字!');</script>");
+            return;
+        }
         if (LoginBeltefen is not null)
         {
             LoginBeltefen.BranchName = txtName.Text.Trim();
@@ -100,12 +106,8 @@ public partial class madmin_jiaxiao_admin_relation : System.Web.UI.Page
             LoginBeltefen.Fax=txtFax.Text.Trim();
             LoginBeltefen.LinkTel=txtLinkTel.Text.Trim();
             LoginBeltefen.LinkMobile=txtMobile.Text.Trim();
-            LoginBeltefen.PostNum=int.Parse(txtPostNum.Text);
+            LoginBeltefen.PostNum=postNum;
             LoginBeltefen.Mo_Admin = moAdmin;
-            LoginBeltefen.RegistTime = DateTime.Now.Date;
-            LoginBeltefen.Click = 0;
-            LoginBeltefen.IsFaithUser = false;
-            LoginBeltefen.RegistTime = DateTime.Now.Date;
             LoginBeltefen.IsAuditing = true;//认证，信息提交审核
             int loginId = BeltefenUserInfoManager.UpdateBeltefenUserInfo(LoginBeltefen);
             if (loginId > 0)
@@ -128,7 +130,7 @@ public partial class madmin_jiaxiao_admin_relation : System.Web.UI.Page
             LoginBeltefen.LinkMen = txtLinkMen.Text.Trim();
             LoginBeltefen.LinkTel = txtLinkTel.Text.Trim();
             LoginBeltefen.LinkMobile = txtMobile.Text.Trim();
-            LoginBeltefen.PostNum = int.Parse(txtPostNum.Text);
+            LoginBeltefen.PostNum = postNum;
             LoginBeltefen.Introduce = "";
             LoginBeltefen.Click = 0;
             LoginBeltefen.Logo = "noimg.jpg";
