@@ -87,7 +87,7 @@ public partial class madmin_jiaxiao_admin_StudyCarOrderManager : System.Web.UI.P
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvAdmissionInfo.PageIndex = gvAdmissionInfo.PageCount - 1;
+        gvAdmissionInfo.PageIndex = Math.Max(0, gvAdmissionInfo.PageCount - 1);
         Info();
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
@@ -116,6 +116,6 @@ public partial class madmin_jiaxiao_admin_StudyCarOrderManager : System.Web.UI.P
     protected void gvAdmissionInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvAdmissionInfo.PageIndex = e.NewPageIndex;
-        gvAdmissionInfo.DataBind();
+        Info();
     }
 }
