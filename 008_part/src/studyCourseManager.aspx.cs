@@ -119,7 +119,7 @@ public partial class madmin_jiaxiao_admin_courseManager : System.Web.UI.Page
     protected void gvNewsInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvNewsInfo.PageIndex = e.NewPageIndex;
-        gvNewsInfo.DataBind();
+        Info();
     }
     protected void btnFirst_Click(object sender, EventArgs e)
     {
