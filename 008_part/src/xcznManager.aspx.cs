@@ -143,7 +143,7 @@ public partial class madmin_jiaxiao_admin_xcznManager : System.Web.UI.Page
     protected void gvNewsInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         this.gvNewsInfo.PageIndex = e.NewPageIndex;
-        this.gvNewsInfo.DataBind();
+        this.Info();
     }
 
     /// <summary>
