@@ -79,8 +79,18 @@ public partial class fittings_fittingMember_aboutus: System.Web.UI.Page
             }
 
             string PjypId = Request.QueryString["id"].ToString();
-            int id = int.Parse(PjypId);
+            int id;
+            if (!int.TryParse(PjypId, out id))
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             LoginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById(id);
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             lblBranchName.Text = LoginPjyp.BranchName;
             titl.Text = "行车网--" + LoginPjyp.BranchName;
 
