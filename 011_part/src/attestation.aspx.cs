@@ -76,8 +76,18 @@ public partial class fittings_fittingMember_attestation: System.Web.UI.Page
                 Response.Redirect("../index.aspx");
                 return;
             }
-            int id = int.Parse(Request.QueryString["id"].ToString());
+            int id;
+            if (!int.TryParse(Request.QueryString["id"].ToString(), out id))
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             LoginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById(id);
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             lblBranchName.Text = LoginPjyp.BranchName;
             titl.InnerText = "行车网--" + LoginPjyp.BranchName;
 
@@ -95,16 +105,16 @@ public partial class fittings_fittingMember_attestation: System.Web.UI.Page
                 {
                     HonestyInfo hner = hon[0];
                     lblServiceName.Text = hner.ServiceName;
-                    lblServiceTime.Text = hner.ServiceTime.ToString().Substring(0, 8);
-                    lblDate.Text = hner.PutDate.ToString().Substring(0, 8);
+                    lblServiceTime.Text = Convert.ToDateTime(hner.ServiceTime).ToShortDateString();
+                    lblDate.Text = Convert.ToDateTime(hner.PutDate).ToShortDateString();
                     lblNumber.Text = hner.CardNum;
                 }
                 IList<CreditInfo> credit = CreditInfoManager.GetCreditInfoByMo_AdminInfo(LoginPjyp.Mo_Admin.Id);
                 if (credit.Count != 0)
                 {
                     CreditInfo cr = credit[0];
-                    lblD.Text = cr.PutDate.ToString().Substring(0, 8);
-                    lblValid.Text = cr.Validate.ToString().Substring(0, 8);
+                    lblD.Text = Convert.ToDateTime(cr.PutDate).ToShortDateString();
+                    lblValid.Text = Convert.ToDateTime(cr.Validate).ToShortDateString();
                     lblNum.Text = cr.CardNum;
                 }
                 div1.Visible = true;
