@@ -83,10 +83,19 @@ public partial class fittings_fittingMember_contactus : System.Web.UI.Page
                 Response.Redirect("../index.aspx");
                 return;
             }
-            // A non-numeric id throws. An unknown id leaves LoginPjyp null for the lines that
-            // follow.
-            int pjypId = int.Parse(Request.QueryString["id"].ToString());
+            // A non-numeric or unknown id also sends the visitor back to the index.
+            int pjypId;
+            if (!int.TryParse(Request.QueryString["id"].ToString(), out pjypId))
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId);
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             lblBranchName.Text = LoginPjyp.BranchName;
             this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
             lblBranchNames.Text = LoginPjyp.BranchName;
