@@ -118,8 +118,14 @@ public partial class fittings_fittingMember_innerpage : System.Web.UI.Page
             // int.Parse throws when proId is absent or not a number.
             int id = int.Parse(Request.QueryString["proId"]);
             product = BLL.ProductInfoManager.GetProductInfoById(id);
-            // Only the first image of the product is kept. A product with no images throws here.
-            productImg = BLL.Product_ImgManager.GetProduct_ImgByProductInfo(product.Id)[0];
+            if (product == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
+            // Only the first image of the product is kept. A product with no images shows the placeholder.
+            IList<Model.Product_Img> imgList = BLL.Product_ImgManager.GetProduct_ImgByProductInfo(product.Id);
+            productImg = imgList.Count > 0 ? imgList[0] : new Model.Product_Img { Url = "noimg.jpg" };
         }
     }
 
@@ -159,7 +165,7 @@ public partial class fittings_fittingMember_innerpage : System.Web.UI.Page
         if (modelList.Count > 0)
         {
             Model.Pjyps_NoticeInfo model = null;
-            for (int i = 0; i <= 1 && i < modelList.Count; i++)
+            for (int i = 0; i < 1 && i < modelList.Count; i++)
             {
                 model = modelList[i];
             }
