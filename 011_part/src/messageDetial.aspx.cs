@@ -94,7 +94,7 @@ public partial class fittings_fittingMember_messageDetial : System.Web.UI.Page
         {
 
             Pjyps_NoticeInfo noticeTemp = null;
-            for (int i = 0; i <= 1 && i < noticeList.Count; i++)
+            for (int i = 0; i < 1 && i < noticeList.Count; i++)
             {
                 noticeTemp = noticeList[i];
             }
