@@ -112,7 +112,7 @@ public partial class fittings_fittingMember_ourstyle : System.Web.UI.Page
         if (modelList.Count > 0)
         {
             Model.Pjyps_NoticeInfo model = null;
-            for (int i = 0; i <= 1 && i < modelList.Count; i++)
+            for (int i = 0; i < 1 && i < modelList.Count; i++)
             {
                 model = modelList[i];
             }
