@@ -107,7 +107,7 @@ public partial class fittings_fittingMember_salePromistion : System.Web.UI.Page
 
     }
     /// <summary>
-    ///显示最新前两条公告 
+    ///显示最新一条公告 
     /// </summary>
     private void getNotice()
     {
@@ -117,7 +117,7 @@ public partial class fittings_fittingMember_salePromistion : System.Web.UI.Page
             Pjyps_NoticeInfo nt = null;
             for (int i = 0; i <= 1 && i < notices.Count; i++)
             {
-                nt = notices[i];
+                if (nt == null) nt = notices[i];
             }
             lblNoticName.Text = nt.Title;
 
