@@ -90,7 +90,7 @@ public partial class fittings_fittingMember_shows : System.Web.UI.Page
         {
 
             Pjyps_NoticeInfo noticeTemp = null;
-            for (int i = 0; i <= 1 && i < noticeList.Count; i++)
+            for (int i = 0; i < 1 && i < noticeList.Count; i++)
             {
                 noticeTemp = noticeList[i];
             }
