@@ -40,16 +40,16 @@ public partial class organ_member_company : System.Web.UI.Page
             int id = int.Parse(Request.QueryString["id"]);
 
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
-            lblBranchName.Text = LoginCfjg.BranchName;
-            this.lblBranchNames.Text = LoginCfjg.BranchName;
-            this.lblProvice.Text = LoginCfjg.Province.ProvinceName +" " +   LoginCfjg.City.CityName;
-            this.lblLinkMen.Text = LoginCfjg.LinkMen;
-            this.lblTel.Text = LoginCfjg.Tel;
-            this.lblMobile.Text = LoginCfjg.Mobile;
-            this.lblFax.Text = LoginCfjg.FaxNum;
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
+            this.lblBranchNames.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
+            this.lblProvice.Text = HttpUtility.HtmlEncode(LoginCfjg.Province.ProvinceName +" " +   LoginCfjg.City.CityName);
+            this.lblLinkMen.Text = HttpUtility.HtmlEncode(LoginCfjg.LinkMen);
+            this.lblTel.Text = HttpUtility.HtmlEncode(LoginCfjg.Tel);
+            this.lblMobile.Text = HttpUtility.HtmlEncode(LoginCfjg.Mobile);
+            this.lblFax.Text = HttpUtility.HtmlEncode(LoginCfjg.FaxNum);
             this.lblPostNum.Text = LoginCfjg.PostNum.ToString();
-            this.lblAddress.Text = LoginCfjg.Address;
+            this.lblAddress.Text = HttpUtility.HtmlEncode(LoginCfjg.Address);
             lblren.Text = LoginCfjg.Click.ToString();
             this.getService();
         }
