@@ -34,6 +34,23 @@ public partial class uadmin_fitadmin_ProductManage : System.Web.UI.Page
         gvProductInfo.DataBind();
     }
 
+    //翻页时保留查询条件
+    private void PageBind()
+    {
+        if ("name".Equals(ViewState["SearchMode"]))
+        {
+            btnByProductName_Click(this, EventArgs.Empty);
+        }
+        else if ("branch".Equals(ViewState["SearchMode"]))
+        {
+            btnByBranchName_Click(this, EventArgs.Empty);
+        }
+        else
+        {
+            GVBind();
+        }
+    }
+
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
         LinkButton lnk = sender as LinkButton;
@@ -57,6 +74,7 @@ public partial class uadmin_fitadmin_ProductManage : System.Web.UI.Page
         IList<Model.ProductInfo> productInfos = BLL.ProductInfoManager.GetProductInfos();
 
         string keyWord = txtProductName.Text.Trim();
+        ViewState["SearchMode"] = "name";
 
         IList<Model.ProductInfo> selectedproductInfos = new List<Model.ProductInfo>();
 
@@ -78,6 +96,7 @@ public partial class uadmin_fitadmin_ProductManage : System.Web.UI.Page
         IList<Model.ProductInfo> productInfos = BLL.ProductInfoManager.GetProductInfos();
 
         string keyWord = txtBranchName.Text.Trim();
+        ViewState["SearchMode"] = "branch";
 
         IList<Model.ProductInfo> selectedproductInfos = new List<Model.ProductInfo>();
 
@@ -114,20 +133,20 @@ public partial class uadmin_fitadmin_ProductManage : System.Web.UI.Page
     protected void gvProductInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvProductInfo.PageIndex = e.NewPageIndex;
-        GVBind();
+        PageBind();
 
     }
     protected void Button3_Click(object sender, EventArgs e)
     {
         gvProductInfo.PageIndex = 0;
-        GVBind();
+        PageBind();
     }
     protected void Button2_Click(object sender, EventArgs e)
     {
         if (gvProductInfo.PageIndex != 0)
         {
             gvProductInfo.PageIndex = gvProductInfo.PageIndex - 1;
-            GVBind();
+            PageBind();
         }
     }
     protected void Button1_Click(object sender, EventArgs e)
@@ -137,12 +156,15 @@ public partial class uadmin_fitadmin_ProductManage : System.Web.UI.Page
         {
             gvProductInfo.PageIndex = gvProductInfo.PageIndex + 1;
         }
-        GVBind();
+        PageBind();
     }
     protected void Button4_Click(object sender, EventArgs e)
     {
-        // An empty grid gives PageCount 0, making the index -1.
-        gvProductInfo.PageIndex = gvProductInfo.PageCount - 1;
-        GVBind();
+        // An empty grid gives PageCount 0, so the index is left as it is.
+        if (gvProductInfo.PageCount > 0)
+        {
+            gvProductInfo.PageIndex = gvProductInfo.PageCount - 1;
+        }
+        PageBind();
     }
 }
