@@ -55,7 +55,7 @@ public partial class uadmin_zlinadmin_selrolio : System.Web.UI.Page
         int i = SelrolioUserInfoManager.UpdateSelrolioUserInfo(info);
         if (i > 0)
         {
-            Response.Write("<script>alert('" + info.BranchName + "审核诚信宝成功！');</script>");
+            Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(info.BranchName) + "审核诚信宝成功！');</script>");
             GVBind();
             return;
         }
@@ -78,7 +78,7 @@ public partial class uadmin_zlinadmin_selrolio : System.Web.UI.Page
         int i = SelrolioUserInfoManager.UpdateSelrolioUserInfo(info);
         if (i > 0)
         {
-            Response.Write("<script>alert('" + info.BranchName + "审核成功！');</script>");
+            Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(info.BranchName) + "审核成功！');</script>");
             GVBind();
             return;
         }
@@ -116,6 +116,8 @@ public partial class uadmin_zlinadmin_selrolio : System.Web.UI.Page
         }
         gvSelrolioInfos.DataSource = newList;
         gvSelrolioInfos.DataBind();
+        ViewState["FilterAudit"] = true;
+        ViewState["FilterName"] = null;
     }
     protected void btnByCompanyName_Click(object sender, EventArgs e)
     {
@@ -136,29 +138,49 @@ public partial class uadmin_zlinadmin_selrolio : System.Web.UI.Page
         }
         gvSelrolioInfos.DataSource = newList;
         gvSelrolioInfos.DataBind();
+        ViewState["FilterName"] = branchName;
+        ViewState["FilterAudit"] = null;
     }
     protected void gvSelrolioInfos_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvSelrolioInfos.PageIndex = e.NewPageIndex;
-        GVBind();
+        PageBind();
+    }
+    private void PageBind()
+    {
+        if (ViewState["FilterAudit"] != null)
+        {
+            rdoAuditing_CheckedChanged(this, EventArgs.Empty);
+        }
+        else if (ViewState["FilterName"] != null)
+        {
+            txtCompanyName.Text = (string)ViewState["FilterName"];
+            btnByCompanyName_Click(this, EventArgs.Empty);
+        }
+        else
+        {
+            GVBind();
+        }
     }
     private void GVBind()
     {
         IList<SelrolioUserInfo> list = SelrolioUserInfoManager.GetSelrolioUserInfos();
         gvSelrolioInfos.DataSource = list;
         gvSelrolioInfos.DataBind();
+        ViewState["FilterAudit"] = null;
+        ViewState["FilterName"] = null;
     }
     protected void Button3_Click(object sender, EventArgs e)
     {
         gvSelrolioInfos.PageIndex = 0;
-        GVBind();
+        PageBind();
     }
     protected void Button2_Click(object sender, EventArgs e)
     {
         if (gvSelrolioInfos.PageIndex != 0)
         {
             gvSelrolioInfos.PageIndex -= 1;
-            GVBind();
+            PageBind();
         }
     }
     protected void Button1_Click(object sender, EventArgs e)
@@ -167,11 +189,11 @@ public partial class uadmin_zlinadmin_selrolio : System.Web.UI.Page
         {
             gvSelrolioInfos.PageIndex += 1;
         }
-        GVBind();
+        PageBind();
     }
     protected void Button4_Click(object sender, EventArgs e)
     {
-        gvSelrolioInfos.PageIndex = gvSelrolioInfos.PageCount - 1;
-        GVBind();
+        gvSelrolioInfos.PageIndex = Math.Max(0, gvSelrolioInfos.PageCount - 1);
+        PageBind();
     }
 }
