@@ -61,7 +61,7 @@ public class uadmin_fitadmin_producer : System.Web.UI.Page
         int i = PjypsUserInfoManager.UpdatePjypsUserInfo(pjyps);
         if (i > 0)
         {
-            Response.Write("<script>alert('" + pjyps.BranchName + "审核诚信宝成功！');</script>");
+            Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(pjyps.BranchName) + "审核诚信宝成功！');</script>");
             GVBind();
         }
         else
