@@ -108,7 +108,7 @@ public class uadmin_organadmin_cfjg : System.Web.UI.Page
             int i = CfjgUserInfoManager.UpdateCfjgUserInfo(cfjgInfo);
             if (i > 0)
             {
-                Response.Write("<script>alert('" + cfjgInfo.BranchName + "审核诚信宝成功！');</script>");
+                Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(cfjgInfo.BranchName) + "审核诚信宝成功！');</script>");
                 GVBind();
             }
             else
