@@ -49,9 +49,9 @@ public partial class shequ_blog_friends : System.Web.UI.Page
             // Takes the first user record linked to this admin id. If none exists, the indexer
             // throws.
             blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoByMo_AdminInfo(id)[0];
-            this.cheyounickname.Text = blogInfo.Nickname.ToString();
-            this.jiyu.Text = blogInfo.Bozhujiyu.ToString();
-            this.nicheng.Text = blogInfo.Nickname.ToString();
+            this.cheyounickname.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
+            this.jiyu.Text = HttpUtility.HtmlEncode(blogInfo.Bozhujiyu.ToString());
+            this.nicheng.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
             this.liulancount.Text = blogInfo.Blogclick.ToString();
             bozhutouxiang.ImageUrl = "../../userImg/cheyouImg/" + blogInfo.Xingxianglogo;
 
@@ -275,8 +275,8 @@ public partial class shequ_blog_friends : System.Web.UI.Page
         HiddenField haoyouId = (HiddenField)e.Item.FindControl("haoyouId");
         int haoyouIds = int.Parse(haoyouId.Value);
         Model.SydaniaUserInfo haoyouInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoByMo_AdminInfo(haoyouIds)[0];
-        haoyounicheng.Text = haoyouInfo.Nickname.ToString();
-        haoyoujiyu.Text = haoyouInfo.Bozhujiyu.ToString();
+        haoyounicheng.Text = HttpUtility.HtmlEncode(haoyouInfo.Nickname.ToString());
+        haoyoujiyu.Text = HttpUtility.HtmlEncode(haoyouInfo.Bozhujiyu.ToString());
         haoyoutouxiang.ImageUrl = "../../userImg/cheyouImg/" + haoyouInfo.Xingxianglogo;
     }
 }
