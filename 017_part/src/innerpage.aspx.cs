@@ -48,9 +48,9 @@ public partial class shequ_blog_innerpage : System.Web.UI.Page
             // Uses the first user record linked to this admin id. An admin id with no linked
             // record throws here.
             blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoByMo_AdminInfo(id)[0];
-            this.cheyounickname.Text = blogInfo.Nickname.ToString();
-            this.jiyu.Text = blogInfo.Bozhujiyu.ToString();
-            this.nicheng.Text = blogInfo.Nickname.ToString();
+            this.cheyounickname.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
+            this.jiyu.Text = HttpUtility.HtmlEncode(blogInfo.Bozhujiyu.ToString());
+            this.nicheng.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
             this.liulancount.Text = blogInfo.Blogclick.ToString();
             bozhutouxiang.ImageUrl = "../../userImg/cheyouImg/" + blogInfo.Xingxianglogo;
 
@@ -149,7 +149,7 @@ public partial class shequ_blog_innerpage : System.Web.UI.Page
             this.rptphotos.DataBind();
             Sq_photoname sq_photoname = BLL.Sq_photonameManager.GetSq_photonameById(sq_photonameId);
 
-            this.xiangcename.Text = sq_photoname.Photoname.ToString();
+            this.xiangcename.Text = HttpUtility.HtmlEncode(sq_photoname.Photoname.ToString());
             myTitle.InnerText = blogInfo.Nickname + "的博客";
         }
     }
