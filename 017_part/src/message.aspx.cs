@@ -65,7 +65,7 @@ public partial class shequ_blog_message : System.Web.UI.Page
             adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById(adminID);
             blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoByMo_AdminInfo(adminID)[0];
             cheyounickname.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
-            jiyu.Text = blogInfo.Bozhujiyu.ToString();
+            jiyu.Text = HttpUtility.HtmlEncode(blogInfo.Bozhujiyu.ToString());
             nicheng.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
             liulancount.Text = blogInfo.Blogclick.ToString();
             bozhutouxiang.ImageUrl = "../../userImg/cheyouImg/" + blogInfo.Xingxianglogo;
@@ -254,7 +254,7 @@ public partial class shequ_blog_message : System.Web.UI.Page
             }
             else
             {
-                Response.Write("<script>alert('您的评论发表成功!');window.location.href='myphoto.aspx?Id=" + adminInfo.Id + "';</script>");
+                Response.Write("<script>alert('您的评论发表失败!');window.location.href='message.aspx?Id=" + adminInfo.Id + "';</script>");
             }
         }
     }//评论发表
