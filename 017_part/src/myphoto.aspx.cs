@@ -83,7 +83,7 @@ public partial class shequ_blog_myphoto : System.Web.UI.Page
             adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById(adminID);
             blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoByMo_AdminInfo(adminID)[0];
             cheyounickname.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
-            jiyu.Text = blogInfo.Bozhujiyu.ToString();
+            jiyu.Text = HttpUtility.HtmlEncode(blogInfo.Bozhujiyu.ToString());
             nicheng.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
             liulancount.Text = blogInfo.Blogclick.ToString();
             bozhutouxiang.ImageUrl = "../../userImg/cheyouImg/" + blogInfo.Xingxianglogo;
@@ -151,7 +151,7 @@ public partial class shequ_blog_myphoto : System.Web.UI.Page
             int photoId = int.Parse(Request.QueryString["photoId"]);
             myphotoInfo = BLL.Sq_photoManager.GetSq_photoById(photoId);
             Model.Sq_photo photo = BLL.Sq_photoManager.GetSq_photoById(photoId);
-            myphotoname.Text = photo.Imgname.ToString();
+            myphotoname.Text = HttpUtility.HtmlEncode(photo.Imgname.ToString());
             myphotoimg.ImageUrl = "../../userImg/clubimg/" + photo.Photoimg;
             IList<Model.Sq_photopinglun> pinglun = BLL.Sq_photopinglunManager.GetSq_photopinglunBySq_photo(photoId);
             rptpinglun.DataSource = pinglun;
