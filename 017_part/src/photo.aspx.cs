@@ -47,9 +47,9 @@ public partial class shequ_blog_photo : System.Web.UI.Page
             adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById(id);
             // Only the first user record linked to the admin id is used. An empty result throws.
             blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoByMo_AdminInfo(id)[0];
-            this.cheyounickname.Text = blogInfo.Nickname.ToString();
-            this.jiyu.Text = blogInfo.Bozhujiyu.ToString();
-            this.nicheng.Text = blogInfo.Nickname.ToString();
+            this.cheyounickname.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
+            this.jiyu.Text = HttpUtility.HtmlEncode(blogInfo.Bozhujiyu.ToString());
+            this.nicheng.Text = HttpUtility.HtmlEncode(blogInfo.Nickname.ToString());
             this.liulancount.Text = blogInfo.Blogclick.ToString();
             bozhutouxiang.ImageUrl = "../../userImg/cheyouImg/" + blogInfo.Xingxianglogo;
 
