@@ -39,7 +39,7 @@ public partial class carcs_updateQc : System.Web.UI.Page
                 txtCarShap.Text = LoginCar.CarType;
                 Editor1.Text = LoginCar.DetailedParameter.ToString();
 
-                ddlCar.SelectedItem.Text = LoginCar.CarShape;
+                ddlCar.SelectedIndex = ddlCar.Items.IndexOf(ddlCar.Items.FindByText(LoginCar.CarShape));
 
                 txtPrice.Text = LoginCar.OurPrice.ToString();
 
@@ -52,12 +52,23 @@ public partial class carcs_updateQc : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["loginSys"] == null)
+        {
+            Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
+            return;
+        }
         //车名
         LoginCar.CarType = txtCarShap.Text.Trim();
         //详细参数
         LoginCar.DetailedParameter = Editor1.Text.ToString();
         //价格
-        LoginCar.OurPrice = decimal.Parse(txtPrice.Text.Trim());
+        decimal price;
+        if (!decimal.TryParse(txtPrice.Text.Trim(), out price))
+        {
+            Response.Write("<script>alert('价格必须是数字!');</script>");
+            return;
+        }
+        LoginCar.OurPrice = price;
         //类型
         LoginCar.CarShape = ddlCar.SelectedItem.Text;
         //处理图片名称
