@@ -35,7 +35,7 @@ public class bradeza_manageadmin : System.Web.UI.Page
         DropDownList ddl = sender as DropDownList;
         int id = int.Parse(ddl.SelectedValue);
         Sys_AdminInfo s = Sys_AdminInfoManager.GetSys_AdminInfoById(id);
-        txtLoginPass.Text = s.LoginPass;
+        txtLoginPass.Text = "";
     }
 
     protected void lnkUpdate_Click(object sender, EventArgs e)
@@ -43,7 +43,7 @@ public class bradeza_manageadmin : System.Web.UI.Page
         int id = int.Parse(ddlLoginName.SelectedValue);
         Sys_AdminInfo s = Sys_AdminInfoManager.GetSys_AdminInfoById(id);
 
-        if (s.LoginPass == txtLoginPass.Text)
+        if (txtLoginPass.Text == "" || s.LoginPass == txtLoginPass.Text)
         {
             return;
         }
