@@ -63,7 +63,6 @@ public class bradeza_yjjy : System.Web.UI.Page
         int n = Sys_AdviceInfoManager.DeleteSys_AdviceInfoById(id);
         if (n > 0)
         {
-            Response.Write("<script>confirm('删除后的数据无法恢复，确认删除？');</script>");
             Info();
         }
         else

@@ -11,7 +11,7 @@
 <ItemTemplate>
 <tr><td><%# substr((string)Eval("AdviceContent")) %></td><td><%# Eval("AdviceTime") %></td>
 <td><asp:LinkButton ID="lnkLook" runat="server" Text="查看" CommandArgument='<%# Eval("Id") %>' OnClick="lnkLook_Click" />
-<asp:LinkButton ID="lnkDel" runat="server" Text="删除" CommandArgument='<%# Eval("Id") %>' OnClick="lnkDel_Click" /></td></tr>
+<asp:LinkButton ID="lnkDel" runat="server" Text="删除" CommandArgument='<%# Eval("Id") %>' OnClick="lnkDel_Click" OnClientClick="return confirm('删除后的数据无法恢复，确认删除？')" /></td></tr>
 </ItemTemplate>
 </asp:Repeater>
 </table>
