@@ -71,7 +71,7 @@ public class jiaxiao_jiaxiaomember_about_us : System.Web.UI.Page
             {
                 int LoginBeltefenId = int.Parse(Request.QueryString["beltefenId"].ToString());
                 LoginBeltefen = BeltefenUserInfoManager.GetBeltefenUserInfoById(LoginBeltefenId);
-                this.lblBranchName.Text = LoginBeltefen.BranchName;
+                this.lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
                 getBeltefenImg();
                 BindBeltefen_News();
                 this.myTitle.InnerText = "行车网--" + LoginBeltefen.BranchName;
