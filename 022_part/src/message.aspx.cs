@@ -116,7 +116,7 @@ public class jiaxiao_jiaxiaomember_message : System.Web.UI.Page
                 // to return a school.
                 int beltefenId = int.Parse(Request.QueryString["beltefenId"]);
                 LoginBeltefen = BeltefenUserInfoManager.GetBeltefenUserInfoById(beltefenId);
-                lblBranchName.Text = LoginBeltefen.BranchName;
+                lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
                 getBeltefenImg();
                 BindBeltefen_Message();
                 BindBeltefen_News();
