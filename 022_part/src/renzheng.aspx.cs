@@ -68,8 +68,8 @@ public partial class jiaxiao_jiaxiaomember_renzheng : System.Web.UI.Page
                 
                 HonestyInfo honestyInfo = listhonesty[0];
                 lblServiceName.Text = HttpUtility.HtmlEncode(honestyInfo.ServiceName);
-                lblServiceTime.Text = honestyInfo.ServiceTime.ToString().Substring(0, 8);
-                lblDate.Text = honestyInfo.PutDate.ToString().Substring(0, 8);
+                lblServiceTime.Text = Convert.ToDateTime(honestyInfo.ServiceTime).ToShortDateString();
+                lblDate.Text = Convert.ToDateTime(honestyInfo.PutDate).ToShortDateString();
                 lblNumber.Text = HttpUtility.HtmlEncode(honestyInfo.CardNum);
            }
             //获得驾校诚信用户的驾校信用认证信息
@@ -77,8 +77,8 @@ public partial class jiaxiao_jiaxiaomember_renzheng : System.Web.UI.Page
             if (listcredit.Count != 0)
             {
                 CreditInfo creditInfo = listcredit[0];
-                lblD.Text = creditInfo.PutDate.ToString().Substring(0, 8);
-                lblValid.Text = creditInfo.Validate.ToString().Substring(0, 8);
+                lblD.Text = Convert.ToDateTime(creditInfo.PutDate).ToShortDateString();
+                lblValid.Text = Convert.ToDateTime(creditInfo.Validate).ToShortDateString();
                 lblNum.Text = HttpUtility.HtmlEncode(creditInfo.CardNum);
             }
             div1.Visible = true;
