@@ -102,7 +102,7 @@ public class jiaxiao_jiaxiaomember_school : System.Web.UI.Page
         {
             int beltefenId = int.Parse(Request.QueryString["beltefenId"]);
             LoginBeltefen = BeltefenUserInfoManager.GetBeltefenUserInfoById(beltefenId);//获取驾校信息
-            lblBranchName.Text = LoginBeltefen.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
             myTitle.InnerText = "行车网--" + LoginBeltefen.BranchName;
             getBeltefenNews();//获取驾校新闻
             getBeltefenImg();//获取驾校风采
