@@ -83,10 +83,9 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
                 {
                     HonestyInfo honestyinfo = honlist[0];
                     lblServiceName.Text = honestyinfo.ServiceName;
-                    // The date text is cut to its first 8 characters, so what shows depends on the
-                    // server culture's date format, and a string shorter than 8 characters throws.
-                    lblServiceTime.Text = honestyinfo.ServiceTime.ToString().Substring(0, 8);
-                    lblDate.Text = honestyinfo.PutDate.ToString().Substring(0, 8);
+                    // The date is shown as the server culture's short date format.
+                    lblServiceTime.Text = Convert.ToDateTime(honestyinfo.ServiceTime).ToShortDateString();
+                    lblDate.Text = Convert.ToDateTime(honestyinfo.PutDate).ToShortDateString();
                     lblNumber.Text =honestyinfo.CardNum;
                 }
 
@@ -95,8 +94,8 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
                 if (cListc.Count != 0)
                 {
                     CreditInfo credit = cListc[0];
-                    lblD.Text = credit.PutDate.ToString().Substring(0, 8);
-                    lblValid.Text = credit.Validate.ToString().Substring(0, 8);
+                    lblD.Text = Convert.ToDateTime(credit.PutDate).ToShortDateString();
+                    lblValid.Text = Convert.ToDateTime(credit.Validate).ToShortDateString();
                     lblNum.Text = credit.CardNum;
                 }
 
