@@ -146,10 +146,8 @@ public partial class zlin_zlinmember_employ : System.Web.UI.Page
             else
                 if (addPerson.Count > 0)
                 {
-                    // The page size read for objPds is the pager's value from before it is set to
-                    // 3 below, so on the first bind the two sizes can differ. For example, with a
-                    // markup PageSize of 10 and 7 records, all 7 rows show while the pager counts
-                    // 3 pages.
+                    // The pager's page size is set to 3 before objPds reads it, so the rows shown
+                    // and the pages counted use the same size.
                     AspNetPager1.DataBind();
                     AspNetPager1.Visible = true;
                     #region 分页处理
@@ -160,6 +158,7 @@ public partial class zlin_zlinmember_employ : System.Web.UI.Page
                     //指定分页
                     objPds.AllowPaging = true;
                     //指定每页显示条数
+                    AspNetPager1.PageSize = 3;
                     objPds.PageSize = AspNetPager1.PageSize;
                     //指定目前页数(目前显示的是第几页)
                     objPds.CurrentPageIndex = AspNetPager1.CurrentPageIndex - 1;
