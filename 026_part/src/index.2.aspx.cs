@@ -141,7 +141,7 @@ public partial class fittings_index : System.Web.UI.Page
         ImgLogo.ImageUrl = "../userImg/pjypsImg/" + pjyp.Logo;
 
         Label lblDizhi = (Label)e.Item.FindControl("lblDizhi");
-        lblDizhi.Text = pjyp.Address;
+        lblDizhi.Text = Server.HtmlEncode(pjyp.Address);
     }
   
     private void GetSuperTenList()
