@@ -14,15 +14,15 @@ public partial class user_password : System.Web.UI.Page
     {
         get
         {
-            if (ViewState["loginSydania"] == null)
+            if (Session["loginSydania"] == null)
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["loginSydania"];
+            return (Mo_AdminInfo)Session["loginSydania"];
         }
         set
         {
-            ViewState["loginSydania"] = value;
+            Session["loginSydania"] = value;
         }
     }
 
@@ -43,6 +43,11 @@ public partial class user_password : System.Web.UI.Page
     }
     protected void btnUpdate_Click(object sender, EventArgs e)
     {
+        if (LoginCy == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
+            return;
+        }
         if (txtpw1.Text.Trim() == "" || txtpw2.Text.Trim() == "" || txtpw3.Text.Trim() == "")
         {
             Response.Write("<script>alert('请您填充所有信息，否则将不能完成修改!');</script>");
