@@ -72,7 +72,7 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
         IList<Mo_AdminInfo> mo_admininfos = new List<Mo_AdminInfo>();
         foreach (var item in mo_AdminInfos)
         {
-            if (item.LoginName.IndexOf(hyUsername) > -1)
+            if (item.LoginName == hyUsername)
             {
                 mo_admininfos.Add(item);
             }
