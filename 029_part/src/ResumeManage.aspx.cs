@@ -28,7 +28,10 @@ public partial class madmin_zlin_admin_ResumeManage : System.Web.UI.Page
             SelrolioUserInfo selrolio = listZlin[0];
             if (selrolio.IsFaithUser)
             {
-                Bind();
+                if (!IsPostBack)
+                {
+                    Bind();
+                }
             }
             else
             {
@@ -37,7 +40,11 @@ public partial class madmin_zlin_admin_ResumeManage : System.Web.UI.Page
 
             }
         }
-        Bind();
+        else
+        {
+            Response.Write("<script>alert('您还不是诚信宝会员，还不能享受此功能！');window.location.href='right.aspx';</script>");
+            return;
+        }
         
     }
 
@@ -69,13 +76,18 @@ public partial class madmin_zlin_admin_ResumeManage : System.Web.UI.Page
     protected void gvResumeInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvResumeInfo.PageIndex = e.NewPageIndex;
-        gvResumeInfo.DataBind();
+        Bind();
     }
     #endregion
 
     #region    数据绑定
     private void Bind()
     {
+        if (txtDorlarelName.Text.Trim() != "")
+        {
+            btnByName_Click(this, EventArgs.Empty);
+            return;
+        }
         gvResumeInfo.DataSource = Dorlarel_ResumeInfoManager.GetDorlarel_ResumeInfos();
         gvResumeInfo.DataBind();
     }
