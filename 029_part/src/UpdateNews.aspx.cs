@@ -61,6 +61,11 @@ public partial class madmin_zlin_admin_UpdateNews : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         string title = txtTitle.Text.Trim();//标题
         string content = Editor1.Text.Trim();//内容
 
