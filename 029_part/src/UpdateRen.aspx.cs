@@ -67,7 +67,13 @@ public partial class madmin_zlin_admin_UpdateRen : System.Web.UI.Page
         //招聘职位
         person.Job = txtJob.Text;
         //需求人数
-        person.WantNum = int.Parse(txtWantNum.Text.Trim());
+        int wantNum;
+        if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
+        {
+            Response.Write("<script>alert('需求人数必须为数字!');</script>");
+            return;
+        }
+        person.WantNum = wantNum;
         //薪资
         person.Pay = rblPay.SelectedValue;
         //学历
