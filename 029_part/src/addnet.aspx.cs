@@ -82,6 +82,12 @@ public partial class madmin_zlin_admin_addnet : System.Web.UI.Page
             return;
         }
 
+        if (Loginzlgs == null)
+        {
+            Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='right.aspx';</script>");
+            return;
+        }
+
         Selrolio_NetPoint point = new Selrolio_NetPoint();
         //营业点名称
         point.BranchName = txtName.Text;
