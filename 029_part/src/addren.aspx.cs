@@ -61,12 +61,23 @@ public partial class madmin_zlin_admin_addren : System.Web.UI.Page
     protected void btnSave_Click(object sender, EventArgs e)
     {
         #region 验证
+        if (Loginzlgs == null)
+        {
+            Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');</script>");
+            return;
+        }
         if (txtJob.Text.Trim() == "" || txtJob.Text.Trim() == null)
         {
             Response.Write("<script>alert('请填写职位名称！');</script>");
             return;
         }
         if (txtWantNum.Text.Trim() == "" || txtWantNum.Text.Trim() == null)
+        {
+            Response.Write("<script>alert('请填写需求人数！');</script>");
+            return;
+        }
+        int wantNum;
+        if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
         {
             Response.Write("<script>alert('请填写需求人数！');</script>");
             return;
