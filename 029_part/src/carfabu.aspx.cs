@@ -80,14 +80,27 @@ public partial class carfabu : System.Web.UI.Page
             Response.Write("<script>alert('请选择驾驶类型!');window.location.href='carfabu.aspx';</script>");
             return ;
         }
+        if (Loginzlgs == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的基本信息不完整!');window.location.href='carfabu.aspx';</script>");
+            return;
+        }
+        int daylicheng, shixian, chaoshi, chaolicheng, dayPrice, monthPrice;
+        if (!int.TryParse(txtdaylicheng.Text, out daylicheng) || !int.TryParse(txtshixian.Text, out shixian)
+            || !int.TryParse(txtchaoshi.Text, out chaoshi) || !int.TryParse(txtchaolicheng.Text, out chaolicheng)
+            || !int.TryParse(txtday.Text, out dayPrice) || !int.TryParse(txtmonth.Text, out monthPrice))
+        {
+            Response.Write("<script>alert('请输入有效的数字!');window.location.href='carfabu.aspx';</script>");
+            return;
+        }
         Model.Selrolio_CarInfo car = new Selrolio_CarInfo();
         car.Car = BLL.Selrolio_chexingInfoManager.GetSelrolio_chexingInfoById(int.Parse(ddlChexing.SelectedValue));
-        car.DayLicheng =int.Parse(txtdaylicheng.Text);
-        car.Daytime = int.Parse(txtshixian.Text);
-        car.TimeFeiyong = int.Parse(txtchaoshi.Text);
-        car.LichengFeiyong = int.Parse(txtchaolicheng.Text);
-        car.DayPrice = int.Parse(txtday.Text);
-        car.MonthPrice = int.Parse(txtmonth.Text);
+        car.DayLicheng = daylicheng;
+        car.Daytime = shixian;
+        car.TimeFeiyong = chaoshi;
+        car.LichengFeiyong = chaolicheng;
+        car.DayPrice = dayPrice;
+        car.MonthPrice = monthPrice;
         car.Selrolio = Loginzlgs; 
         
         if (zijia.Checked == true && daijia.Checked == false)
