@@ -126,7 +126,7 @@ public partial class madmin_zlin_admin_network : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        this.gvPointInfo.PageIndex = this.gvPointInfo.PageCount - 1;
+        this.gvPointInfo.PageIndex = Math.Max(0, this.gvPointInfo.PageCount - 1);
         Info();
     }
 }
