@@ -103,6 +103,12 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
             Response.Write("<script>alert('请填写联系人！');</script>");
             return;
         }
+        int postNum = 0;
+        if (this.txtPostNum.Text.Trim() != "" && !int.TryParse(this.txtPostNum.Text.Trim(), out postNum))
+        {
+            Response.Write("<script>alert('邮编不是必填项，但是如果要填，就必须是纯数字!');</script>");
+            return;
+        }
         if (LoginFs != null)
         {
             LoginFs.BranchName = this.txtName.Text.Trim();
@@ -113,7 +119,7 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
             LoginFs.Fax = this.txtFax.Text.Trim();
             LoginFs.LinkTel = this.txtLinkTel.Text.Trim();
             LoginFs.LinkMobile = this.txtMobile.Text.Trim();
-            LoginFs.PostNum = int.Parse(this.txtPostNum.Text);
+            LoginFs.PostNum = postNum;
             LoginFs.Mo_Admin = moAdmin;
             LoginFs.RegistTime = DateTime.Now.Date;
             LoginFs.Click = 0;
@@ -142,7 +148,7 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
             LoginFs.LinkMen = this.txtLinkMen.Text.Trim();
             LoginFs.LinkTel = this.txtLinkTel.Text.Trim();
             LoginFs.LinkMobile = this.txtMobile.Text.Trim();
-            LoginFs.PostNum = int.Parse(this.txtPostNum.Text);
+            LoginFs.PostNum = postNum;
             LoginFs.Introduce = "";
             LoginFs.Click = 0;
             LoginFs.Logo = "noimg.jpg";
