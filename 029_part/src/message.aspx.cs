@@ -83,6 +83,11 @@ public partial class madmin_zlin_admin_message : System.Web.UI.Page
     /// <param name="e"></param>
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         LinkButton lnk = sender as LinkButton;
         int id = int.Parse(lnk.CommandArgument);
         int result = Selrolio_MessageInfoManager.DeleteSelrolio_MessageInfoById(id);
@@ -151,7 +156,7 @@ public partial class madmin_zlin_admin_message : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvAdmissionInfo.PageIndex = gvAdmissionInfo.PageCount - 1;
+        gvAdmissionInfo.PageIndex = Math.Max(0, gvAdmissionInfo.PageCount - 1);
         Info();
     }
     /// <summary>
@@ -162,7 +167,7 @@ public partial class madmin_zlin_admin_message : System.Web.UI.Page
     protected void gvAdmissionInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvAdmissionInfo.PageIndex = e.NewPageIndex;
-        gvAdmissionInfo.DataBind();
+        Info();
     }
     #endregion
 
