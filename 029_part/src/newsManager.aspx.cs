@@ -101,6 +101,11 @@ public partial class madmin_zlin_admin_newsManager : System.Web.UI.Page
     /// <param name="e"></param>
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         LinkButton lnk = sender as LinkButton;
         int id = int.Parse(lnk.CommandArgument);
         int result = Selrolio_NewsInfoManager.DeleteSelrolio_NewsInfoById(id);
@@ -134,7 +139,7 @@ public partial class madmin_zlin_admin_newsManager : System.Web.UI.Page
     protected void gvNewsInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvNewsInfo.PageIndex = e.NewPageIndex;
-        gvNewsInfo.DataBind();
+        Info();
     }
     /// <summary>
     /// 首页
@@ -179,7 +184,7 @@ public partial class madmin_zlin_admin_newsManager : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvNewsInfo.PageIndex = gvNewsInfo.PageCount - 1;
+        gvNewsInfo.PageIndex = Math.Max(0, gvNewsInfo.PageCount - 1);
         Info();
     }
 
