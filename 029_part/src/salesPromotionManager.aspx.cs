@@ -137,7 +137,7 @@ public partial class madmin_zlin_admin_salesPromotionManager : System.Web.UI.Pag
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        this.gvSalesInfo.PageIndex = this.gvSalesInfo.PageCount - 1;
+        this.gvSalesInfo.PageIndex = Math.Max(0, this.gvSalesInfo.PageCount - 1);
         Info();
     }
 }
