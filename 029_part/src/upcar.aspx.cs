@@ -87,6 +87,12 @@ public partial class upcar : System.Web.UI.Page
             if (Request.QueryString["Id"] != null)
             {
                 cars = Selrolio_CarInfoManager.GetSelrolio_CarInfoById(int.Parse(Request.QueryString["Id"].ToString()));
+                if (cars == null || cars.Selrolio == null || cars.Selrolio.Id != Loginzlgs.Id)
+                {
+                    cars = null;
+                    Response.Redirect("carguanli.aspx");
+                    return;
+                }
 
                 ddlChexing.SelectedValue = cars.Car.Id.ToString();
 
