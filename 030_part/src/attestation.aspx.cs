@@ -100,11 +100,9 @@ public partial class carcs_csmember_attestation : System.Web.UI.Page
                 {
                     HonestyInfo honest = honestList[0];
                     lblServiceName.Text = honest.ServiceName;
-                    // This keeps the first 8 characters of the culture-formatted DateTime text. It
-                    // assumes the date part fills exactly those characters, and a shorter string
-                    // throws.
-                    lblServiceTime.Text = honest.ServiceTime.ToString().Substring(0, 8);
-                    lblDate.Text = honest.PutDate.ToString().Substring(0, 8);
+                    // This shows the date part of the DateTime in the culture's short date format.
+                    lblServiceTime.Text = honest.ServiceTime.ToShortDateString();
+                    lblDate.Text = honest.PutDate.ToShortDateString();
                     lblNumber.Text = honest.CardNum;
                 }
 
@@ -112,8 +110,8 @@ public partial class carcs_csmember_attestation : System.Web.UI.Page
                 if (crediList.Count!=0)
                 {
                     CreditInfo credit = crediList[0];
-                    lblD.Text = credit.PutDate.ToString().Substring(0, 8);
-                    lblValid.Text = credit.Validate.ToString().Substring(0, 8);
+                    lblD.Text = credit.PutDate.ToShortDateString();
+                    lblValid.Text = credit.Validate.ToShortDateString();
                     lblNum.Text = credit.CardNum;
                 }
 
