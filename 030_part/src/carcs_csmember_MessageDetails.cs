@@ -90,8 +90,8 @@ public class carcs_csmember_MessageDetails : System.Web.UI.Page, System.Web.Sess
                     //接受查看详细数据
                     int mId = int.Parse(Request.QueryString["mId"]);
                     Model.Zalvetro_MessageInfo message = BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoById(mId);
-                    lblTitle.Text = message.Title;
-                    lblContent.Text = message.Content;
+                    lblTitle.Text = Server.HtmlEncode(message.Title);
+                    lblContent.Text = Server.HtmlEncode(message.Content);
                     lblApplyTime.Text = message.MessageTime.ToString();
                     //加载热点新闻
                     BindZalvetro_News();
