@@ -62,7 +62,7 @@ public partial class uadmin_jiaxiaoadmin_BeltefenMessageInfoMessage : System.Web
                 resultBackInfos.Add(mInfo);
             }
         }
-        // Search results are bound directly. Paging calls GVBind, which drops the title filter.
+        // Search results are bound directly. Paging rebinds through this handler, so the title filter is kept.
         gvBeltefenMessageInfo.DataSource = resultBackInfos;
         gvBeltefenMessageInfo.DataBind();
     }
@@ -117,19 +117,19 @@ public partial class uadmin_jiaxiaoadmin_BeltefenMessageInfoMessage : System.Web
         // Paging is handled manually because the grid is bound from an in-memory list, not a data
         // source control.
         gvBeltefenMessageInfo.PageIndex = e.NewPageIndex;
-        GVBind();
+        btnTitle_Click(sender, e);
     }
     protected void Button3_Click(object sender, EventArgs e)
     {
         gvBeltefenMessageInfo.PageIndex = 0;
-        GVBind(); 
+        btnTitle_Click(sender, e);
     }
     protected void Button2_Click(object sender, EventArgs e)
     {
         // Stays on page 0 instead of going to a negative index.
         if (gvBeltefenMessageInfo.PageIndex != 0) {
             gvBeltefenMessageInfo.PageIndex = gvBeltefenMessageInfo.PageIndex - 1; 
-            GVBind(); 
+            btnTitle_Click(sender, e);
         } 
     }
     protected void Button1_Click(object sender, EventArgs e)
@@ -137,12 +137,12 @@ public partial class uadmin_jiaxiaoadmin_BeltefenMessageInfoMessage : System.Web
         if (gvBeltefenMessageInfo.PageIndex != gvBeltefenMessageInfo.PageCount) {
             gvBeltefenMessageInfo.PageIndex = gvBeltefenMessageInfo.PageIndex + 1;
         }            
-        GVBind(); 
+        btnTitle_Click(sender, e);
     }
     protected void Button4_Click(object sender, EventArgs e)
     {
         // PageCount reflects the last binding. The last page index is PageCount - 1.
-        gvBeltefenMessageInfo.PageIndex = gvBeltefenMessageInfo.PageCount - 1;
-        GVBind(); 
+        gvBeltefenMessageInfo.PageIndex = Math.Max(0, gvBeltefenMessageInfo.PageCount - 1);
+        btnTitle_Click(sender, e);
     }
 }
