@@ -73,6 +73,11 @@ public partial class madmin_carcs_admin_SellCarManage : System.Web.UI.Page
     public void Info()
     {
         Mo_AdminInfo mo = (Mo_AdminInfo)Session["LoginZalvetroUser"];
+        if (mo == null)
+        {
+            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         ZalvetroUserInfo zalvetro = ZalvetroUserInfoManager.GetZalvetroUserInfoByMo_AdminInfo(mo.Id)[0];
         IList<Zalvetro_SellCarInfo> sellcar = Zalvetro_SellCarInfoManager.GetZalvetro_SellCarInfoByZalvetroUserInfo(zalvetro.Id);
 
