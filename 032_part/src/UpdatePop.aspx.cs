@@ -54,9 +54,20 @@ public class madmin_carcs_admin_UpdatePop : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        int wantNum;
+        if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
+        {
+            Response.Write("<script>alert('请填写需求人数！');</script>");
+            return;
+        }
         person.Experience = rblExperience.SelectedValue;
         person.Job = txtJob.Text;
-        person.WantNum = int.Parse(txtWantNum.Text.Trim());
+        person.WantNum = wantNum;
         person.Pay = rblPay.SelectedValue;
         person.Study = rblStudy.SelectedValue;
         person.Term = txtTerm.Text;
