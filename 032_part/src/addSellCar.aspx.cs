@@ -72,6 +72,11 @@ public partial class madmin_carcs_admin_addSellCar : System.Web.UI.Page
             Response.Write("<script>alert('没有相匹配的车型！');</script>");
             return;
         }
+        if (LoginZalvetro == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的资料不全，请完善您的资料后使用此功能!');</script>");
+            return;
+        }
         Zalvetro_SellCarInfo sellcar = new Zalvetro_SellCarInfo();
         sellcar.Car = Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoById(int.Parse(ddlNewCar.SelectedValue));
         sellcar.Zalvetro = LoginZalvetro;
