@@ -74,7 +74,7 @@ public class madmin_carcs_admin_addpop : System.Web.UI.Page, System.Web.SessionS
 		{
 			Response.Write("<script>alert('请填写招聘期限！');</script>");return;
 		}
-		if (!rblPay.Items[0].Selected && !rblPay.Items[1].Selected && !rblPay.Items[2].Selected && !rblPay.Items[3].Selected && !rblPay.Items[4].Selected && !rblExperience.Items[5].Selected)
+		if (!rblPay.Items[0].Selected && !rblPay.Items[1].Selected && !rblPay.Items[2].Selected && !rblPay.Items[3].Selected && !rblPay.Items[4].Selected)
 		{
 			Response.Write("<script>alert('请选薪资！');</script>");return;
 		}
