@@ -99,7 +99,7 @@ public class madmin_carcs_admin_gg : System.Web.UI.Page
     protected void gvNewsInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvNewsInfo.PageIndex = e.NewPageIndex;
-        gvNewsInfo.DataBind();
+        Info();
     }
     protected void btnFirst_Click(object sender, EventArgs e)
     {
