@@ -88,7 +88,7 @@ public partial class madmin_carcs_admin_message : System.Web.UI.Page
             return;
         }
         Response.Write("<script>alert('删除成功!');</script>");
-        gvAdmissionInfo.DataBind();
+        Info();
     }
     #endregion
 
@@ -144,7 +144,7 @@ public partial class madmin_carcs_admin_message : System.Web.UI.Page
     protected void gvAdmissionInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvAdmissionInfo.PageIndex = e.NewPageIndex;
-        gvAdmissionInfo.DataBind();
+        Info();
     }
     #endregion
 }
