@@ -108,6 +108,7 @@ public partial class madmin_carcs_admin_mien : System.Web.UI.Page
         if (result > 0)
         {
             Response.Write("<script>alert('删除成功！');</script>");
+            rpAllImg.DataSource = Zalvetro_ImgManager.GetZalvetro_ImgByZalvetroUserInfo(LoginZalvetro.Id);
             rpAllImg.DataBind();
             return;
         }
