@@ -62,13 +62,20 @@ public partial class madmin_carcs_admin_newsManager : System.Web.UI.Page
     {
        if (LoginZalvetro != null)
         {
-            gvNewsInfo.DataSource = BLL.Zalvetro_NewsInfoManager.GetZalvetro_NewsInfoByZalvetroUserInfo(LoginZalvetro.Id);
+            System.Collections.Generic.List<Model.Zalvetro_NewsInfo> list = new System.Collections.Generic.List<Model.Zalvetro_NewsInfo>(BLL.Zalvetro_NewsInfoManager.GetZalvetro_NewsInfoByZalvetroUserInfo(LoginZalvetro.Id));
+            string str = ViewState["SearchTitle"] as string;
+            if (!string.IsNullOrEmpty(str))
+            {
+                list = list.FindAll(delegate(Model.Zalvetro_NewsInfo item) { return item.Title.IndexOf(str) > -1; });
+            }
+            gvNewsInfo.DataSource = list;
             gvNewsInfo.DataBind();
         }
     }
     protected void btnByName_Click(object sender, EventArgs e)
     {
         string str = txtTitle.Text;
+        ViewState["SearchTitle"] = str;
         System.Collections.Generic.IList<Model.Zalvetro_NewsInfo> zalvetro = BLL.Zalvetro_NewsInfoManager.GetZalvetro_NewsInfoByZalvetroUserInfo(LoginZalvetro.Id);
         System.Collections.Generic.IList<Model.Zalvetro_NewsInfo> list = new System.Collections.Generic.List<Model.Zalvetro_NewsInfo>();
         foreach (Model.Zalvetro_NewsInfo item in zalvetro)
@@ -140,7 +147,7 @@ public partial class madmin_carcs_admin_newsManager : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvNewsInfo.PageIndex = gvNewsInfo.PageCount - 1;
+        gvNewsInfo.PageIndex = Math.Max(gvNewsInfo.PageCount - 1, 0);
         Info();
     }
 }
