@@ -56,6 +56,10 @@ public partial class madmin_carcs_admin_popManager : System.Web.UI.Page
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            return;
+        }
         LinkButton lnkbtn = sender as LinkButton;
         int id = int.Parse(lnkbtn.CommandArgument);
         int num=BLL.AddPersonInfoManager.DeleteAddPersonInfoById(id);
