@@ -146,7 +146,7 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
             LoginZalvetro.Fax = txtFax.Text.Trim();
             LoginZalvetro.LinkTel = txtLinkTel.Text.Trim();
             LoginZalvetro.LinkMobile = txtMobile.Text.Trim();
-            LoginZalvetro.PostNum = int.Parse(txtPostNum.Text);
+            LoginZalvetro.PostNum = txtPostNum.Text.Trim() == "" ? 0 : int.Parse(txtPostNum.Text);
             LoginZalvetro.Mo_Admin = moAdmin;
             LoginZalvetro.RegistTime = DateTime.Now.Date;
             int i = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(LoginZalvetro);
@@ -172,7 +172,7 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
             LoginZalvetro.LinkMen = txtLinkMen.Text.Trim();
             LoginZalvetro.LinkTel = txtLinkTel.Text.Trim();
             LoginZalvetro.LinkMobile = txtMobile.Text.Trim();
-            LoginZalvetro.PostNum = int.Parse(txtPostNum.Text);
+            LoginZalvetro.PostNum = txtPostNum.Text.Trim() == "" ? 0 : int.Parse(txtPostNum.Text);
             LoginZalvetro.Introduce = "";
             LoginZalvetro.Click = 0;
             LoginZalvetro.Logo = "noimg.jpg";
