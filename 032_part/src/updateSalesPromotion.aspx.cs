@@ -59,6 +59,11 @@ public partial class madmin_carcs_admin_updateSalesPromotion : System.Web.UI.Pag
         }
         int id = int.Parse(Request.QueryString["spId"]);
         Zalvetro_SalesPromotionInfo salespromotion = Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoById(id);
+        if (salespromotion == null || LoginZalvetro == null || salespromotion.Zalvetro == null || salespromotion.Zalvetro.Id != LoginZalvetro.Id)
+        {
+            Response.Write("<script>alert('活动信息修改失败！');</script>");
+            return;
+        }
 
         salespromotion.Content = Editor1.Text.Trim();
         salespromotion.Title = txtTitle.Text.Trim();
