@@ -78,7 +78,10 @@ namespace Torrolin.Editor
                 foreach (String FileOrDirectory in FileOrDirectoryList)
                 {
                     if (Directory.Exists(FileOrDirectory))
-                        CopyDirectory(FileOrDirectory, objectPath + Path.GetFileName(FileOrDirectory));
+                    {
+                        if (!CopyDirectory(FileOrDirectory, objectPath + Path.GetFileName(FileOrDirectory)))
+                            return false;
+                    }
                     else
                         File.Copy(FileOrDirectory, objectPath + Path.GetFileName(FileOrDirectory), true);
                 }                
@@ -105,7 +108,8 @@ namespace Torrolin.Editor
                 }
                 else
                 {
-                    CopyDirectory(sourcePath, objectPath);
+                    if (!CopyDirectory(sourcePath, objectPath))
+                        return false;
                     DeleteDirectory(sourcePath);
                     return true;
                 }
