@@ -24,8 +24,8 @@ namespace Torrolin.Editor
                 }
                 string localFileP = fileupload.FileName;//获取要上传的文件名称
                 //返回值是小写
-                string Ex = FileType(localFileP);
-                if (Ex != ".bat" && Ex != ".bat" && Ex != ".dll" && Ex != ".com" && Ex != ".exe" && Ex != ".aspx" && Ex != ".aspx")
+                string Ex = FileType(localFileP).TrimEnd('.', ' ');
+                if (Array.IndexOf(new[] { ".bat", ".cmd", ".dll", ".com", ".exe", ".aspx", ".asp", ".asa", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".svc", ".soap", ".rem", ".master", ".config", ".cshtml", ".vbhtml", ".cer", ".cdx", ".shtml", ".shtm", ".stm", ".php", ".jsp" }, Ex) < 0)
                 {
                     //开启webconfig配置方式定义保存的上传路径
                     string DefaultPath = System.Configuration.ConfigurationManager.AppSettings["Torrolin:EditorFileSavePath"];
@@ -39,7 +39,7 @@ namespace Torrolin.Editor
                     string filepathPath = (strPath + partPath + filepath).Replace("\\", "/").Replace("//", "/");
                     //上传成功向父窗口传递参数隐藏loading框
                     Response.Write("<script type=\"text/javascript\">");
-                    Response.Write("parent.filesucceed('" + filepathPath + "') ;");
+                    Response.Write("parent.filesucceed('" + HttpUtility.JavaScriptStringEncode(filepathPath) + "') ;");
                     Response.Write("</script>");
                 }
             }
