@@ -27,11 +27,18 @@ namespace SQLServerDAL
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = procName;
             cmd.Parameters.AddRange(ps);
-            cnn.Open();
-            int r = cmd.ExecuteNonQuery();
-            // Close is skipped when ExecuteNonQuery throws, so the connection is left open and is
-            // not returned to the pool.
-            cnn.Close();
+            int r;
+            try
+            {
+                cnn.Open();
+                r = cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                // Close runs even when ExecuteNonQuery throws, so the connection is always
+                // returned to the pool.
+                cnn.Close();
+            }
             return r;
         }
         //执行查询操作，返回一个DataTable。
@@ -56,11 +63,18 @@ namespace SQLServerDAL
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = procName;
             cmd.Parameters.AddRange(ps);
-            cnn.Open();
-            // ExecuteScalar returns the first column of the first row, or null when the procedure
-            // returns no rows.
-            object r = cmd.ExecuteScalar();
-            cnn.Close();
+            object r;
+            try
+            {
+                cnn.Open();
+                // ExecuteScalar returns the first column of the first row, or null when the procedure
+                // returns no rows.
+                r = cmd.ExecuteScalar();
+            }
+            finally
+            {
+                cnn.Close();
+            }
             return r;
         }
 
