@@ -116,7 +116,7 @@ public partial class madmin_fittings_admin_newsManager : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvNewsInfo.PageIndex = gvNewsInfo.PageCount - 1;
+        gvNewsInfo.PageIndex = Math.Max(gvNewsInfo.PageCount - 1, 0);
         Info();
     }
 }
