@@ -131,7 +131,7 @@ public partial class madmin_fittings_admin_salesPromotionManager : System.Web.UI
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvSalesInfo.PageIndex = gvSalesInfo.PageCount - 1;
+        gvSalesInfo.PageIndex = Math.Max(gvSalesInfo.PageCount - 1, 0);
         Info();
     }
 }
