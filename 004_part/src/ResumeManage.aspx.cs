@@ -162,7 +162,7 @@ public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvResumeInfo.PageIndex = gvResumeInfo.PageCount - 1;
+        gvResumeInfo.PageIndex = Math.Max(gvResumeInfo.PageCount - 1, 0);
         Bind();
     }
 }
