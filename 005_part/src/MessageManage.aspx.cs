@@ -184,7 +184,7 @@ public class uadmin_organadmin_MessageManage : System.Web.UI.Page
     }
     protected void Button4_Click(object sender, EventArgs e)
     {
-        gvMessageInfo.PageIndex = gvMessageInfo.PageCount - 1;
+        gvMessageInfo.PageIndex = Math.Max(gvMessageInfo.PageCount - 1, 0);
         GVBind();
     }
     protected void lnkLook1_Click(object sender, EventArgs e)
