@@ -239,7 +239,7 @@ public partial class madmin_fittings_admin_buy : System.Web.UI.Page
 
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvBuyPartInfo.PageIndex = gvBuyPartInfo.PageCount - 1;
+        gvBuyPartInfo.PageIndex = Math.Max(gvBuyPartInfo.PageCount - 1, 0);
         Info();
     }
     protected void gvBuyPartInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
