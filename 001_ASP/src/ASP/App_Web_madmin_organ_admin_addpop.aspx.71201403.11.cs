@@ -109,6 +109,10 @@ namespace ASP {
                 Response.Write("<script>alert(\'请填写招聘期限！\');</script>");
                 return;
             }
+            if ((Session["LoginCfjgUser"] == null)) {
+                Response.Write("<script>alert(\'您未登录或是您的登录超时!\');window.location.href=\'../../reg.aspx\';</script>");
+                return;
+            }
             Model.Mo_AdminInfo moAdmin = ((Model.Mo_AdminInfo)(Session["LoginCfjgUser"]));
             int moAdminId = moAdmin.Id;
             Model.CfjgUserInfo cfjgUser = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(moAdminId)[0];
@@ -120,7 +124,12 @@ namespace ASP {
             person.LinkMen = cfjgUser.LinkMen;
             person.LinkTel = cfjgUser.Tel;
             person.Job = this.txtJob.Text.Trim();
-            person.WantNum = System.Convert.ToInt32(this.txtWantNum.Text.Trim());
+            int wantNum;
+            if (!int.TryParse(this.txtWantNum.Text.Trim(), out wantNum)) {
+                Response.Write("<script>alert(\'请填写正确的需求人数！\');</script>");
+                return;
+            }
+            person.WantNum = wantNum;
             person.Sex = int.Parse(this.rblSex.SelectedValue);
             person.Pay = this.rblPay.SelectedValue;
             person.Study = this.rblStudy.SelectedValue;
