@@ -87,7 +87,12 @@ namespace ASP {
         protected void btnSave_Click(object sender, System.EventArgs e) {
             person.Experience = rblExperience.SelectedValue;
             person.Job = txtJob.Text;
-            person.WantNum = int.Parse(txtWantNum.Text.Trim());
+            int wantNum;
+            if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum)) {
+                Response.Write("<script>alert(\'请填写正确的需求人数！\');</script>");
+                return;
+            }
+            person.WantNum = wantNum;
             person.Pay = rblPay.SelectedValue;
             person.Study = rblStudy.SelectedValue;
             person.Term = txtTerm.Text;
