@@ -123,6 +123,11 @@ public partial class madmin_organ_admin_updateproduct : System.Web.UI.Page
         }
         else
         {
+            if (LoginCfjg == null || goods.Cfjg == null || goods.Cfjg.Id != LoginCfjg.Id)
+            {
+                Response.Write("<script>alert('修改失败！');</script>");
+                return;
+            }
             //获取文件的名称
             string fileName = imgUpload.FileName;
             //产生一个随机数
