@@ -91,6 +91,11 @@ public partial class fittings_updateproduct : System.Web.UI.Page
     protected void btnsub_Click(object sender, EventArgs e)
     {
 
+        if (LoginPjyp == null || NewproductInfo.Pjyps == null || NewproductInfo.Pjyps.Id != LoginPjyp.Id)
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+            return;
+        }
         int breaId = int.Parse(ddlBig.SelectedValue);
         BigTypeInfo breakInfo = BigTypeInfoManager.GetBigTypeInfoById(breaId);
         int smaId = int.Parse(ddlSmall.SelectedValue);
@@ -116,7 +121,13 @@ public partial class fittings_updateproduct : System.Web.UI.Page
         productInfo.BigType = breakInfo;
         productInfo.Brand = brand;
         productInfo.Introduce = intro1;
-        productInfo.Price = Convert.ToDecimal(prices);
+        decimal price;
+        if (!decimal.TryParse(prices, out price))
+        {
+            Response.Write("<script>alert('请填写正确的产品价格！');</script>");
+            return;
+        }
+        productInfo.Price = price;
         productInfo.Producer = producer;
         productInfo.ProductModel = pMod;
         productInfo.ProductName = pName;
