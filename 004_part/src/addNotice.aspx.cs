@@ -55,6 +55,11 @@ public partial class madmin_fittings_admin_addNotice : System.Web.UI.Page
 
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginPjypsUser"] == null || LoginPjyps == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         string title = txtTitle.Text.Trim();
         string content = Editor1.Text.Trim();
         if (title == "")
