@@ -54,6 +54,11 @@ public partial class fittings_addren : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginPjypsUser"] == null || Loginpjyp == null)
+        {
+            Response.Write("<script>alert('对不起，您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (txtJob.Text.Trim() == "" || txtJob.Text.Trim() == null)
         {
             Response.Write("<script>alert('请您填写职位名称！');</script>");
