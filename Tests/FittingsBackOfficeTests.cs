@@ -118,6 +118,8 @@ namespace Tests
             NewSellerWithCompany();
             string name = NewText("滤"), changed = NewText("芯");
             Assert.Contains("请填写您的产品名称", client.Submit(Get("addProduct.aspx"), "btnsub").Body);
+            Assert.Contains("请填写正确的产品价格", client.Submit(Get("addProduct.aspx"), "btnsub",
+                Values("txtName", name, "txtunit", "个", "txtprice", "十元", "Editor1", "<p>简介</p>")).Body);
             Assert.Contains("信息填写成功", client.Submit(Get("addProduct.aspx"), "btnsub",
                 Values("txtName", name, "txtunit", "个", "txtprice", "12.5", "Editor1", "<p>简介</p>")).Body);
 
@@ -248,6 +250,7 @@ namespace Tests
             Assert.Contains("window.location.href='buyinfo.aspx'", client.Click(cart, "imgbtnBuy", null).Body);
             Assert.EndsWith("buyOk.aspx", client.Click(Get("buyinfo.aspx"), "imgSub", null).Location.ToString());
             Assert.Contains("window.location.href='OrderListManager.aspx'", Get("buyOk.aspx").Body);
+            Assert.DoesNotContain("alert(", Get("buyOk.aspx").Body); // a reload orders nothing again
 
             var orders = Get("OrderListManager.aspx");
             Assert.Contains(a, orders.Body);
@@ -285,6 +288,8 @@ namespace Tests
             Assert.Contains("请输入标题", client.Submit(news, "btnSave", Values("Editor1", "<p>内容</p>")).Body);
             Assert.Contains("请输入内容", client.Submit(news, "btnSave", Values("txtTitle", "标题")).Body);
             Assert.Contains("请您填写职位名称", client.Submit(Get("addren.aspx"), "btnSave").Body);
+            Assert.Contains("请您填写正确的需求人数", client.Submit(Get("addren.aspx"), "btnSave",
+                Values("txtJob", "修理工", "txtWantNum", "三", "txtTerm", "一个月", "rblSex", "1")).Body);
             var password = Get("fittings_password.aspx");
             Assert.Contains("请您填充所有信息", client.Submit(password, "btnUpdate", Values("txtpw1", "secret1")).Body);
             Assert.Contains("您的原密码不正确", client.Submit(password, "btnUpdate", Values("txtpw1", "wrong12", "txtpw2", "secret9", "txtpw3", "secret9")).Body);

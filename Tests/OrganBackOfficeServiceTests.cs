@@ -89,6 +89,10 @@ namespace Tests
             Alert(client.Submit(edit, "btnSave", new Dictionary<string, string> { { "txtBrand", "" } }), "请填写商品品牌");
             Alert(client.Submit(edit, "btnSave", new Dictionary<string, string> { { "txtName", "Changed" }, { "txtPrice", "99.5" } }), "产品信息修改成功");
             Assert.Equal(99.5m, Cfjg_SellProductInfoManager.GetCfjg_SellProductInfoById(product.Id).Price);
+            // another member's product is not changed through its id
+            var theirs = Cfjg_SellProductInfoManager.AddCfjg_SellProductInfo(new OrganBackOfficeServiceTests().LogInWithCompany().Id, old, type.Id, big.Id, small.Id, 12.5m, "brand", "piece", "model", "maker", "intro", "remark", "noimg.jpg");
+            Alert(client.Submit(client.Get("organ/updateproduct.aspx?id=" + theirs.Id), "btnSave", new Dictionary<string, string> { { "txtPrice", "1" } }), "产品信息修改失败");
+            Assert.Equal(12.5m, Cfjg_SellProductInfoManager.GetCfjg_SellProductInfoById(theirs.Id).Price);
 
             var list = client.Get("organ/myproduct.aspx");
             Assert.Contains("Changed", list.Body);
