@@ -128,7 +128,7 @@ public partial class madmin_organ_admin_ConsultManage : System.Web.UI.Page
     protected void btnEnd_Click(object sender, EventArgs e)
     {
         if (LoginCfjg == null) return;
-        this.gvConsultInfo.PageIndex = this.gvConsultInfo.PageCount - 1;
+        this.gvConsultInfo.PageIndex = Math.Max(0, this.gvConsultInfo.PageCount - 1);
         this.gvConsultInfo.DataSource = BLL.Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoByCfjgUserInfo(LoginCfjg.Id);
         this.gvConsultInfo.DataBind();
     }
