@@ -212,7 +212,7 @@ public partial class madmin_organ_admin_popManager : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvResumeInfo.PageIndex = gvResumeInfo.PageCount - 1;
+        gvResumeInfo.PageIndex = Math.Max(0, gvResumeInfo.PageCount - 1);
         Bind();
     } 
     #endregion
