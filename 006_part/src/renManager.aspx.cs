@@ -123,7 +123,7 @@ public partial class madmin_organ_admin_renManager : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvResumeInfo.PageIndex = gvResumeInfo.PageCount-1;
+        gvResumeInfo.PageIndex = Math.Max(0, gvResumeInfo.PageCount-1);
         Bind();
     }
 }
