@@ -148,7 +148,7 @@ public class madmin_jiaxiao_admin_newsManager : System.Web.UI.Page,IRequiresSess
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvNewsInfo.PageIndex = gvNewsInfo.PageCount - 1;
+        gvNewsInfo.PageIndex = Math.Max(0, gvNewsInfo.PageCount - 1);
         Info();
     }
 }
