@@ -208,8 +208,7 @@ public partial class madmin_jiaxiao_admin_renManager : System.Web.UI.Page
     // 尾页
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        // With no rows PageCount is 0, which would set the index to -1.
-        gvResumeInfo.PageIndex = gvResumeInfo.PageCount - 1;
+        gvResumeInfo.PageIndex = Math.Max(0, gvResumeInfo.PageCount - 1);
         Bind();
     }
     #endregion
