@@ -144,7 +144,7 @@ public partial class madmin_jiaxiao_admin_courseManager : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvNewsInfo.PageIndex = gvNewsInfo.PageCount - 1;
+        gvNewsInfo.PageIndex = Math.Max(0, gvNewsInfo.PageCount - 1);
         Info();
     }
 }
