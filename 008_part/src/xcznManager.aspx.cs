@@ -192,7 +192,7 @@ public partial class madmin_jiaxiao_admin_xcznManager : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        this.gvNewsInfo.PageIndex = this.gvNewsInfo.PageCount - 1;
+        this.gvNewsInfo.PageIndex = Math.Max(0, this.gvNewsInfo.PageCount - 1);
         this.Info();
     }
     #endregion
