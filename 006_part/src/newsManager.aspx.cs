@@ -154,7 +154,7 @@ public partial class madmin_organ_admin_newsManager : System.Web.UI.Page
     protected void gvNewsInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvNewsInfo.PageIndex = e.NewPageIndex;
-        gvNewsInfo.DataBind();
+        Info();
     }
     #region 首页
     /// <summary>
@@ -207,7 +207,7 @@ public partial class madmin_organ_admin_newsManager : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvNewsInfo.PageIndex = gvNewsInfo.PageCount - 1;
+        gvNewsInfo.PageIndex = Math.Max(0, gvNewsInfo.PageCount - 1);
         Info();
     } 
     #endregion
