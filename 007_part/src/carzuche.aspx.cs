@@ -246,8 +246,8 @@ public partial class carzuche : System.Web.UI.Page
 
 
         /// <summary>
-        /// Value 1 means no choice. A new city refreshes only the top list; the model's company
-        /// list keeps the previous city until paging rebinds it.
+        /// Value 1 means no choice. A new city refreshes the top list and the model's company list,
+        /// from its first page.
         /// </summary>
         protected void CityCenter_Click(object sender, EventArgs e)
         {
@@ -267,6 +267,8 @@ public partial class carzuche : System.Web.UI.Page
 
                 MorenCity.Text = InitCity.CityName;
                 GetSuperzlgs();
+                AspNetPager1.CurrentPageIndex = 1;
+                GetCarSelrolio();
 
                 qiehuan.Visible = false;
 
