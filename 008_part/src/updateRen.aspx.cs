@@ -52,11 +52,17 @@ public partial class madmin_jiaxiao_admin_UpdateRen : System.Web.UI.Page
 
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        int wantNum;
+        if (!int.TryParse(this.txtWantNum.Text.Trim(), out wantNum))
+        {
+            Response.Write("<script>alert('需求人数必须为整数！');</script>");
+            return;
+        }
 
         //获得页面上输入的数据
         this.person.Experience = this.rblExperience.SelectedValue;
         this.person.Job = this.txtJob.Text;
-        this.person.WantNum = int.Parse(this.txtWantNum.Text.Trim());
+        this.person.WantNum = wantNum;
         this.person.Pay =this.rblPay.SelectedValue;
         this.person.Study = this.rblStudy.SelectedValue;
         this.person.Term = this.txtTerm.Text;
