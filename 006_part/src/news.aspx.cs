@@ -41,6 +41,11 @@ public partial class madmin_organ_admin_news : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (this.LoginCfjg == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (this.txtTitle.Text == "")
         {
             Response.Write("<script>alert('标题不能为空！');</script>");
