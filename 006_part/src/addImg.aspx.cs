@@ -49,6 +49,11 @@ public partial class madmin_organ_admin_addImg : System.Web.UI.Page
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (LoginCfjg == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (flImg.HasFile)
         {
             System.IO.FileInfo picURL = new System.IO.FileInfo(flImg.FileName);
