@@ -74,6 +74,11 @@ public partial class madmin_organ_admin_UpdateNews : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (LoginNews == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (txtTitle.Text == "")
         {
             Response.Write("<script>alert('标题不能为空！');</script>");
