@@ -71,6 +71,11 @@ public partial class madmin_organ_admin_Logo : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (moAdmin == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (imgUpload.HasFile)
         {
             string saveStr = imgUpload.FileName;
