@@ -102,6 +102,11 @@ public partial class organ_addproduct : System.Web.UI.Page
             Response.Write("<script>alert('请上传商品图片');</script>");
             return;
         }
+        if (Session["LoginCfjgUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         Model.Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
         int adminId = admin.Id;
         LoginCfjg = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(adminId)[0];
