@@ -67,6 +67,13 @@ namespace Tests
             var school = SchoolOf(name);
             Assert.Equal(branch, school.BranchName);
             Assert.Equal("<p>驾校简介</p>", school.Introduce);
+
+            // the postcode may be left empty, and the trust mark that the site gives stays
+            var record = BLL.BeltefenUserInfoManager.GetBeltefenUserInfoById(school.Id);
+            record.IsFaithUser = true;
+            BLL.BeltefenUserInfoManager.UpdateBeltefenUserInfo(record);
+            Assert.Contains("修改成功", client.Submit(Get("relation.aspx"), "btnSub", Values("txtPostNum", "")).Body);
+            Assert.True(SchoolOf(name).IsFaithUser);
         }
 
         [Fact]
@@ -177,6 +184,7 @@ namespace Tests
             var form = Get("addren.aspx");
             var post = Values("txtJob", job, "txtWantNum", "3", "txtTerm", "一个月", "Editor1", "持证上岗");
             Assert.Contains("请填写需求人数", client.Submit(form, "btnSave", new Dictionary<string, string>(post) { ["txtWantNum"] = "" }).Body);
+            Assert.Contains("需求人数必须为整数", client.Submit(form, "btnSave", new Dictionary<string, string>(post) { ["txtWantNum"] = "三个" }).Body);
             Assert.Contains("信息添加成功", client.Submit(form, "btnSave", post).Body);
 
             var list = Get("renManager.aspx");

@@ -217,6 +217,15 @@ namespace Tests
             Assert.Contains("请填写留言标题", client.Submit(edit, "btnsave", new Dictionary<string, string> { { "txtTitle", "" } }).Body);
             Assert.Contains("信息修改成功", client.Submit(edit, "btnsave", new Dictionary<string, string> { { "txtTitle", "changed" } }).Body);
             Assert.Equal("changed", BLL.Cfjg_MessageInfoManager.GetCfjg_MessageInfoById(own.Id).Title);
+
+            // another company neither sees nor changes it
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("1");
+            other.Submit(other.Get(Office + "about.aspx"), "btnSub", new Dictionary<string, string> { { "Editor1", "<p>other</p>" } });
+            var foreign = other.Get("organ/updatemessage.aspx?id=" + own.Id);
+            Assert.NotEqual("changed", foreign.Fields["txtTitle"]);
+            other.Submit(foreign, "btnsave", new Dictionary<string, string> { { "txtTitle", "taken" }, { "Editor1", "<p>taken</p>" } });
+            Assert.Equal("changed", BLL.Cfjg_MessageInfoManager.GetCfjg_MessageInfoById(own.Id).Title);
         }
 
         [Fact]
