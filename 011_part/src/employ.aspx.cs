@@ -77,8 +77,13 @@ public partial class fittings_fittingMember_employ: System.Web.UI.Page
                 return;
             }
             string PjypId = Request.QueryString["id"].ToString();
-            int id = int.Parse(PjypId);
-            LoginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById(id);
+            int id;
+            LoginPjyp = int.TryParse(PjypId, out id) ? PjypsUserInfoManager.GetPjypsUserInfoById(id) : null;
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             lblBranchName.Text = LoginPjyp.BranchName;
             titl.InnerText = "行车网--" + LoginPjyp.BranchName;
 
