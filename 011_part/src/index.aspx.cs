@@ -64,8 +64,13 @@ public partial class fittings_fittingMember_index : System.Web.UI.Page
             }
 
             string PjypId = Request.QueryString["id"].ToString();
-            int id = int.Parse(PjypId);
-            LoginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById(id);
+            int id;
+            LoginPjyp = int.TryParse(PjypId, out id) ? PjypsUserInfoManager.GetPjypsUserInfoById(id) : null;
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
            
             
              lblBranchName.Text = LoginPjyp.BranchName;
