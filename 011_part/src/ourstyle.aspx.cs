@@ -64,10 +64,14 @@ public partial class fittings_fittingMember_ourstyle : System.Web.UI.Page
                 Response.Redirect("../index.aspx");
                 return;
             }
-            // A non-numeric id throws. An unknown id leaves LoginPjyp null for the lines that
-            // follow.
-            int pjypId = int.Parse(Request.QueryString["id"].ToString());
-            LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId);
+            // A non-numeric or unknown id also sends the visitor back to the index.
+            int pjypId;
+            LoginPjyp = int.TryParse(Request.QueryString["id"].ToString(), out pjypId) ? BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId) : null;
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             this.lblBranchName.Text = LoginPjyp.BranchName;
             this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
             getNotice();
