@@ -47,8 +47,13 @@ public partial class fittings_fittingMember_shows : System.Web.UI.Page
             }
             else
             {
-                int id = int.Parse(Request.QueryString["id"].ToString());
-                LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(id);
+                int id;
+                LoginPjyp = int.TryParse(Request.QueryString["id"].ToString(), out id) ? BLL.PjypsUserInfoManager.GetPjypsUserInfoById(id) : null;
+                if (LoginPjyp == null)
+                {
+                    Response.Redirect("../index.aspx");
+                    return;
+                }
                 this.lblBranchName.Text = LoginPjyp.BranchName;
                 this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
                 getNotice();
