@@ -57,8 +57,13 @@ public partial class fittings_fittingMember_inner : System.Web.UI.Page
             }
             else
             {
-                int id = int.Parse(Request.QueryString["id"].ToString());
-                LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(id);
+                int id;
+                LoginPjyp = int.TryParse(Request.QueryString["id"].ToString(), out id) ? BLL.PjypsUserInfoManager.GetPjypsUserInfoById(id) : null;
+                if (LoginPjyp == null)
+                {
+                    Response.Redirect("../index.aspx");
+                    return;
+                }
                 this.lblBranchName.Text = LoginPjyp.BranchName;
                 this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
 
@@ -67,9 +72,14 @@ public partial class fittings_fittingMember_inner : System.Web.UI.Page
                 getNews();
                 getSales();
 
-                int newsId = int.Parse(Request.QueryString["newsId"]);
+                int newsId;
 
-                Pjyps_NewsInfo newsInfo = BLL.Pjyps_NewsInfoManager.GetPjyps_NewsInfoById(newsId);
+                Pjyps_NewsInfo newsInfo = int.TryParse(Request.QueryString["newsId"], out newsId) ? BLL.Pjyps_NewsInfoManager.GetPjyps_NewsInfoById(newsId) : null;
+                if (newsInfo == null)
+                {
+                    Response.Redirect("../index.aspx");
+                    return;
+                }
                 this.lblTitle.Text = newsInfo.Title;
                 this.lblContent.Text = newsInfo.Content;
 
