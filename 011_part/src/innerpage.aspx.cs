@@ -94,8 +94,8 @@ public partial class fittings_fittingMember_innerpage : System.Web.UI.Page
         }
     }
     /// <summary>
-    /// Both id (the dealer) and proId (the product) come from the query string. Only id is checked
-    /// before it is used.
+    /// Both id (the dealer) and proId (the product) come from the query string. A missing,
+    /// non-numeric or unknown one sends the visitor back to the index.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -106,18 +106,21 @@ public partial class fittings_fittingMember_innerpage : System.Web.UI.Page
                 Response.Redirect("../index.aspx");
                 return;
             }
-            // A non-numeric id throws. An unknown id leaves LoginPjyp null for the lines that
-            // follow.
-            int pjypId = int.Parse(Request.QueryString["id"].ToString());
-            LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId);
+            // A non-numeric or unknown id also sends the visitor back to the index.
+            int pjypId;
+            LoginPjyp = int.TryParse(Request.QueryString["id"].ToString(), out pjypId) ? BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId) : null;
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             this.lblBranchName.Text = LoginPjyp.BranchName;
             this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
             getNotice();
             getNews();
             getSales();
-            // int.Parse throws when proId is absent or not a number.
-            int id = int.Parse(Request.QueryString["proId"]);
-            product = BLL.ProductInfoManager.GetProductInfoById(id);
+            int id;
+            product = int.TryParse(Request.QueryString["proId"], out id) ? BLL.ProductInfoManager.GetProductInfoById(id) : null;
             if (product == null)
             {
                 Response.Redirect("../index.aspx");
