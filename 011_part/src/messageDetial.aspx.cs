@@ -46,16 +46,26 @@ public partial class fittings_fittingMember_messageDetial : System.Web.UI.Page
             }
             else
             {
-                int id = int.Parse(Request.QueryString["id"].ToString());
-                LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(id);
+                int id;
+                LoginPjyp = int.TryParse(Request.QueryString["id"].ToString(), out id) ? BLL.PjypsUserInfoManager.GetPjypsUserInfoById(id) : null;
+                if (LoginPjyp == null)
+                {
+                    Response.Redirect("../index.aspx");
+                    return;
+                }
                 this.lblBranchName.Text = LoginPjyp.BranchName;
                 this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
                 getNotice();
                 getNews();
                 getSales();
 
-                int messageId = int.Parse(Request.QueryString["messageId"]);
-                Pjyps_MessageInfo messageInfo = BLL.Pjyps_MessageInfoManager.GetPjyps_MessageInfoById(messageId);
+                int messageId;
+                Pjyps_MessageInfo messageInfo = int.TryParse(Request.QueryString["messageId"], out messageId) ? BLL.Pjyps_MessageInfoManager.GetPjyps_MessageInfoById(messageId) : null;
+                if (messageInfo == null)
+                {
+                    Response.Redirect("../index.aspx");
+                    return;
+                }
                 this.lblTitle.Text = HttpUtility.HtmlEncode(messageInfo.Title);
                 this.lblContent.Text = HttpUtility.HtmlEncode(messageInfo.Content);
                 this.lblApplyTime.Text = messageInfo.MessageTime.ToString();
