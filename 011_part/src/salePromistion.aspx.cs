@@ -59,8 +59,13 @@ public partial class fittings_fittingMember_salePromistion : System.Web.UI.Page
             }
 
             string  PjypId = Request.QueryString["id"].ToString();
-            int id = int.Parse(PjypId);
-            LoginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById(id);
+            int id;
+            LoginPjyp = int.TryParse(PjypId, out id) ? PjypsUserInfoManager.GetPjypsUserInfoById(id) : null;
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
 
             lblBranchName.Text = LoginPjyp.BranchName;
             titl.InnerText = "行车网--" + LoginPjyp.BranchName;
@@ -69,8 +74,13 @@ public partial class fittings_fittingMember_salePromistion : System.Web.UI.Page
             getNews();
             getSales();
 
-            int promId = int.Parse(Request.QueryString["pId"]);
-            Pjyps_SalesPromotionInfo salesPromotion = Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoById(promId);
+            int promId;
+            Pjyps_SalesPromotionInfo salesPromotion = int.TryParse(Request.QueryString["pId"], out promId) ? Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoById(promId) : null;
+            if (salesPromotion == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             lblTitle.Text = salesPromotion.Title;
             lblContent.Text = salesPromotion.Content;
 
