@@ -40,7 +40,7 @@ public partial class organ_consultLook : System.Web.UI.Page
             int id = int.Parse(Request.QueryString["id"]);
 
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
 
             if (Request.QueryString["consultId"] == null)
             {
