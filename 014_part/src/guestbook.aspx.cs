@@ -50,8 +50,8 @@ public partial class organ_member_guestbook : System.Web.UI.Page
             int id = int.Parse(Request.QueryString["id"]);
 
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
-            lblBranchName.Text = LoginCfjg.BranchName; lblren.Text = LoginCfjg.Click.ToString();
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName); lblren.Text = LoginCfjg.Click.ToString();
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             this.getService();
             this.NewMethod(Cfjg_MessageOnlineManager.GetCfjg_MessageOnlineByCfjgUserInfo(LoginCfjg.Id));
         }
