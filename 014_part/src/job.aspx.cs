@@ -40,7 +40,7 @@ public partial class organ_member_job : System.Web.UI.Page
             int id = int.Parse(Request.QueryString["id"]);
 
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
-            lblBranchName.Text = LoginCfjg.BranchName; tit.Text = "行车网--" + LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName); tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
             this.getService();
             this.NewMethod(AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginCfjg.Mo_Admin.Id));
