@@ -41,8 +41,8 @@ public partial class organ_member_messageLook : System.Web.UI.Page
 
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
 
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
-            lblBranchName.Text = LoginCfjg.BranchName;
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
 
             if (Request.QueryString["messageId"] == null)
             {
