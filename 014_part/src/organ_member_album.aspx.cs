@@ -25,9 +25,9 @@ public partial class organ_member_album : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["id"]);
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);  
-            lblBranchName.Text = LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
 
             getService();
             getImg();
