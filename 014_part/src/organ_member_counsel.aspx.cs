@@ -35,9 +35,9 @@ public partial class organ_member_counsel : System.Web.UI.Page
             int id = int.Parse(Request.QueryString["id"]);
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
         
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             
-            lblBranchName.Text = LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
 
             BindConsultList();
