@@ -26,7 +26,7 @@ public partial class organ_member_index : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["id"]);
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);     
-            lblBranchName.Text = LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             imgLogo.ImageUrl = "../../userImg/organImg/" + LoginCfjg.Logo;
 
             if (LoginCfjg.Introduce.Length > 350)
@@ -40,14 +40,14 @@ public partial class organ_member_index : System.Web.UI.Page
                 LinkButton1.Visible = false;
             }           
 
-            lblBranchNames.Text = LoginCfjg.BranchName;
-            lblPca.Text = LoginCfjg.Province.ProvinceName + " " +
-            LoginCfjg.City.CityName + " " + LoginCfjg.Area.AreaName;
-            lblLinkMen.Text = LoginCfjg.LinkMen;
-            lblTel.Text = LoginCfjg.Tel;
-            lblMobile.Text = LoginCfjg.Mobile;
-            lblAddress.Text = LoginCfjg.Address;
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            lblBranchNames.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
+            lblPca.Text = HttpUtility.HtmlEncode(LoginCfjg.Province.ProvinceName + " " +
+            LoginCfjg.City.CityName + " " + LoginCfjg.Area.AreaName);
+            lblLinkMen.Text = HttpUtility.HtmlEncode(LoginCfjg.LinkMen);
+            lblTel.Text = HttpUtility.HtmlEncode(LoginCfjg.Tel);
+            lblMobile.Text = HttpUtility.HtmlEncode(LoginCfjg.Mobile);
+            lblAddress.Text = HttpUtility.HtmlEncode(LoginCfjg.Address);
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
 
             getUpdate();
