@@ -25,12 +25,12 @@ public partial class organ_member_infodetail : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["id"]);
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);     
-            lblBranchName.Text = LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             int newsId = int.Parse(Request.QueryString["newsId"]);
             Cfjg_NewsInfo cfg = Cfjg_NewsInfoManager.GetCfjg_NewsInfoById(newsId);
             lblTitle.Text = cfg.Title;
             lblContent.Text = cfg.Content;
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
 
             getService();
