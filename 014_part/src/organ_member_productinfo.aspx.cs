@@ -25,8 +25,8 @@ public partial class organ_member_productinfo : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["id"]);
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
-            lblBranchName.Text = LoginCfjg.BranchName;
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
 
             int ID = int.Parse(Request.QueryString["pId"]);
