@@ -25,10 +25,10 @@ public partial class organ_member_show : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["id"]);
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);     
-            lblBranchName.Text = LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             ImgLogo.ImageUrl = "../../userImg/organImg/" + LoginCfjg.Logo;
             lblIntroduce.Text = LoginCfjg.Introduce;
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
             getService();
         }
