@@ -40,8 +40,8 @@ public partial class organ_member_product : System.Web.UI.Page
             int id = int.Parse(Request.QueryString["id"]);
 
             LoginCfjg = CfjgUserInfoManager.GetCfjgUserInfoById(id);
-            lblBranchName.Text = LoginCfjg.BranchName;
-            tit.Text = "行车网--" + LoginCfjg.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName);
+            tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
             this.getService();
             this.getProduct();
