@@ -36,6 +36,19 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
         gvProductInfo.DataBind();
     }
 
+    //翻页时保留查询条件
+    private void PageBind()
+    {
+        if (ViewState["Searched"] != null)
+        {
+            btnByProductName_Click(this, EventArgs.Empty);
+        }
+        else
+        {
+            GVBind();
+        }
+    }
+
     //删除硬点产品地点信息
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
@@ -71,6 +84,7 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
         }
 
         string keyWord = txtProductName.Text.Trim();
+        ViewState["Searched"] = true;
 
         IList<Model.Sys_Hot_ProductInfo> selectedproductInfos = new List<Model.Sys_Hot_ProductInfo>();
 
@@ -84,7 +98,6 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
             }
         }
 
-        // The filtered list is not kept, so paging afterwards rebinds the full list from GVBind.
         gvProductInfo.DataSource = selectedproductInfos;
         gvProductInfo.DataBind();
     }
@@ -107,13 +120,13 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
     protected void gvProductInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvProductInfo.PageIndex = e.NewPageIndex;
-        GVBind();
+        PageBind();
 
     }
     protected void Button3_Click(object sender, EventArgs e)
     {
         gvProductInfo.PageIndex = 0;
-        GVBind();
+        PageBind();
     }
     protected void Button2_Click(object sender, EventArgs e)
     {
@@ -121,7 +134,7 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
         if (gvProductInfo.PageIndex != 0)
         {
             gvProductInfo.PageIndex = gvProductInfo.PageIndex - 1;
-            GVBind();
+            PageBind();
         }
     }
     protected void Button1_Click(object sender, EventArgs e)
@@ -132,13 +145,16 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
         {
             gvProductInfo.PageIndex = gvProductInfo.PageIndex + 1;
         }
-        GVBind();
+        PageBind();
     }
     protected void Button4_Click(object sender, EventArgs e)
     {
-        // With no rows PageCount is 0 and this sets -1.
-        gvProductInfo.PageIndex = gvProductInfo.PageCount - 1;
-        GVBind();
+        // With no rows PageCount is 0, so the index is left as it is.
+        if (gvProductInfo.PageCount > 0)
+        {
+            gvProductInfo.PageIndex = gvProductInfo.PageCount - 1;
+        }
+        PageBind();
     }
 
     /// <summary>
