@@ -164,7 +164,10 @@ namespace Tests
         {
             foreach (var page in new[] { "aboutus", "attestation", "contactus", "employ", "estimate", "hotnews", "index", "inner", "innerpage",
                 "message", "messageDetial", "ourstyle", "salePromistion", "shows" })
+            {
                 Assert.EndsWith("/fittings/index.aspx", visitor.Get(Dir + page + ".aspx").Location.ToString());
+                Assert.EndsWith("/fittings/index.aspx", visitor.Get(Dir + page + ".aspx?id=0").Location.ToString());
+            }
 
             var company = NewSeller();
             Assert.Contains("对不起.没有找到任何数据!", Page("employ", company).Body);
