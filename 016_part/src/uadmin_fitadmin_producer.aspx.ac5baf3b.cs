@@ -42,6 +42,26 @@ public class uadmin_fitadmin_producer : System.Web.UI.Page
         IList<PjypsUserInfo> pjyps = PjypsUserInfoManager.GetPjypsUserInfos();
         gvPyjpsUsers.DataSource = pjyps;
         gvPyjpsUsers.DataBind();
+        ViewState["FilterBranchName"] = null;
+        ViewState["FilterLoginName"] = null;
+    }
+
+    private void PageBind()
+    {
+        if (ViewState["FilterBranchName"] != null)
+        {
+            txtBranchName.Text = (string)ViewState["FilterBranchName"];
+            btnSearchByBranchName_Click(this, EventArgs.Empty);
+        }
+        else if (ViewState["FilterLoginName"] != null)
+        {
+            txtLoginName.Text = (string)ViewState["FilterLoginName"];
+            btnSearchByLoginName_Click(this, EventArgs.Empty);
+        }
+        else
+        {
+            GVBind();
+        }
     }
 
     protected void lnkFaithUser_Click(object sender, EventArgs e)
@@ -86,7 +106,7 @@ public class uadmin_fitadmin_producer : System.Web.UI.Page
         int i = PjypsUserInfoManager.UpdatePjypsUserInfo(pjyps);
         if (i > 0)
         {
-            Response.Write("<script>alert('" + pjyps.BranchName + "审核成功！');</script>");
+            Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(pjyps.BranchName) + "审核成功！');</script>");
             GVBind();
         }
         else
@@ -140,6 +160,8 @@ public class uadmin_fitadmin_producer : System.Web.UI.Page
 
         gvPyjpsUsers.DataSource = seacherpjyps;
         gvPyjpsUsers.DataBind();
+        ViewState["FilterBranchName"] = branchName;
+        ViewState["FilterLoginName"] = null;
     }
 
     protected void btnSearchByLoginName_Click(object sender, EventArgs e)
@@ -162,6 +184,8 @@ public class uadmin_fitadmin_producer : System.Web.UI.Page
 
         gvPyjpsUsers.DataSource = seacherpjyps;
         gvPyjpsUsers.DataBind();
+        ViewState["FilterLoginName"] = loginName;
+        ViewState["FilterBranchName"] = null;
     }
     protected void gvPyjpsUsers_RowDataBound(object sender, GridViewRowEventArgs e)
     {
@@ -178,13 +202,13 @@ public class uadmin_fitadmin_producer : System.Web.UI.Page
     protected void gvPyjpsUsers_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvPyjpsUsers.PageIndex = e.NewPageIndex;
-        GVBind();
+        PageBind();
     }
 
     protected void Button3_Click(object sender, EventArgs e)
     {
         gvPyjpsUsers.PageIndex = 0;
-        GVBind();
+        PageBind();
     }
 
     protected void Button2_Click(object sender, EventArgs e)
@@ -192,7 +216,7 @@ public class uadmin_fitadmin_producer : System.Web.UI.Page
         if (gvPyjpsUsers.PageIndex != 0)
         {
             gvPyjpsUsers.PageIndex--;
-            GVBind();
+            PageBind();
         }
     }
 
@@ -202,12 +226,12 @@ public class uadmin_fitadmin_producer : System.Web.UI.Page
         {
             gvPyjpsUsers.PageIndex++;
         }
-        GVBind();
+        PageBind();
     }
 
     protected void Button4_Click(object sender, EventArgs e)
     {
-        gvPyjpsUsers.PageIndex = gvPyjpsUsers.PageCount - 1;
-        GVBind();
+        gvPyjpsUsers.PageIndex = Math.Max(0, gvPyjpsUsers.PageCount - 1);
+        PageBind();
     }
 }
