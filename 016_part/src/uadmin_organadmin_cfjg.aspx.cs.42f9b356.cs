@@ -86,6 +86,20 @@ public class uadmin_organadmin_cfjg : System.Web.UI.Page
         CfjgAll = CfjgUserInfoManager.GetCfjgUserInfos();
         gvCfjgInfos.DataSource = CfjgAll;
         gvCfjgInfos.DataBind();
+        ViewState["FilterName"] = null;
+    }
+
+    private void PageBind()
+    {
+        if (ViewState["FilterName"] != null)
+        {
+            txtLoginName.Text = (string)ViewState["FilterName"];
+            btnByLoginName_Click(this, EventArgs.Empty);
+        }
+        else
+        {
+            GVBind();
+        }
     }
 
     protected void lnkDiamondUser_Click(object sender, EventArgs e)
@@ -155,18 +169,19 @@ public class uadmin_organadmin_cfjg : System.Web.UI.Page
         }
         gvCfjgInfos.DataSource = cfSeacherList;
         gvCfjgInfos.DataBind();
+        ViewState["FilterName"] = name;
     }
 
     protected void gvCfjgInfos_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvCfjgInfos.PageIndex = e.NewPageIndex;
-        GVBind();
+        PageBind();
     }
 
     protected void Button3_Click(object sender, EventArgs e)
     {
         gvCfjgInfos.PageIndex = 0;
-        GVBind();
+        PageBind();
     }
 
     protected void Button2_Click(object sender, EventArgs e)
@@ -174,7 +189,7 @@ public class uadmin_organadmin_cfjg : System.Web.UI.Page
         if (gvCfjgInfos.PageIndex != 0)
         {
             gvCfjgInfos.PageIndex--;
-            GVBind();
+            PageBind();
         }
     }
 
@@ -184,13 +199,13 @@ public class uadmin_organadmin_cfjg : System.Web.UI.Page
         {
             gvCfjgInfos.PageIndex++;
         }
-        GVBind();
+        PageBind();
     }
 
     protected void Button4_Click(object sender, EventArgs e)
     {
-        gvCfjgInfos.PageIndex = gvCfjgInfos.PageCount - 1;
-        GVBind();
+        gvCfjgInfos.PageIndex = Math.Max(0, gvCfjgInfos.PageCount - 1);
+        PageBind();
     }
 
     protected void gvCfjgInfos_RowDataBound(object sender, GridViewRowEventArgs e)
