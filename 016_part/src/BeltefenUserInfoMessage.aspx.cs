@@ -40,6 +40,25 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
         }
         gvBeltefenUserInfo.DataSource = newList;
         gvBeltefenUserInfo.DataBind();
+        ViewState["FilterBranchName"] = null;
+        ViewState["FilterLinkMan"] = null;
+    }
+    private void PageBind()
+    {
+        if (ViewState["FilterBranchName"] != null)
+        {
+            txtBranchName.Text = (string)ViewState["FilterBranchName"];
+            btnSearchByBranchName_Click(this, EventArgs.Empty);
+        }
+        else if (ViewState["FilterLinkMan"] != null)
+        {
+            txtlinkMan.Text = (string)ViewState["FilterLinkMan"];
+            btnLinkMan_Click(this, EventArgs.Empty);
+        }
+        else
+        {
+            GVBind();
+        }
     }
     protected void btnSearchByBranchName_Click(object sender, EventArgs e)
     {
@@ -64,6 +83,8 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
         }
         gvBeltefenUserInfo.DataSource = newsList1;
         gvBeltefenUserInfo.DataBind();
+        ViewState["FilterBranchName"] = branchName;
+        ViewState["FilterLinkMan"] = null;
     }
     protected void btnLinkMan_Click(object sender, EventArgs e)
     {
@@ -87,6 +108,8 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
         }
         gvBeltefenUserInfo.DataSource = newsList1;
         gvBeltefenUserInfo.DataBind();
+        ViewState["FilterLinkMan"] = linkMan;
+        ViewState["FilterBranchName"] = null;
 
     }
 
@@ -117,7 +140,7 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
         int i = BLL.BeltefenUserInfoManager.UpdateBeltefenUserInfo(info);
         if (i > 0)
         {
-            Response.Write("<script>alert('" + info.BranchName + "审核诚信宝成功！');</script>");
+            Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(info.BranchName) + "审核诚信宝成功！');</script>");
 
             IList<Model.BeltefenUserInfo> list = BLL.BeltefenUserInfoManager.GetBeltefenUserInfos();
             IList<Model.BeltefenUserInfo> newList = new List<Model.BeltefenUserInfo>();
@@ -130,6 +153,8 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
             }
             gvBeltefenUserInfo.DataSource = newList;
             gvBeltefenUserInfo.DataBind();
+            ViewState["FilterBranchName"] = null;
+            ViewState["FilterLinkMan"] = null;
             return;
         }
         Response.Write("<script>alert('审核诚信宝失败！');</script>");
@@ -150,7 +175,7 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
         int i = BLL.BeltefenUserInfoManager.UpdateBeltefenUserInfo(info);
         if (i > 0)
         {
-            Response.Write("<script>alert('" + info.BranchName + "审核成功！');</script>");
+            Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(info.BranchName) + "审核成功！');</script>");
             IList<Model.BeltefenUserInfo> list = BLL.BeltefenUserInfoManager.GetBeltefenUserInfos();
             IList<Model.BeltefenUserInfo> newList = new List<Model.BeltefenUserInfo>();
             foreach (Model.BeltefenUserInfo info1 in list)
@@ -162,6 +187,8 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
             }
             gvBeltefenUserInfo.DataSource = newList;
             gvBeltefenUserInfo.DataBind();
+            ViewState["FilterBranchName"] = null;
+            ViewState["FilterLinkMan"] = null;
             return;
         }
         Response.Write("<script>alert('审核失败！');</script>");
@@ -197,19 +224,19 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
     protected void gvBeltefenUserInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvBeltefenUserInfo.PageIndex = e.NewPageIndex;
-        GVBind();
+        PageBind();
     }
     protected void Button3_Click(object sender, EventArgs e)
     {
         gvBeltefenUserInfo.PageIndex = 0;
-        GVBind();
+        PageBind();
     }
     protected void Button2_Click(object sender, EventArgs e)
     {
         if (gvBeltefenUserInfo.PageIndex != 0)
         {
             gvBeltefenUserInfo.PageIndex -= 1;
-            GVBind();
+            PageBind();
         }
     }
     protected void Button1_Click(object sender, EventArgs e)
@@ -218,11 +245,11 @@ public partial class uadmin_jiaxiaoadmin_BeltefenUserInfoMessage : System.Web.UI
         {
             gvBeltefenUserInfo.PageIndex += 1;
         }
-        GVBind();
+        PageBind();
     }
     protected void Button4_Click(object sender, EventArgs e)
     {
-        gvBeltefenUserInfo.PageIndex = gvBeltefenUserInfo.PageCount - 1;
-        GVBind();
+        gvBeltefenUserInfo.PageIndex = Math.Max(0, gvBeltefenUserInfo.PageCount - 1);
+        PageBind();
     }
 }
