@@ -71,6 +71,8 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         }
         this.gvZalvetroUserInfo.DataSource = filsList;
         this.gvZalvetroUserInfo.DataBind();
+        this.ViewState["FilterBranchName"] = searchContent;
+        this.ViewState["FilterLinkMen"] = null;
     }
 
     protected void btnlinkMen_Click(object sender, EventArgs e)
@@ -96,6 +98,8 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         }
         this.gvZalvetroUserInfo.DataSource = filsList;
         this.gvZalvetroUserInfo.DataBind();
+        this.ViewState["FilterLinkMen"] = searchContent;
+        this.ViewState["FilterBranchName"] = null;
     }
 
     protected void gvfsUserInfo_RowDataBound(object sender, GridViewRowEventArgs e)
@@ -133,6 +137,8 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
             }
             this.gvZalvetroUserInfo.DataSource = list2;
             this.gvZalvetroUserInfo.DataBind();
+            this.ViewState["FilterBranchName"] = null;
+            this.ViewState["FilterLinkMen"] = null;
         }
         else
         {
@@ -156,7 +162,7 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         int num2 = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(zalvetroUserInfoById);
         if (num2 > 0)
         {
-            base.Response.Write("<script>alert('" + zalvetroUserInfoById.BranchName + "审核诚信宝成功！');</script>");
+            base.Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(zalvetroUserInfoById.BranchName) + "审核诚信宝成功！');</script>");
             IList<ZalvetroUserInfo> list = ZalvetroUserInfoManager.GetZalvetroUserInfos();
             IList<ZalvetroUserInfo> list2 = new List<ZalvetroUserInfo>();
             foreach (ZalvetroUserInfo info2 in list)
@@ -169,6 +175,8 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
             }
             this.gvZalvetroUserInfo.DataSource = list2;
             this.gvZalvetroUserInfo.DataBind();
+            this.ViewState["FilterBranchName"] = null;
+            this.ViewState["FilterLinkMen"] = null;
         }
         else
         {
@@ -192,7 +200,7 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         int num2 = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(zalvetroUserInfoById);
         if (num2 > 0)
         {
-            base.Response.Write("<script>alert('" + zalvetroUserInfoById.BranchName + "审核成功！');</script>");
+            base.Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(zalvetroUserInfoById.BranchName) + "审核成功！');</script>");
             IList<ZalvetroUserInfo> list = ZalvetroUserInfoManager.GetZalvetroUserInfos();
             IList<ZalvetroUserInfo> list2 = new List<ZalvetroUserInfo>();
             foreach (ZalvetroUserInfo info2 in list)
@@ -205,6 +213,8 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
             }
             this.gvZalvetroUserInfo.DataSource = list2;
             this.gvZalvetroUserInfo.DataBind();
+            this.ViewState["FilterBranchName"] = null;
+            this.ViewState["FilterLinkMen"] = null;
         }
         else
         {
@@ -216,7 +226,7 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
     protected void gvZalvetroUserInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         this.gvZalvetroUserInfo.PageIndex = e.NewPageIndex;
-        this.gvZalvetroUserInfo.DataBind();
+        this.PageBind();
     }
 
     private void Bind()
@@ -225,10 +235,28 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         this.gvZalvetroUserInfo.DataBind();
     }
 
+    private void PageBind()
+    {
+        if (this.ViewState["FilterBranchName"] != null)
+        {
+            this.txtBranchName.Text = (string)this.ViewState["FilterBranchName"];
+            this.btnSearchByBranchName_Click(this, EventArgs.Empty);
+        }
+        else if (this.ViewState["FilterLinkMen"] != null)
+        {
+            this.txtlinkMen.Text = (string)this.ViewState["FilterLinkMen"];
+            this.btnlinkMen_Click(this, EventArgs.Empty);
+        }
+        else
+        {
+            this.Bind();
+        }
+    }
+
     protected void btnFirst_Click(object sender, EventArgs e)
     {
         this.gvZalvetroUserInfo.PageIndex = 0;
-        this.Bind();
+        this.PageBind();
     }
 
     protected void btnPrv_Click(object sender, EventArgs e)
@@ -237,7 +265,7 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         {
             this.gvZalvetroUserInfo.PageIndex--;
         }
-        this.Bind();
+        this.PageBind();
     }
 
     protected void btnNext_Click(object sender, EventArgs e)
@@ -246,12 +274,12 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         {
             this.gvZalvetroUserInfo.PageIndex++;
         }
-        this.Bind();
+        this.PageBind();
     }
 
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        this.gvZalvetroUserInfo.PageIndex = this.gvZalvetroUserInfo.PageCount - 1;
-        this.Bind();
+        this.gvZalvetroUserInfo.PageIndex = Math.Max(0, this.gvZalvetroUserInfo.PageCount - 1);
+        this.PageBind();
     }
 }
