@@ -280,7 +280,7 @@ public partial class shequ_blog_myphoto : System.Web.UI.Page
             }
             else
             {
-                Response.Write("<script>alert('您的评论发表成功!');window.location.href='myphoto.aspx?Id=" + adminInfo.Id + "&photoId=" + myphotoInfo.Id + "';</script>");
+                Response.Write("<script>alert('您的评论发表失败!');window.location.href='myphoto.aspx?Id=" + adminInfo.Id + "&photoId=" + myphotoInfo.Id + "';</script>");
             }
         }
     }//评论发表
