@@ -23,6 +23,11 @@ public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
     }
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (IsPostBack && Session["loginSys"] == null)
+        {
+            Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
+            Response.End();
+        }
         if (!IsPostBack)
         {
             if (Session["loginSys"] == null)
@@ -60,6 +65,12 @@ public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
             Response.Write("<script>alert('请填写汽车价格！');</script>");
             return;
         }
+        decimal price;
+        if (!decimal.TryParse(txtPrice.Text, out price))
+        {
+            Response.Write("<script>alert('价格必须是数字!');</script>");
+            return;
+        }
         Zalvetro_NewCarInfo newCarInfo = new Zalvetro_NewCarInfo();
         //车系
         newCarInfo.CarBrand = BLL.CarBrandInfoManager.GetCarBrandInfoById(Int32.Parse(ddlBrand.SelectedValue));
@@ -70,7 +81,7 @@ public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
         newCarInfo.Size = "";
         newCarInfo.CarType = txtCarShap.Text;
         //价格
-        newCarInfo.OurPrice = decimal.Parse(txtPrice.Text);
+        newCarInfo.OurPrice = price;
         //排量
         newCarInfo.Displacement = "";
         //变速箱
