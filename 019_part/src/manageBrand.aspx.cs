@@ -23,6 +23,11 @@ public partial class bradeza_manageBrand : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (IsPostBack && Session["loginSys"] == null)
+        {
+            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.End();
+        }
         if (!IsPostBack)
         {
             if (Session["loginSys"] == null)
