@@ -22,6 +22,11 @@ public partial class bradeza_manageSeries : System.Web.UI.Page
     }
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (IsPostBack && Session["loginSys"] == null)
+        {
+            Response.Write("<script>alert('您未登录!');window.location.href='admin_login.aspx';</script>");
+            Response.End();
+        }
         if (!IsPostBack)
         {
             if (Session["loginSys"] == null)
