@@ -97,7 +97,7 @@ public class jiaxiao_jiaxiaomember_guide : System.Web.UI.Page
             {
                 int LoginBeltefenId = int.Parse(Request.QueryString["beltefenId"].ToString());
                 LoginBeltefen = BeltefenUserInfoManager.GetBeltefenUserInfoById(LoginBeltefenId);
-                this.lblBranchName.Text = LoginBeltefen.BranchName;
+                this.lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
                 getBeltefenNews();
                 int gId = int.Parse(Request.QueryString["gId"]);
 
