@@ -75,7 +75,7 @@ public class jiaxiao_jiaxiaomember_index : System.Web.UI.Page
             {
                 int LoginBeltefenId = int.Parse(Request.QueryString["beltefenId"]);
                 LoginBeltefen = BeltefenUserInfoManager.GetBeltefenUserInfoById(LoginBeltefenId);
-                this.lblBranchName.Text = LoginBeltefen.BranchName;
+                this.lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
                 getManual();
                 getperson();
                 getSkill();
