@@ -74,7 +74,7 @@ public class jiaxiao_jiaxiaomember_new_stu : System.Web.UI.Page
             {
                 int LoginBeltefenId = int.Parse(Request.QueryString["beltefenId"]);
                 LoginBeltefen = BeltefenUserInfoManager.GetBeltefenUserInfoById(LoginBeltefenId);
-                this.lblBranchName.Text = LoginBeltefen.BranchName;
+                this.lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
                 getBeltefenNews();
                 NewMethod(Beltefen_XcznInfoManager.GetBeltefen_XcznInfoByBeltefenUserInfo(LoginBeltefen.Id));
                 getBeltefenImg();
