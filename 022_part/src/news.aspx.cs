@@ -73,7 +73,7 @@ public class jiaxiao_jiaxiaomember_news : System.Web.UI.Page
             {
                 int LoginBeltefenId = int.Parse(Request.QueryString["beltefenId"]);
                 LoginBeltefen = BeltefenUserInfoManager.GetBeltefenUserInfoById(LoginBeltefenId);
-                this.lblBranchName.Text = LoginBeltefen.BranchName;
+                this.lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
                 getBeltefenNews();
                 getBeltefenImg();
                 this.myTitle.InnerText = "行车网--" + LoginBeltefen.BranchName;
