@@ -22,11 +22,11 @@ public partial class madmin_user_admin_rizhi : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["loginUser"];
+            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["loginUser"]);
         }
         set
         {
-            ViewState["loginUser"] = value;
+            ViewState["loginUser"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
