@@ -25,11 +25,11 @@ public partial class madmin_user_admin_haoyoulist : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["loginUser"];
+            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["loginUser"]);
         }
         set
         {
-            ViewState["loginUser"] = value;
+            ViewState["loginUser"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -92,7 +92,7 @@ public partial class madmin_user_admin_haoyoulist : System.Web.UI.Page
         if (sydaniaUserInfos.Count>0)
         {
             SydaniaUserInfo cy = sydaniaUserInfos[0];
-            haoyouname.Text = cy.Nickname;
+            haoyouname.Text = HttpUtility.HtmlEncode(cy.Nickname);
             Image haoyoulogo = (Image)e.Item.FindControl("haoyoulogo");
             haoyoulogo.ImageUrl = "../../userImg/cheyouImg/" + cy.Xingxianglogo;
         }
