@@ -21,11 +21,11 @@ public partial class madmin_user_admin_liuyanguanli : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["loginUser"];
+            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["loginUser"]);
         }
         set
         {
-            ViewState["loginUser"] = value;
+            ViewState["loginUser"] = value.Id;
         }
     }
      public string substr(string str,int num)
@@ -64,7 +64,7 @@ public partial class madmin_user_admin_liuyanguanli : System.Web.UI.Page
         Label liuyannicheng = (Label)e.Item.FindControl("liuyannicheng");
         SydaniaUserInfo cy = SydaniaUserInfoManager.GetSydaniaUserInfoById(ids);
         liuyantouxiang.ImageUrl = "../../userImg/cheyouImg/" + cy.Xingxianglogo;
-        liuyannicheng.Text = cy.Nickname.ToString();        
+        liuyannicheng.Text = HttpUtility.HtmlEncode(cy.Nickname.ToString());        
     }
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
