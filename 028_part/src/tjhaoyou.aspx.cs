@@ -22,11 +22,11 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["loginUser"];
+            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["loginUser"]);
         }
         set
         {
-            ViewState["loginUser"] = value;
+            ViewState["loginUser"] = value.Id;
         }
     }
 
@@ -38,11 +38,11 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["czhaoyouInfo"];
+            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["czhaoyouInfo"]);
         }
         set
         {
-            ViewState["czhaoyouInfo"] = value;
+            ViewState["czhaoyouInfo"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -87,7 +87,7 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
             {
                 SydaniaUserInfo cy = sydaniaUserInfos[0];
                 haoyoutouxiang.ImageUrl = "../../userImg/cheyouImg/" + cy.Xingxianglogo;
-                haoyounicheng.Text = cy.Nickname;
+                haoyounicheng.Text = HttpUtility.HtmlEncode(cy.Nickname);
             }
             else
             {
