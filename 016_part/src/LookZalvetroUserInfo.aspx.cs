@@ -20,13 +20,13 @@ public partial class uadmin_carcsadmin_LookZalvetroUserInfo : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["id"].ToString());
             Model.ZalvetroUserInfo info = ZalvetroUserInfoManager.GetZalvetroUserInfoById(id);
-            this.lblbranchName.Text = info.BranchName.ToString();
+            this.lblbranchName.Text = HttpUtility.HtmlEncode(info.BranchName.ToString());
             this.lbllinkMen.Text = info.LinkMen.ToString();
             this.lbllinkTel.Text = info.LinkTel.ToString();
             this.lbllinkMobile.Text = info.LinkMobile.ToString();
             this.lblprovince.Text =info.Province.ProvinceName.ToString();
             this.lblcity.Text =info.City.CityName.ToString();
-            this.lbladdress.Text = info.Address.ToString();
+            this.lbladdress.Text = HttpUtility.HtmlEncode(info.Address.ToString());
             this.lblfax.Text = info.Fax.ToString();
             this.lblurl.Text = info.Url.ToString();
             this.lblisAuditing.Text =info.IsAuditing==false?"未审核":"审核";
