@@ -62,12 +62,12 @@ public partial class zlin_zlinmember_contactus : System.Web.UI.Page
                 return;
             }
             LoginZlin = (Model.SelrolioUserInfo)Session["LoginByZlin"];
-            lblBranchName.Text = LoginZlin.BranchName;
-            lblBranchNames.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
+            lblBranchNames.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             // Province and City must both be set on the session member, or this line throws.
             lblProvice.Text = LoginZlin.Province.ProvinceName + " " + LoginZlin.City.CityName;
             lblLinkMen.Text = LoginZlin.LinkMen;
-            lblAddress.Text = LoginZlin.Address;
+            lblAddress.Text = HttpUtility.HtmlEncode(LoginZlin.Address);
             lblTel.Text = LoginZlin.LinkTel;
             lblMobile.Text = LoginZlin.LinkMobile;
             lblFax.Text = LoginZlin.Fax;
