@@ -41,7 +41,7 @@ public partial class zlin_zlinmember_hotnews : System.Web.UI.Page
                 return;
             }
             LoginZlin = (Model.SelrolioUserInfo)Session["LoginByZlin"];
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
             BindZlin_News();
             BindZlin_Promotions();
