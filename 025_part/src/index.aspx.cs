@@ -55,7 +55,7 @@ public partial class zlin_zlinmember_index : System.Web.UI.Page
             //获取当前区镇公司信息
 
             LoginZlin = SelrolioUserInfoManager.GetSelrolioUserInfoById(id);
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             Session.Add("LoginByZlin", LoginZlin);
             BindZlin_News();
             BindZlin_Promotions();
