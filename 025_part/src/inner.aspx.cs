@@ -39,7 +39,7 @@ public partial class zlin_zlinmember_inner : System.Web.UI.Page
                 return;
             }
             LoginZlin = (Model.SelrolioUserInfo)Session["LoginByZlin"];
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             getFristNew();
             BindZlin_News();
             BindZlin_Promotions();
