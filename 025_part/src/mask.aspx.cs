@@ -45,7 +45,7 @@ public partial class zlin_zlinmember_mask : System.Web.UI.Page
                 return;
             }
             LoginZlin = (Model.SelrolioUserInfo)Session["LoginByZlin"];
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
             getNews();
             getPromotions();
