@@ -72,7 +72,7 @@ public partial class zlin_zlinmember_message : System.Web.UI.Page
             }
 
             LoginZlin = (SelrolioUserInfo)Session["LoginByZlin"];
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             this.myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
             getNews();
             getPromotions();
