@@ -52,7 +52,7 @@ public partial class zlin_zlinmember_messageDetils : System.Web.UI.Page
             LoginZlin = (Model.SelrolioUserInfo)Session["LoginByZlin"];
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
 
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             IList<Selrolio_NewsInfo> news = getNewsTop1();
             if (news.Count > 0)
             {
