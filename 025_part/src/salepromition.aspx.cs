@@ -75,7 +75,7 @@ public partial class zlin_zlinmember_salepromition : System.Web.UI.Page
 
             LoginZlin = (SelrolioUserInfo)Session["LoginByZlin"];
 
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             this.myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
             IList<Selrolio_NewsInfo> newsTop = getNewsTop1();
             if (newsTop.Count > 0)
