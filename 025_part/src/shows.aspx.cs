@@ -47,7 +47,7 @@ public partial class zlin_zlinmember_shows : System.Web.UI.Page
             }
             LoginZlin = (Model.SelrolioUserInfo)Session["LoginByZlin"];
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             getNews();
             getPromotions();
             NewMethod(Selrolio_HireCarInfoManager.GetSelrolio_HireCarInfoBySelrolioUserInfo(LoginZlin.Id));
