@@ -90,7 +90,7 @@ public partial class zlin_zlinmember_workinner : System.Web.UI.Page
 
             LoginZlin = (SelrolioUserInfo)Session["LoginByZlin"];
             this.myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             IList<Selrolio_NewsInfo> newsTop = getNewsTop1();
             if (newsTop.Count > 0)
             {
