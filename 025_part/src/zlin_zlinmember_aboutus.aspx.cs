@@ -60,7 +60,7 @@ public partial class zlin_zlinmember_aboutus : System.Web.UI.Page
             // The session object is copied into ViewState, so the type must be serializable.
             LoginZlin = (SelrolioUserInfo)Session["LoginByZlin"];//获取zlin登录的用户对象
             //绑定用户名
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             BindZlin_News();//绑定最新动态
             BindZlin_Promotions();//绑定行车网-促销信息
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
