@@ -63,7 +63,7 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
            
             LoginZlin = (SelrolioUserInfo)Session["LoginByZlin"];//获取zlin登录的用户对象
             //绑定用户名
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             BindZlin_News();//绑定最新动态
             BindZlin_Promotions();//绑定行车网-促销信息
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
@@ -72,8 +72,8 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
             if (LoginZlin.IsFaithUser == true)
             {
                 //绑定信用卡和诚信卡
-                lblBranchNames.Text = LoginZlin.BranchName;
-                lblBN.Text = LoginZlin.BranchName;
+                lblBranchNames.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
+                lblBN.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
 
                 //诚信卡认证窗体
                 IList<HonestyInfo> honlist = BLL.HonestyInfoManager.GetHonestyInfoByMo_AdminInfo(LoginZlin.Mo_Admin.Id);
