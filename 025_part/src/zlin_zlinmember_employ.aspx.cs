@@ -61,7 +61,7 @@ public partial class zlin_zlinmember_employ : System.Web.UI.Page
             }
            
             LoginZlin = (SelrolioUserInfo)Session["LoginByZlin"];//获取zlin登录的用户对象
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
             BindZlin_News();//绑定最新动态
             BindZlin_Promotions();//绑定行车网-促销信息
