@@ -84,7 +84,7 @@ public partial class zlin_zlinmember_promition : System.Web.UI.Page
             LoginZlin = (SelrolioUserInfo)Session["LoginByZlin"];//获取zlin登录的用户对象
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
             //绑定用户名
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             //绑定标题
             IList<Selrolio_NewsInfo> listNew = getNewsTop1();
             // With no news, LoginNews stays null and the title label keeps its default.
