@@ -140,7 +140,7 @@ namespace Tests
             manage = client.Get("bradeza/manageadmin.aspx");
             string id = IdOf(manage, "ddlLoginName", name);
             manage = client.PostBack(manage, "ddlLoginName", "", new Dictionary<string, string> { { "ddlLoginName", id } });
-            Assert.Equal("first1", manage.Fields["txtLoginPass"]);
+            Assert.Equal("", manage.Fields["txtLoginPass"]);
             Assert.Contains("修改管理员登录信息成功", client.PostBack(manage, "lnkUpdate", "", new Dictionary<string, string> { { "txtLoginPass", "second2" } }).Body);
             Assert.Contains("密码错误", new WebFormsClient().LogInAsAdministrator(name, "first1").Body);
             Assert.Equal(302, new WebFormsClient().LogInAsAdministrator(name, "second2").Status);
