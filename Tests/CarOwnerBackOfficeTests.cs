@@ -211,6 +211,7 @@ namespace Tests
             Assert.Contains("暂无用户", Find("nobody" + Guid.NewGuid().ToString("N")).Body);
             var found = Find(friend);
             Assert.Contains("好朋友", found.Body);
+            Assert.DoesNotContain("secret12", Encoding.UTF8.GetString(Convert.FromBase64String(found.Fields["__VIEWSTATE"])));
             Assert.Contains("添加好友成功", client.Submit(found, "btnjhy").Body);
             var list = client.Get(Office + "haoyoulist.aspx");
             Assert.Contains("好朋友", list.Body);

@@ -164,6 +164,7 @@ namespace Tests
             Assert.Contains("window.location.href='yjjy.aspx'", client.Submit(shown, "btnGoBack").Body);
 
             list = client.Get("bradeza/yjjy.aspx");
+            Assert.Contains("return confirm(", list.Body);
             client.PostBack(list, list.PostBackTarget("lnkDel", key));
             Assert.DoesNotContain(key, client.Get("bradeza/yjjy.aspx").Body);
         }

@@ -112,6 +112,8 @@ namespace Tests
             Assert.Equal("<p>参数</p>", update.Fields["Editor1"]);
             Assert.Contains(car.CarSeries.SeriesName, update.Body);
             var values = Values("txtCarShap", car.CarType + "新", "txtPrice", "142000", "ddlCar", "8", "Editor1", "<p>2.0T</p>");
+            Assert.Contains("您未登录", new WebFormsClient().Submit(update, "btnSave", values).Body);
+            Assert.Contains("价格必须是数字", client.Submit(update, "btnSave", Values("txtPrice", "十四万")).Body);
             Assert.Contains("信息修改成功", client.Submit(update, "btnSave", values).Body);
             var changed = BLL.Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoById(car.Id);
             Assert.Equal(new object[] { car.CarType + "新", 142000m, "SUV越野", "<p>2.0T</p>", "noimg.jpg" },
