@@ -115,7 +115,7 @@ public partial class madmin_zlin_admin_ResumeManage : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvResumeInfo.PageIndex = gvResumeInfo.PageCount - 1;
+        gvResumeInfo.PageIndex = Math.Max(0, gvResumeInfo.PageCount - 1);
         Bind();
     }
 }
