@@ -42,6 +42,12 @@ public partial class madmin_zlin_admin_UpdateNews : System.Web.UI.Page
                 {
                     int id = int.Parse(Request.QueryString["id"].ToString());
                     RequestNews = Selrolio_NewsInfoManager.GetSelrolio_NewsInfoById(id);
+                    if (RequestNews == null || RequestNews.Selrolio == null || RequestNews.Selrolio.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZlinUser"]).Id)
+                    {
+                        RequestNews = null;
+                        Response.Redirect("newsManager.aspx");
+                        return;
+                    }
                     txtTitle.Text = RequestNews.Title;
 
                     Editor1.Text = RequestNews.Content;
