@@ -39,6 +39,12 @@ public partial class madmin_zlin_admin_UpdateRen : System.Web.UI.Page
            
             //调用方法
             person = AddPersonInfoManager.GetAddPersonInfoById(id);
+            if (person == null || person.Mo_admin == null || person.Mo_admin.Id != ((Mo_AdminInfo)Session["LoginZlinUser"]).Id)
+            {
+                person = null;
+                Response.Redirect("renManager.aspx");
+                return;
+            }
 
             //招聘对象   0为不限 其他标识见管理中心公用标识
             rblExperience.SelectedValue = person.Experience.ToString();//工作经验
@@ -61,6 +67,11 @@ public partial class madmin_zlin_admin_UpdateRen : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         //取值
         //招聘对象   0为不限 其他标识见管理中心公用标识
         person.Experience = rblExperience.SelectedValue;
