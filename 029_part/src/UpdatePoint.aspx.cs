@@ -43,6 +43,12 @@ public partial class madmin_zlin_admin_UpdatePoint : System.Web.UI.Page
                 return;
             }
             RequestNet = Selrolio_NetPointManager.GetSelrolio_NetPointById(int.Parse(Request.QueryString["id"].ToString()));
+            if (RequestNet == null || RequestNet.Selrolio == null || RequestNet.Selrolio.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZlinUser"]).Id)
+            {
+                RequestNet = null;
+                Response.Redirect("network.aspx");
+                return;
+            }
             txtName.Text = RequestNet.BranchName;
             txtMen.Text = RequestNet.LinkMen;
             txtTel.Text = RequestNet.LinkType;
@@ -51,6 +57,11 @@ public partial class madmin_zlin_admin_UpdatePoint : System.Web.UI.Page
     }
     protected void btnUpdate_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (txtName.Text == "")
         {
             Response.Write("<script>alert('您的营业网点名称不能为空！');</script>");
