@@ -45,6 +45,12 @@ public partial class madmin_zlin_admin_UpdateSalesPromotion : System.Web.UI.Page
                 return;
             }
             RequestSales = BLL.Selrolio_PromotionsInfoManager.GetSelrolio_PromotionsInfoById(int.Parse(Request.QueryString["id"].ToString()));
+            if (RequestSales == null || RequestSales.Selrolio == null || RequestSales.Selrolio.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZlinUser"]).Id)
+            {
+                RequestSales = null;
+                Response.Redirect("salesPromotionManager.aspx");
+                return;
+            }
             this.txtTitle.Text = RequestSales.Title;
             this.Editor1.Text = RequestSales.Content;
         }
@@ -56,6 +62,11 @@ public partial class madmin_zlin_admin_UpdateSalesPromotion : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         string title = this.txtTitle.Text.Trim();
         string content = this.Editor1.Text.Trim();
         if (title == "")
