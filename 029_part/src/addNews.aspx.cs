@@ -53,6 +53,16 @@ public partial class madmin_zlin_admin_addNews : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (LoginSelrolio == null)
+        {
+            Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='right.aspx';</script>");
+            return;
+        }
         String title = txtTitle.Text.Trim();
         String content = Editor1.Text.Trim();
         if (title == "")
