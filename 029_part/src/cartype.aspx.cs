@@ -71,6 +71,11 @@ public partial class cartype : System.Web.UI.Page
     
     protected void btn_click(object sender, EventArgs e)
     {
+        if (Loginzlgs == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的基本信息不完整!');window.location.href='cartype.aspx';</script>");
+            return;
+        }
         Selrolio_ZucheTypeInfo carType = new Selrolio_ZucheTypeInfo();
         carType.Selrolio = Loginzlgs;
         carType.ZucheType = Selrolio_zucheLxInfoManager.GetSelrolio_zucheLxInfoById(int.Parse(DropDownList1.SelectedValue));
