@@ -69,6 +69,11 @@ public partial class madmin_zlin_admin_network : System.Web.UI.Page
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         LinkButton lnkdel = sender as LinkButton;
         int id = int.Parse(lnkdel.CommandArgument);
         int r = BLL.Selrolio_NetPointManager.DeleteSelrolio_NetPointById(id);
