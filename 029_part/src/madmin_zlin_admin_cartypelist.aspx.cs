@@ -72,6 +72,11 @@ public partial class cartypelist : System.Web.UI.Page
     }
     protected void linkDel_click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
+            return;
+        }
         LinkButton lnkbtn = sender as LinkButton;
         int id = int.Parse(lnkbtn.CommandArgument);
         int r = BLL.Selrolio_ZucheTypeInfoManager.DeleteSelrolio_ZucheTypeInfoById(id);
