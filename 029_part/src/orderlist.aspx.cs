@@ -114,6 +114,11 @@ public partial class orderlist : System.Web.UI.Page
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
+            return;
+        }
         LinkButton button = sender as LinkButton;
         int id = int.Parse(button.CommandArgument);
         int result = Selrolio_carOrderInfoManager.DeleteSelrolio_carOrderInfoById(id);
