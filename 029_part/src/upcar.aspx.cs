@@ -134,6 +134,19 @@ public partial class upcar : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../../reg.aspx';</script>");
+            return;
+        }
+        int daylicheng, shixian, chaoshi, chaolicheng, dayPrice, monthPrice;
+        if (!int.TryParse(txtdaylicheng.Text, out daylicheng) || !int.TryParse(txtshixian.Text, out shixian)
+            || !int.TryParse(txtchaoshi.Text, out chaoshi) || !int.TryParse(txtchaolicheng.Text, out chaolicheng)
+            || !int.TryParse(txtday.Text, out dayPrice) || !int.TryParse(txtmonth.Text, out monthPrice))
+        {
+            Response.Write("<script>alert('请输入有效的数字!');</script>");
+            return;
+        }
         if (zijia.Checked == false && daijia.Checked == false)
         {
             Response.Write("<script>alert('请选择驾驶类型!');window.location.href='carfabu.aspx';</script>");
@@ -141,12 +154,12 @@ public partial class upcar : System.Web.UI.Page
         else
         {
             cars.Car = Selrolio_chexingInfoManager.GetSelrolio_chexingInfoById(int.Parse(ddlChexing.SelectedValue));
-            cars.DayLicheng = int.Parse(txtdaylicheng.Text);
-            cars.Daytime = int.Parse(txtshixian.Text);
-            cars.TimeFeiyong = int.Parse(txtchaoshi.Text);
-            cars.LichengFeiyong = int.Parse(txtchaolicheng.Text);
-            cars.DayPrice = int.Parse(txtday.Text);
-            cars.MonthPrice = int.Parse(txtmonth.Text);
+            cars.DayLicheng = daylicheng;
+            cars.Daytime = shixian;
+            cars.TimeFeiyong = chaoshi;
+            cars.LichengFeiyong = chaolicheng;
+            cars.DayPrice = dayPrice;
+            cars.MonthPrice = monthPrice;
             cars.Selrolio = Loginzlgs;
 
             if (zijia.Checked == true && daijia.Checked == false)
