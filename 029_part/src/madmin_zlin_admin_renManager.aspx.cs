@@ -143,6 +143,11 @@ public partial class madmin_zlin_admin_renManager : System.Web.UI.Page
     }
     private void Bind()
     {
+        if (this.txtDorlarelName.Text.Trim() != "")
+        {
+            btnByName_Click(this, EventArgs.Empty);
+            return;
+        }
         this.gvResumeInfo.DataSource = list_AddPersonInfo;
         this.gvResumeInfo.DataBind();
     }
@@ -169,7 +174,7 @@ public partial class madmin_zlin_admin_renManager : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        this.gvResumeInfo.PageIndex = this.gvResumeInfo.PageCount - 1;
+        this.gvResumeInfo.PageIndex = Math.Max(0, this.gvResumeInfo.PageCount - 1);
         Bind();
     }
 }
