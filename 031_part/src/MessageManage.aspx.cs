@@ -167,7 +167,7 @@ public partial class uadmin_useradmin_MessageManage : System.Web.UI.Page
     protected void Button4_Click(object sender, EventArgs e)
     {
         // PageCount comes from the last binding, so this jumps to the final page of that result.
-        gvMessageInfo.PageIndex = gvMessageInfo.PageCount-1;
+        gvMessageInfo.PageIndex = Math.Max(0, gvMessageInfo.PageCount-1);
         GVBind();
     }
 }
