@@ -76,6 +76,7 @@ namespace Tests
             Assert.Equal("请填写机构名称！", Alert(client.Submit(relation, "btnSub", values)));
             values["txtName"] = company;
             Assert.Equal("修改成功！", Alert(client.Submit(relation, "btnSub", values)));
+            Assert.Equal("修改成功！", Alert(client.Submit(relation, "btnSub", new Dictionary<string, string>(values) { ["txtPostNum"] = "" })));
             Assert.Contains(company, Get("admin_top.aspx").Body);
             Assert.Equal(city.Id.ToString(), Get("relation.aspx").Fields["ddlCity"]);
 
@@ -120,6 +121,7 @@ namespace Tests
             };
             Assert.Equal("请选择驾驶类型!", Alert(client.Submit(fabu, "btnSub", car)));
             car["zijia"] = "on";
+            Assert.Equal("请输入有效的数字!", Alert(client.Submit(fabu, "btnSub", new Dictionary<string, string>(car) { ["txtday"] = "" })));
             Assert.Equal("车型发布成功!", Alert(client.Submit(fabu, "btnSub", car)));
 
             var list = Get("zuche/carguanli.aspx");
