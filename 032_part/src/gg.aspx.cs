@@ -75,6 +75,11 @@ public class madmin_carcs_admin_gg : System.Web.UI.Page
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         LinkButton lnk = sender as LinkButton;
         int id = int.Parse(lnk.CommandArgument);
         int i = Zalvetro_NoticeInfoManager.DeleteZalvetro_NoticeInfoById(id);
@@ -124,7 +129,7 @@ public class madmin_carcs_admin_gg : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvNewsInfo.PageIndex = gvNewsInfo.PageCount - 1;
+        gvNewsInfo.PageIndex = Math.Max(gvNewsInfo.PageCount - 1, 0);
         Info();
     }
 }
