@@ -40,7 +40,7 @@ public partial class madmin_carcs_admin_message : System.Web.UI.Page
         {
             strNew = str.Substring(0, num);
         }
-        return strNew;
+        return HttpUtility.HtmlEncode(strNew);
     }
     #endregion
 
@@ -79,6 +79,11 @@ public partial class madmin_carcs_admin_message : System.Web.UI.Page
     #region gvAdmissionInfo的事件
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         System.Web.UI.WebControls.LinkButton lnkParam = sender as System.Web.UI.WebControls.LinkButton;
         int deleteId = int.Parse(lnkParam.CommandArgument);
         int result = Zalvetro_MessageInfoManager.DeleteZalvetro_MessageInfoById(deleteId);
@@ -137,7 +142,7 @@ public partial class madmin_carcs_admin_message : System.Web.UI.Page
 
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvAdmissionInfo.PageIndex = gvAdmissionInfo.PageCount - 1;
+        gvAdmissionInfo.PageIndex = Math.Max(gvAdmissionInfo.PageCount - 1, 0);
         Info();
     }
 
