@@ -83,6 +83,7 @@ public partial class madmin_carcs_admin_popManager : System.Web.UI.Page
         else
         {
             string str = txtDorlarelName.Text;
+            ViewState["SearchName"] = str;
             System.Collections.Generic.IList<Model.AddPersonInfo> dorlarel = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(Loginadmin.Id);
             System.Collections.Generic.IList<Model.AddPersonInfo> list = new System.Collections.Generic.List<Model.AddPersonInfo>();
             foreach (Model.AddPersonInfo item in dorlarel)
@@ -135,7 +136,13 @@ public partial class madmin_carcs_admin_popManager : System.Web.UI.Page
     {
         if (Loginadmin != null)
         {
-            gvResumeInfo.DataSource = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(Loginadmin.Id);
+            System.Collections.Generic.List<Model.AddPersonInfo> list = new System.Collections.Generic.List<Model.AddPersonInfo>(BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(Loginadmin.Id));
+            string str = ViewState["SearchName"] as string;
+            if (!string.IsNullOrEmpty(str))
+            {
+                list = list.FindAll(delegate(Model.AddPersonInfo item) { return item.Job.IndexOf(str) >= 0; });
+            }
+            gvResumeInfo.DataSource = list;
             gvResumeInfo.DataBind();
         }
     }
@@ -162,7 +169,7 @@ public partial class madmin_carcs_admin_popManager : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvResumeInfo.PageIndex = gvResumeInfo.PageCount - 1;
+        gvResumeInfo.PageIndex = Math.Max(gvResumeInfo.PageCount - 1, 0);
         Bind();
     }
 }
