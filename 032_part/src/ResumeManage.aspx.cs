@@ -57,6 +57,10 @@ public partial class madmin_carcs_admin_ResumeManage : System.Web.UI.Page
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            return;
+        }
         LinkButton lnkbtn = sender as LinkButton;
         int id = int.Parse(lnkbtn.CommandArgument);
         int num = BLL.Dorlarel_ResumeInfoManager.DeleteDorlarel_ResumeInfoById(id);
@@ -80,6 +84,7 @@ public partial class madmin_carcs_admin_ResumeManage : System.Web.UI.Page
         else
         {
             string str = txtDorlarelName.Text;
+            ViewState["SearchName"] = str;
             System.Collections.Generic.IList<Model.Dorlarel_ResumeInfo> dorlarel = BLL.Dorlarel_ResumeInfoManager.GetDorlarel_ResumeInfos();
             System.Collections.Generic.IList<Model.Dorlarel_ResumeInfo> list = new System.Collections.Generic.List<Model.Dorlarel_ResumeInfo>();
             foreach (Model.Dorlarel_ResumeInfo item in dorlarel)
@@ -111,7 +116,13 @@ public partial class madmin_carcs_admin_ResumeManage : System.Web.UI.Page
     {
         if (LoginZalvetro != null)
         {
-            gvResumeInfo.DataSource = BLL.Dorlarel_ResumeInfoManager.GetDorlarel_ResumeInfos();
+            System.Collections.Generic.List<Model.Dorlarel_ResumeInfo> list = new System.Collections.Generic.List<Model.Dorlarel_ResumeInfo>(BLL.Dorlarel_ResumeInfoManager.GetDorlarel_ResumeInfos());
+            string str = ViewState["SearchName"] as string;
+            if (!string.IsNullOrEmpty(str))
+            {
+                list = list.FindAll(delegate(Model.Dorlarel_ResumeInfo item) { return item.WantJob.IndexOf(str) >= 0; });
+            }
+            gvResumeInfo.DataSource = list;
             gvResumeInfo.DataBind();
         }
     }
@@ -138,7 +149,7 @@ public partial class madmin_carcs_admin_ResumeManage : System.Web.UI.Page
     }
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvResumeInfo.PageIndex = gvResumeInfo.PageCount - 1;
+        gvResumeInfo.PageIndex = Math.Max(gvResumeInfo.PageCount - 1, 0);
         Bind();
     }
 }
