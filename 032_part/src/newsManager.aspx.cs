@@ -96,6 +96,11 @@ public partial class madmin_carcs_admin_newsManager : System.Web.UI.Page
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         LinkButton lnkbtn = sender as LinkButton;
         int id = int.Parse(lnkbtn.CommandArgument);
         int num=BLL.Zalvetro_NewsInfoManager.DeleteZalvetro_NewsInfoById(id);
