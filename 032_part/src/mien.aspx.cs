@@ -102,6 +102,11 @@ public partial class madmin_carcs_admin_mien : System.Web.UI.Page
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         System.Web.UI.WebControls.LinkButton lnkParam = sender as System.Web.UI.WebControls.LinkButton;
         int delid = int.Parse(lnkParam.CommandArgument);
         int result = Zalvetro_ImgManager.DeleteZalvetro_ImgById(delid);
