@@ -122,6 +122,11 @@ public partial class madmin_carcs_admin_SellCarManage : System.Web.UI.Page
     /// <param name="e"></param>
     public void lnkDel_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         System.Web.UI.WebControls.LinkButton lnkParam = sender as System.Web.UI.WebControls.LinkButton;
         int delid = int.Parse(lnkParam.CommandArgument);
         int result = Zalvetro_SellCarInfoManager.DeleteZalvetro_SellCarInfoById(delid);
