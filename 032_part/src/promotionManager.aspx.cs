@@ -115,6 +115,11 @@ public class madmin_carcs_admin_promotionManager : System.Web.UI.Page, System.We
 
 	public void lnkDel_Click(object sender,EventArgs e)
 	{
+		if (Session["LoginZalvetroUser"] == null)
+		{
+			Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+			return;
+		}
 		LinkButton btn = sender as LinkButton;
 		int id = int.Parse(btn.CommandArgument);
 		int result = BLL.Zalvetro_SalesPromotionInfoManager.DeleteZalvetro_SalesPromotionInfoById(id);
