@@ -62,11 +62,20 @@ public class madmin_carcs_admin_addpop : System.Web.UI.Page, System.Web.SessionS
 	}
 	protected void btnSave_Click(object sender, EventArgs e)
 	{
+		if (Session["LoginZalvetroUser"] == null)
+		{
+			Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");return;
+		}
 		if (txtJob.Text.Trim() == "" || txtJob.Text.Trim() == null)
 		{
 			Response.Write("<script>alert('请填写职位名称！');</script>");return;
 		}
 		if (txtWantNum.Text.Trim() == "" || txtWantNum.Text.Trim() == null)
+		{
+			Response.Write("<script>alert('请填写需求人数！');</script>");return;
+		}
+		int wantNum;
+		if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
 		{
 			Response.Write("<script>alert('请填写需求人数！');</script>");return;
 		}
@@ -97,7 +106,7 @@ public class madmin_carcs_admin_addpop : System.Web.UI.Page, System.Web.SessionS
 		AddPersonInfoModel.LinkMen = ZalvetroUserInfoModel.LinkMen;
 		AddPersonInfoModel.LinkTel = ZalvetroUserInfoModel.LinkTel;
 		AddPersonInfoModel.Job = txtJob.Text.Trim();
-		AddPersonInfoModel.WantNum = Convert.ToInt32(txtWantNum.Text.Trim());
+		AddPersonInfoModel.WantNum = wantNum;
 		AddPersonInfoModel.Sex = int.Parse(rblSex.SelectedValue);
 		AddPersonInfoModel.Pay = rblPay.SelectedValue;
 		AddPersonInfoModel.Study = rblStudy.SelectedValue;
