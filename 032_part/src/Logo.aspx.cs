@@ -66,6 +66,11 @@ public partial class madmin_carcs_admin_Logo : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null || moAdmin == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (imgUpload.HasFile)
         {
             string imgname = Path.GetFileName(imgUpload.FileName);
@@ -140,8 +145,8 @@ public partial class madmin_carcs_admin_Logo : System.Web.UI.Page
 
                 imgUrl = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + ranstr + moAdmin.Id + imgname;
                 LoginZalvetro.Logo = imgUrl;
-                object obj = BLL.ZalvetroUserInfoManager.UpdateZalvetroUserInfo(LoginZalvetro);
-                if (obj != null)
+                int obj = BLL.ZalvetroUserInfoManager.UpdateZalvetroUserInfo(LoginZalvetro);
+                if (obj > 0)
                 {
                     Response.Write("<script>alert('上传成功！');</script>");
                     string serverPath = Server.MapPath("../../userImg/carImg/");
