@@ -114,6 +114,11 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null || moAdmin == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (txtName.Text.Trim() == "" || txtName.Text.Trim() == null)
         {
             Response.Write("<script>alert('请填写机构名称！');</script>");
