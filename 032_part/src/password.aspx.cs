@@ -14,13 +14,13 @@ public partial class madmin_carcs_admin_password : System.Web.UI.Page
     {
         get
         {
-            if (ViewState["Loginadmin"] == null)
+            if (Session["LoginZalvetroUser"] == null)
                 return null;
-            return (Mo_AdminInfo)ViewState["Loginadmin"];
+            return (Mo_AdminInfo)Session["LoginZalvetroUser"];
         }
         set
         {
-            ViewState["Loginadmin"] = value;
+            Session["LoginZalvetroUser"] = value;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -37,6 +37,11 @@ public partial class madmin_carcs_admin_password : System.Web.UI.Page
     }
     protected void btnUpdate_Click(object sender, EventArgs e)
     {
+        if (Loginadmin == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (txtpw1.Text.Trim() == "" || txtpw2.Text.Trim() == "" || txtpw3.Text.Trim() == "")
         {
             Response.Write("<script>alert('请您填充所有信息，否则将不能完成修改!');</script>");
