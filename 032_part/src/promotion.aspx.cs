@@ -48,6 +48,11 @@ public class madmin_carcs_admin_promotion : System.Web.UI.Page
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null || LoginZalvetro == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (Editor1.Text.Trim() == "")
         {
             Response.Write("<script>alert('请您填写内容！');</script>");
