@@ -56,6 +56,16 @@ public class madmin_carcs_admin_Updategg : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (LoginNotice == null || LoginNotice.Zalvetro == null || LoginNotice.Zalvetro.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZalvetroUser"]).Id)
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+            return;
+        }
         if (txtTitle.Text == "")
         {
             Response.Write("<script>alert('标题不能为空！');</script>");
