@@ -59,6 +59,16 @@ public class madmin_carcs_admin_UpdateNews : System.Web.UI.Page, System.Web.Sess
 
 	protected void btnSave_Click(object sender, EventArgs e)
 	{
+		if (Session["LoginZalvetroUser"] == null)
+		{
+			Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+			return;
+		}
+		if (LoginNews == null || LoginNews.Zalvetro == null || LoginNews.Zalvetro.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZalvetroUser"]).Id)
+		{
+			Response.Write("<script>alert('修改失败！');</script>");
+			return;
+		}
 		if (this.txtTitle.Text == "")
 		{
 			Response.Write("<script>alert('标题不能为空！');</script>");
