@@ -83,6 +83,11 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 
 	protected void btnSave_Click(object sender, EventArgs e)
 	{
+		if (Session["LoginZalvetroUser"] == null)
+		{
+			Response.Write("<script>alert('您未登录或是您的登录超时，请登录');window.location.href='../../reg.aspx';</script>");
+			return;
+		}
 		if (int.Parse(ddlNewCar.SelectedValue) == 0)
 		{
 			Response.Write("<script>alert('请选择车型！');</script>");return;
@@ -93,6 +98,11 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 		}			
 		int id = int.Parse(Request.QueryString["id"]);
 		Zalvetro_SellCarInfo SellCarInfoModel = Zalvetro_SellCarInfoManager.GetZalvetro_SellCarInfoById(id);
+		if (SellCarInfoModel == null || SellCarInfoModel.Zalvetro == null || SellCarInfoModel.Zalvetro.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZalvetroUser"]).Id)
+		{
+			Response.Write("<script>alert('修改失败!');</script>");
+			return;
+		}
 		SellCarInfoModel.Car = Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoById(int.Parse(ddlNewCar.SelectedValue));
 		SellCarInfoModel.Zalvetro = this.LoginZalvetro;
 		SellCarInfoModel.Remark = Editor1.Text;
