@@ -40,6 +40,16 @@ public partial class madmin_carcs_admin_ImgUpdate : System.Web.UI.Page
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (RequestImg == null || RequestImg.Zalvetro == null || RequestImg.Zalvetro.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZalvetroUser"]).Id)
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+            return;
+        }
         string newImgUrl = "";
         if (flImg.HasFile || txtIntro.Text.Trim() != RequestImg.Intro)
         {
