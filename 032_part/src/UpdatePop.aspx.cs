@@ -59,6 +59,11 @@ public class madmin_carcs_admin_UpdatePop : System.Web.UI.Page
             Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
             return;
         }
+        if (person == null || person.Mo_admin == null || person.Mo_admin.Id != ((Mo_AdminInfo)Session["LoginZalvetroUser"]).Id)
+        {
+            Response.Write("<script>alert('您的基本信息修改失败!');</script>");
+            return;
+        }
         int wantNum;
         if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
         {
