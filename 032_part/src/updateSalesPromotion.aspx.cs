@@ -51,6 +51,11 @@ public partial class madmin_carcs_admin_updateSalesPromotion : System.Web.UI.Pag
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (Editor1.Text.Trim() == "")
         {
             Response.Write("<script>alert('请您填写内容！');</script>");
