@@ -71,6 +71,8 @@ namespace Tests
             Assert.Equal(city.Id.ToString(), relation.Fields["ddlCity"]);
             Assert.Contains("添加成功", client.Submit(relation, "btnSub", values).Body);
             Assert.Contains(values["txtName"], Open("admin_top.aspx").Body);
+            // the postal code may be left empty
+            Assert.Contains("修改成功", Submit("relation.aspx", "btnSub", new Dictionary<string, string>(values) { ["txtPostNum"] = "" }).Body);
             Assert.Equal("010-1234", Open("relation.aspx").Fields["txtLinkTel"]);
 
             Assert.Contains("修改成功", Submit("about.aspx", "btnSub", new Dictionary<string, string> { { "Editor1", "<p>we sell cars</p>" } }).Body);
@@ -190,6 +192,11 @@ namespace Tests
             Assert.Contains("updateSalesPromotion.aspx", update.Url.AbsolutePath);
             Assert.Equal("sale", update.Fields["Editor1"]);
             Assert.Contains("活动信息修改成功", client.Submit(update, "btnRelease", new Dictionary<string, string> { { "txtTitle", changed } }).Body);
+            // another dealer can't change it
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("3");
+            Assert.Contains("添加成功", other.Submit(other.Get("madmin/carcs_admin/about.aspx"), "btnSub", new Dictionary<string, string> { { "Editor1", "about us" } }).Body);
+            Assert.Contains("活动信息修改失败", other.Submit(other.Get(update.Url.PathAndQuery), "btnRelease", new Dictionary<string, string> { { "txtTitle", title } }).Body);
 
             var list = Open("promotionManager.aspx");
             Assert.Contains(changed, list.Body);
