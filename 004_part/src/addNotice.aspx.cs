@@ -55,6 +55,11 @@ public partial class madmin_fittings_admin_addNotice : System.Web.UI.Page
 
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginPjypsUser"] == null || LoginPjyps == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         string title = txtTitle.Text.Trim();
         string content = Editor1.Text.Trim();
         if (title == "")
@@ -77,7 +82,7 @@ public partial class madmin_fittings_admin_addNotice : System.Web.UI.Page
         object o = BLL.Pjyps_NoticeInfoManager.AddPjyps_NoticeInfo(notice);
         if (o == null)
         {
-            Response.Write("<script>alert('发布成功!');</script>");
+            Response.Write("<script>alert('发布失败!');</script>");
         }
         else
         {

@@ -54,6 +54,11 @@ public partial class fittings_addren : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginPjypsUser"] == null || Loginpjyp == null)
+        {
+            Response.Write("<script>alert('对不起，您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (txtJob.Text.Trim() == "" || txtJob.Text.Trim() == null)
         {
             Response.Write("<script>alert('请您填写职位名称！');</script>");
@@ -97,7 +102,13 @@ public partial class fittings_addren : System.Web.UI.Page
         person.LinkMen = Loginpjyp.LinkMen;
         person.LinkTel = Loginpjyp.Tel;
         person.Job = txtJob.Text.Trim();
-        person.WantNum = Convert.ToInt32(txtWantNum.Text.Trim());
+        int wantNum;
+        if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
+        {
+            Response.Write("<script>alert('请您填写正确的需求人数！');</script>");
+            return;
+        }
+        person.WantNum = wantNum;
         person.Sex = int.Parse(rblSex.SelectedValue);//此地方需要转换成整型
         person.Pay = rblPay.SelectedValue;
         person.Study = rblStudy.SelectedValue;

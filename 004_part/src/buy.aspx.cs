@@ -178,6 +178,11 @@ public partial class madmin_fittings_admin_buy : System.Web.UI.Page
         try
         {
             count = int.Parse(txtCountUpdate.Text);
+            if (count <= 0)
+            {
+                count = UpdatingProduct.Count;
+                Response.Write("<script>alert('请输入大于0的正整数!');</script>");
+            }
         }
         catch (Exception)
         {
@@ -234,13 +239,13 @@ public partial class madmin_fittings_admin_buy : System.Web.UI.Page
 
     protected void btnEnd_Click(object sender, EventArgs e)
     {
-        gvBuyPartInfo.PageIndex = gvBuyPartInfo.PageCount - 1;
+        gvBuyPartInfo.PageIndex = Math.Max(gvBuyPartInfo.PageCount - 1, 0);
         Info();
     }
     protected void gvBuyPartInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvBuyPartInfo.PageIndex = e.NewPageIndex;
-        gvBuyPartInfo.DataBind();
+        Info();
     }
     #endregion
 }

@@ -71,6 +71,11 @@ public partial class madmin_organ_admin_Logo : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (moAdmin == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (imgUpload.HasFile)
         {
             string saveStr = imgUpload.FileName;
@@ -144,7 +149,7 @@ public partial class madmin_organ_admin_Logo : System.Web.UI.Page
             picURL = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + picName + moAdmin.Id + saveStr;
             LoginCfjg.Logo = picURL;
             var cfjgUp = BLL.CfjgUserInfoManager.UpdateCfjgUserInfo(LoginCfjg);
-            if (cfjgUp != null)
+            if (cfjgUp > 0)
             {
                 Response.Write("<script>alert('添加成功！');</script>");
                 string serverPath = Server.MapPath("../../userImg/organImg/");

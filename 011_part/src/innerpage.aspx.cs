@@ -94,8 +94,8 @@ public partial class fittings_fittingMember_innerpage : System.Web.UI.Page
         }
     }
     /// <summary>
-    /// Both id (the dealer) and proId (the product) come from the query string. Only id is checked
-    /// before it is used.
+    /// Both id (the dealer) and proId (the product) come from the query string. A missing,
+    /// non-numeric or unknown one sends the visitor back to the index.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -106,20 +106,29 @@ public partial class fittings_fittingMember_innerpage : System.Web.UI.Page
                 Response.Redirect("../index.aspx");
                 return;
             }
-            // A non-numeric id throws. An unknown id leaves LoginPjyp null for the lines that
-            // follow.
-            int pjypId = int.Parse(Request.QueryString["id"].ToString());
-            LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId);
+            // A non-numeric or unknown id also sends the visitor back to the index.
+            int pjypId;
+            LoginPjyp = int.TryParse(Request.QueryString["id"].ToString(), out pjypId) ? BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId) : null;
+            if (LoginPjyp == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
             this.lblBranchName.Text = LoginPjyp.BranchName;
             this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
             getNotice();
             getNews();
             getSales();
-            // int.Parse throws when proId is absent or not a number.
-            int id = int.Parse(Request.QueryString["proId"]);
-            product = BLL.ProductInfoManager.GetProductInfoById(id);
-            // Only the first image of the product is kept. A product with no images throws here.
-            productImg = BLL.Product_ImgManager.GetProduct_ImgByProductInfo(product.Id)[0];
+            int id;
+            product = int.TryParse(Request.QueryString["proId"], out id) ? BLL.ProductInfoManager.GetProductInfoById(id) : null;
+            if (product == null)
+            {
+                Response.Redirect("../index.aspx");
+                return;
+            }
+            // Only the first image of the product is kept. A product with no images shows the placeholder.
+            IList<Model.Product_Img> imgList = BLL.Product_ImgManager.GetProduct_ImgByProductInfo(product.Id);
+            productImg = imgList.Count > 0 ? imgList[0] : new Model.Product_Img { Url = "noimg.jpg" };
         }
     }
 
@@ -159,7 +168,7 @@ public partial class fittings_fittingMember_innerpage : System.Web.UI.Page
         if (modelList.Count > 0)
         {
             Model.Pjyps_NoticeInfo model = null;
-            for (int i = 0; i <= 1 && i < modelList.Count; i++)
+            for (int i = 0; i < 1 && i < modelList.Count; i++)
             {
                 model = modelList[i];
             }

@@ -63,7 +63,7 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
            
             LoginZlin = (SelrolioUserInfo)Session["LoginByZlin"];//获取zlin登录的用户对象
             //绑定用户名
-            lblBranchName.Text = LoginZlin.BranchName;
+            lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             BindZlin_News();//绑定最新动态
             BindZlin_Promotions();//绑定行车网-促销信息
             myTitle.InnerText = "行车网--" + LoginZlin.BranchName;
@@ -72,8 +72,8 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
             if (LoginZlin.IsFaithUser == true)
             {
                 //绑定信用卡和诚信卡
-                lblBranchNames.Text = LoginZlin.BranchName;
-                lblBN.Text = LoginZlin.BranchName;
+                lblBranchNames.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
+                lblBN.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
 
                 //诚信卡认证窗体
                 IList<HonestyInfo> honlist = BLL.HonestyInfoManager.GetHonestyInfoByMo_AdminInfo(LoginZlin.Mo_Admin.Id);
@@ -83,10 +83,9 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
                 {
                     HonestyInfo honestyinfo = honlist[0];
                     lblServiceName.Text = honestyinfo.ServiceName;
-                    // The date text is cut to its first 8 characters, so what shows depends on the
-                    // server culture's date format, and a string shorter than 8 characters throws.
-                    lblServiceTime.Text = honestyinfo.ServiceTime.ToString().Substring(0, 8);
-                    lblDate.Text = honestyinfo.PutDate.ToString().Substring(0, 8);
+                    // The date is shown as the server culture's short date format.
+                    lblServiceTime.Text = Convert.ToDateTime(honestyinfo.ServiceTime).ToShortDateString();
+                    lblDate.Text = Convert.ToDateTime(honestyinfo.PutDate).ToShortDateString();
                     lblNumber.Text =honestyinfo.CardNum;
                 }
 
@@ -95,8 +94,8 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
                 if (cListc.Count != 0)
                 {
                     CreditInfo credit = cListc[0];
-                    lblD.Text = credit.PutDate.ToString().Substring(0, 8);
-                    lblValid.Text = credit.Validate.ToString().Substring(0, 8);
+                    lblD.Text = Convert.ToDateTime(credit.PutDate).ToShortDateString();
+                    lblValid.Text = Convert.ToDateTime(credit.Validate).ToShortDateString();
                     lblNum.Text = credit.CardNum;
                 }
 

@@ -42,6 +42,12 @@ public partial class madmin_zlin_admin_UpdateNews : System.Web.UI.Page
                 {
                     int id = int.Parse(Request.QueryString["id"].ToString());
                     RequestNews = Selrolio_NewsInfoManager.GetSelrolio_NewsInfoById(id);
+                    if (RequestNews == null || RequestNews.Selrolio == null || RequestNews.Selrolio.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZlinUser"]).Id)
+                    {
+                        RequestNews = null;
+                        Response.Redirect("newsManager.aspx");
+                        return;
+                    }
                     txtTitle.Text = RequestNews.Title;
 
                     Editor1.Text = RequestNews.Content;
@@ -61,6 +67,11 @@ public partial class madmin_zlin_admin_UpdateNews : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZlinUser"] == null)
+        {
+            Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         string title = txtTitle.Text.Trim();//标题
         string content = Editor1.Text.Trim();//内容
 

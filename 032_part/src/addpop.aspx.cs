@@ -62,6 +62,10 @@ public class madmin_carcs_admin_addpop : System.Web.UI.Page, System.Web.SessionS
 	}
 	protected void btnSave_Click(object sender, EventArgs e)
 	{
+		if (Session["LoginZalvetroUser"] == null)
+		{
+			Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");return;
+		}
 		if (txtJob.Text.Trim() == "" || txtJob.Text.Trim() == null)
 		{
 			Response.Write("<script>alert('请填写职位名称！');</script>");return;
@@ -70,11 +74,16 @@ public class madmin_carcs_admin_addpop : System.Web.UI.Page, System.Web.SessionS
 		{
 			Response.Write("<script>alert('请填写需求人数！');</script>");return;
 		}
+		int wantNum;
+		if (!int.TryParse(txtWantNum.Text.Trim(), out wantNum))
+		{
+			Response.Write("<script>alert('请填写需求人数！');</script>");return;
+		}
 		if (txtTerm.Text.Trim() == "" || txtTerm.Text.Trim() == null)
 		{
 			Response.Write("<script>alert('请填写招聘期限！');</script>");return;
 		}
-		if (!rblPay.Items[0].Selected && !rblPay.Items[1].Selected && !rblPay.Items[2].Selected && !rblPay.Items[3].Selected && !rblPay.Items[4].Selected && !rblExperience.Items[5].Selected)
+		if (!rblPay.Items[0].Selected && !rblPay.Items[1].Selected && !rblPay.Items[2].Selected && !rblPay.Items[3].Selected && !rblPay.Items[4].Selected)
 		{
 			Response.Write("<script>alert('请选薪资！');</script>");return;
 		}
@@ -97,7 +106,7 @@ public class madmin_carcs_admin_addpop : System.Web.UI.Page, System.Web.SessionS
 		AddPersonInfoModel.LinkMen = ZalvetroUserInfoModel.LinkMen;
 		AddPersonInfoModel.LinkTel = ZalvetroUserInfoModel.LinkTel;
 		AddPersonInfoModel.Job = txtJob.Text.Trim();
-		AddPersonInfoModel.WantNum = Convert.ToInt32(txtWantNum.Text.Trim());
+		AddPersonInfoModel.WantNum = wantNum;
 		AddPersonInfoModel.Sex = int.Parse(rblSex.SelectedValue);
 		AddPersonInfoModel.Pay = rblPay.SelectedValue;
 		AddPersonInfoModel.Study = rblStudy.SelectedValue;

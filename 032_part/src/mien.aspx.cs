@@ -102,12 +102,18 @@ public partial class madmin_carcs_admin_mien : System.Web.UI.Page
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         System.Web.UI.WebControls.LinkButton lnkParam = sender as System.Web.UI.WebControls.LinkButton;
         int delid = int.Parse(lnkParam.CommandArgument);
         int result = Zalvetro_ImgManager.DeleteZalvetro_ImgById(delid);
         if (result > 0)
         {
             Response.Write("<script>alert('删除成功！');</script>");
+            rpAllImg.DataSource = Zalvetro_ImgManager.GetZalvetro_ImgByZalvetroUserInfo(LoginZalvetro.Id);
             rpAllImg.DataBind();
             return;
         }

@@ -114,6 +114,11 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null || moAdmin == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (txtName.Text.Trim() == "" || txtName.Text.Trim() == null)
         {
             Response.Write("<script>alert('请填写机构名称！');</script>");
@@ -146,7 +151,7 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
             LoginZalvetro.Fax = txtFax.Text.Trim();
             LoginZalvetro.LinkTel = txtLinkTel.Text.Trim();
             LoginZalvetro.LinkMobile = txtMobile.Text.Trim();
-            LoginZalvetro.PostNum = int.Parse(txtPostNum.Text);
+            LoginZalvetro.PostNum = txtPostNum.Text.Trim() == "" ? 0 : int.Parse(txtPostNum.Text);
             LoginZalvetro.Mo_Admin = moAdmin;
             LoginZalvetro.RegistTime = DateTime.Now.Date;
             int i = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(LoginZalvetro);
@@ -172,7 +177,7 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
             LoginZalvetro.LinkMen = txtLinkMen.Text.Trim();
             LoginZalvetro.LinkTel = txtLinkTel.Text.Trim();
             LoginZalvetro.LinkMobile = txtMobile.Text.Trim();
-            LoginZalvetro.PostNum = int.Parse(txtPostNum.Text);
+            LoginZalvetro.PostNum = txtPostNum.Text.Trim() == "" ? 0 : int.Parse(txtPostNum.Text);
             LoginZalvetro.Introduce = "";
             LoginZalvetro.Click = 0;
             LoginZalvetro.Logo = "noimg.jpg";

@@ -51,6 +51,11 @@ public partial class madmin_carcs_admin_updateSalesPromotion : System.Web.UI.Pag
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["LoginZalvetroUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (Editor1.Text.Trim() == "")
         {
             Response.Write("<script>alert('请您填写内容！');</script>");
@@ -59,6 +64,11 @@ public partial class madmin_carcs_admin_updateSalesPromotion : System.Web.UI.Pag
         }
         int id = int.Parse(Request.QueryString["spId"]);
         Zalvetro_SalesPromotionInfo salespromotion = Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoById(id);
+        if (salespromotion == null || LoginZalvetro == null || salespromotion.Zalvetro == null || salespromotion.Zalvetro.Id != LoginZalvetro.Id)
+        {
+            Response.Write("<script>alert('活动信息修改失败！');</script>");
+            return;
+        }
 
         salespromotion.Content = Editor1.Text.Trim();
         salespromotion.Title = txtTitle.Text.Trim();
