@@ -37,7 +37,7 @@ trap 'stop' INT TERM
 
 db_args=()
 [ -n "${DB_FILE:-}" ] && db_args=(--db "$DB_FILE")
-mono "$STANDIN" --port "$DB_PORT" --schema "$ROOT/037_SQLServerDAL/schema.sql" "${db_args[@]}" \
+mono "$STANDIN" --port "$DB_PORT" --schema "$ROOT/SQLServerDAL/schema.sql" "${db_args[@]}" \
     > "$RUN_DIR/sqlserver.log" 2>&1 < /dev/null &
 echo $! >> "$RUN_DIR/pids"
 

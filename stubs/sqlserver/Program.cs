@@ -2,7 +2,7 @@
 // System.Data.SqlClient makes (TDS: PRELOGIN without encryption, LOGIN7, RPC calls of stored procedures,
 // SQL batches, transaction requests, the reset of pooled connections) and answers them from the
 // project's schema file run on SQLite (see Engine.cs).
-//   mono SqlServerStandIn.exe --port 14330 --schema 037_SQLServerDAL/schema.sql [--db file.sqlite]
+//   mono SqlServerStandIn.exe --port 14330 --schema SQLServerDAL/schema.sql [--db file.sqlite]
 // Without --db the data is in memory, fresh each start; with --db the schema's tables and rows are
 // loaded only when the file is new (its procedures are read at every start).
 using System;

@@ -1,5 +1,5 @@
 -- Database schema of the SQLServerDAL: the tables, every stored procedure the DAL calls by
--- name (037_SQLServerDAL/src/*Service.cs) and, at the end, the rows the code presumes.
+-- name (SQLServerDAL/src/*Service.cs) and, at the end, the rows the code presumes.
 -- T-SQL for SQL Server; batches are separated by GO.
 -- ByPages: @pageIndex counts from 0 (from 1 for Blog_Message_ReplyInfo, BxgsBranchInfo, ChangeAddressInfo, Midalio_FixtureNeedInfo, Midalio_Information, Talvanex_ManageInfo), @count is the total.
 -- BySorted / BySortedAndOrder: @orderField is a member of the entity's *Fields enum,
