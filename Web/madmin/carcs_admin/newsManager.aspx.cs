@@ -76,9 +76,9 @@ public partial class madmin_carcs_admin_newsManager : System.Web.UI.Page
     {
         string str = txtTitle.Text;
         ViewState["SearchTitle"] = str;
-        System.Collections.Generic.IList<Model.Zalvetro_NewsInfo> zalvetro = BLL.Zalvetro_NewsInfoManager.GetZalvetro_NewsInfoByZalvetroUserInfo(LoginZalvetro.Id);
+        System.Collections.Generic.IList<Model.Zalvetro_NewsInfo> news = BLL.Zalvetro_NewsInfoManager.GetZalvetro_NewsInfoByZalvetroUserInfo(LoginZalvetro.Id);
         System.Collections.Generic.IList<Model.Zalvetro_NewsInfo> list = new System.Collections.Generic.List<Model.Zalvetro_NewsInfo>();
-        foreach (Model.Zalvetro_NewsInfo item in zalvetro)
+        foreach (Model.Zalvetro_NewsInfo item in news)
         {
             if (item.Title.IndexOf(str) > -1)
             {

@@ -84,9 +84,9 @@ public partial class madmin_carcs_admin_popManager : System.Web.UI.Page
         {
             string str = txtDorlarelName.Text;
             ViewState["SearchName"] = str;
-            System.Collections.Generic.IList<Model.AddPersonInfo> dorlarel = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(Loginadmin.Id);
+            System.Collections.Generic.IList<Model.AddPersonInfo> persons = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(Loginadmin.Id);
             System.Collections.Generic.IList<Model.AddPersonInfo> list = new System.Collections.Generic.List<Model.AddPersonInfo>();
-            foreach (Model.AddPersonInfo item in dorlarel)
+            foreach (Model.AddPersonInfo item in persons)
             {
                 if (item.Job.IndexOf(str) >= 0)
                 {

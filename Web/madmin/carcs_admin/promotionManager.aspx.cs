@@ -69,33 +69,33 @@ public class madmin_carcs_admin_promotionManager : System.Web.UI.Page, System.We
 
 	public void Info()
 	{
-		IList<Zalvetro_SalesPromotionInfo> fssp = BLL.Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoByZalvetroUserInfo(this.LoginZalvetro.Id);
-		NewMethod(fssp);
+		IList<Zalvetro_SalesPromotionInfo> promotions = BLL.Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoByZalvetroUserInfo(this.LoginZalvetro.Id);
+		NewMethod(promotions);
 	}
 
-	private void NewMethod(IList<Zalvetro_SalesPromotionInfo> fssp)
+	private void NewMethod(IList<Zalvetro_SalesPromotionInfo> promotions)
 	{
-		if (fssp == null)
+		if (promotions == null)
 		{
-			Repeater1.DataSource = fssp; 
+			Repeater1.DataSource = promotions; 
 			Repeater1.DataBind();
 			this.lblMessage.Text = "对不起.没有相关内容!";
 			return;
 		}
-		if (fssp.Count == 0)
+		if (promotions.Count == 0)
 		{
-			Repeater1.DataSource = fssp; 
+			Repeater1.DataSource = promotions; 
 			Repeater1.DataBind();
 			this.lblMessage.Text = "对不起.没有相关内容!";
 		}
-		if (fssp.Count > 0)
+		if (promotions.Count > 0)
 		{
 			PagedDataSource ps = new PagedDataSource();
-			ps.DataSource = fssp;
+			ps.DataSource = promotions;
 			ps.AllowPaging = true;
 			ps.PageSize = this.AspNetPager1.PageSize;
 			ps.CurrentPageIndex = this.AspNetPager1.CurrentPageIndex - 1;
-			this.AspNetPager1.RecordCount = fssp.Count;
+			this.AspNetPager1.RecordCount = promotions.Count;
 			this.AspNetPager1.PageSize = 12;
 			Repeater1.DataSource = ps;
 			Repeater1.DataBind();

@@ -65,10 +65,10 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
             }
             Model.Mo_AdminInfo mo_admin = (Model.Mo_AdminInfo)Session["LoginPjypsUser"];
             moAdmin = mo_admin;
-            IList<Model.PjypsUserInfo> listFs = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
-            if (listFs.Count > 0)
+            IList<Model.PjypsUserInfo> listPjyps = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
+            if (listPjyps.Count > 0)
             {
-                LoginFs = listFs[0];
+                LoginFs = listPjyps[0];
                 imgShow.ImageUrl = "../../userImg/pjypsImg/" + LoginFs.Logo;
             }
             else

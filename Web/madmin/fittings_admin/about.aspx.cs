@@ -94,8 +94,8 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             LoginFs.Click = 0;
             LoginFs.IsFaithUser = false;
             LoginFs.IsAuditing = true;
-            PjypsUserInfo fsAdd = PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
-            if (fsAdd != null)
+            PjypsUserInfo pjypsAdd = PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
+            if (pjypsAdd != null)
             {
                 Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
                 Editor1.Text = "";

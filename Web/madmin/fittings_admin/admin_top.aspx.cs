@@ -41,10 +41,10 @@ public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
                 return;
             }
             Mo_AdminInfo madmin = (Mo_AdminInfo)Session["LoginPjypsUser"];
-            IList<PjypsUserInfo> listfs = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(madmin.Id);
-            if (listfs.Count > 0)
+            IList<PjypsUserInfo> listPjyps = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(madmin.Id);
+            if (listPjyps.Count > 0)
             {
-                LoginFs = listfs[0];
+                LoginFs = listPjyps[0];
                 this.Label1.Text = LoginFs.BranchName;
             }
             else

@@ -42,13 +42,13 @@ public partial class madmin_fittings_admin_noticeManager : System.Web.UI.Page
                 return;
             }
             Model.Mo_AdminInfo mo_admin = (Model.Mo_AdminInfo)Session["LoginPjypsUser"];
-            IList<Model.PjypsUserInfo> listFs = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
-            if (listFs.Count == 0)
+            IList<Model.PjypsUserInfo> listPjyps = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
+            if (listPjyps.Count == 0)
             {
                 Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='about.aspx';</script>");
                 return;
             }
-            LoginPjyps = listFs[0];
+            LoginPjyps = listPjyps[0];
             IList<Model.Pjyps_NoticeInfo> listNotice = BLL.Pjyps_NoticeInfoManager.GetPjyps_NoticeInfoByPjypsUserInfo(LoginPjyps.Id);
             if (listNotice.Count == 0)
             {

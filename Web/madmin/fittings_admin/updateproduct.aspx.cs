@@ -96,8 +96,8 @@ public partial class fittings_updateproduct : System.Web.UI.Page
             Response.Write("<script>alert('修改失败！');</script>");
             return;
         }
-        int breaId = int.Parse(ddlBig.SelectedValue);
-        BigTypeInfo breakInfo = BigTypeInfoManager.GetBigTypeInfoById(breaId);
+        int bigId = int.Parse(ddlBig.SelectedValue);
+        BigTypeInfo bigInfo = BigTypeInfoManager.GetBigTypeInfoById(bigId);
         int smaId = int.Parse(ddlSmall.SelectedValue);
         SmallTypeInfo smallInfo = SmallTypeInfoManager.GetSmallTypeInfoById(smaId);
         int typId = int.Parse(ddlType.SelectedValue);
@@ -118,7 +118,7 @@ public partial class fittings_updateproduct : System.Web.UI.Page
             }
         }
         ProductInfo productInfo = NewproductInfo;
-        productInfo.BigType = breakInfo;
+        productInfo.BigType = bigInfo;
         productInfo.Brand = brand;
         productInfo.Introduce = intro1;
         decimal price;

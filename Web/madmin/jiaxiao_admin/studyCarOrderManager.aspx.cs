@@ -93,9 +93,9 @@ public partial class madmin_jiaxiao_admin_StudyCarOrderManager : System.Web.UI.P
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
         LinkButton lnkbtn = sender as LinkButton;
-        int classsetId = int.Parse(lnkbtn.CommandArgument);
-        int res_classsetId = Beltefen_StudyCarInfoManager.DeleteBeltefen_StudyCarInfoById(classsetId);
-        if (res_classsetId <= 0)
+        int studyCarId = int.Parse(lnkbtn.CommandArgument);
+        int res_studyCarId = Beltefen_StudyCarInfoManager.DeleteBeltefen_StudyCarInfoById(studyCarId);
+        if (res_studyCarId <= 0)
         {
             Response.Write("<script>alert('删除失败!');</script>");
             return;

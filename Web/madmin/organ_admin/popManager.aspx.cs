@@ -95,9 +95,9 @@ public partial class madmin_organ_admin_popManager : System.Web.UI.Page
         LinkButton btnDelete = (LinkButton)e.Row.FindControl("lnkDelete");
         btnDelete.Attributes.Add("onclick", "return confirm('删除后无法恢复，是否确认删除?')");
         int rcid = int.Parse(btnDelete.CommandArgument);
-        AddPersonInfo resume = AddPersonInfoManager.GetAddPersonInfoById(rcid);
+        AddPersonInfo info = AddPersonInfoManager.GetAddPersonInfoById(rcid);
         Label lblSex = (Label)e.Row.FindControl("lblSex");
-        lblSex.Text = GetSex(resume.Sex);
+        lblSex.Text = GetSex(info.Sex);
 
     }
     /// <summary>

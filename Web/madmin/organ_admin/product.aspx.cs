@@ -124,8 +124,8 @@ public partial class madmin_organ_admin_product : System.Web.UI.Page
         goods.GoodsName = txtProName.Text;
         goods.Remark = Editor1.Text;
         goods.Cfjg = this.LoginCfjg;
-        Cfjg_GoodsInfo cfjg = Cfjg_GoodsInfoManager.AddCfjg_GoodsInfo(goods);
-        if (cfjg != null)
+        Cfjg_GoodsInfo newGoods = Cfjg_GoodsInfoManager.AddCfjg_GoodsInfo(goods);
+        if (newGoods != null)
         {
             Response.Write("<script>alert('添加成功！');</script>");
             if(imgUpload.HasFile)
