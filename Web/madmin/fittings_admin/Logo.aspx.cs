@@ -14,7 +14,7 @@ using BLL;
 public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
 {
     
-    private Model.PjypsUserInfo LoginFs
+    private Model.PjypsUserInfo LoginPjyps
     {
         get
         {
@@ -68,8 +68,8 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
             IList<Model.PjypsUserInfo> listPjyps = BLL.PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(mo_admin.Id);
             if (listPjyps.Count > 0)
             {
-                LoginFs = listPjyps[0];
-                imgShow.ImageUrl = "../../userImg/pjypsImg/" + LoginFs.Logo;
+                LoginPjyps = listPjyps[0];
+                imgShow.ImageUrl = "../../userImg/pjypsImg/" + LoginPjyps.Logo;
             }
             else
             {
@@ -88,25 +88,25 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
             int sendom = ran.Next(1, 10000);
             string ran1 = sendom.ToString();
             string date = null;
-            if (LoginFs == null)
+            if (LoginPjyps == null)
             {
-                LoginFs = new Model.PjypsUserInfo();
-                LoginFs.BranchName = "";
-                LoginFs.Province = BLL.ProvinceInfoManager.GetProvinceInfoById(1);
-                LoginFs.City = BLL.CityInfoManager.GetCityInfoById(1);
-                LoginFs.Address = "";
-                LoginFs.LinkMen = "";
-                LoginFs.Url = "";
-                LoginFs.FaxNum = "";
-                LoginFs.Tel = "";
-                LoginFs.Mobile = "";
-                LoginFs.PostNum = 0;
-                LoginFs.Mo_Admin = moAdmin;
-                LoginFs.Introduce = "";
-                LoginFs.RegistTime = System.DateTime.Now.Date;
-                LoginFs.Click = 0;
-                LoginFs.IsFaithUser = false;
-                LoginFs.IsAuditing = false;
+                LoginPjyps = new Model.PjypsUserInfo();
+                LoginPjyps.BranchName = "";
+                LoginPjyps.Province = BLL.ProvinceInfoManager.GetProvinceInfoById(1);
+                LoginPjyps.City = BLL.CityInfoManager.GetCityInfoById(1);
+                LoginPjyps.Address = "";
+                LoginPjyps.LinkMen = "";
+                LoginPjyps.Url = "";
+                LoginPjyps.FaxNum = "";
+                LoginPjyps.Tel = "";
+                LoginPjyps.Mobile = "";
+                LoginPjyps.PostNum = 0;
+                LoginPjyps.Mo_Admin = moAdmin;
+                LoginPjyps.Introduce = "";
+                LoginPjyps.RegistTime = System.DateTime.Now.Date;
+                LoginPjyps.Click = 0;
+                LoginPjyps.IsFaithUser = false;
+                LoginPjyps.IsAuditing = false;
                 #region 图片保存
                 if (imgUpload.HasFile)
                 {
@@ -120,15 +120,15 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
                     else
                     {
                         date = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + ran1 + moAdmin.Id + name;
-                        LoginFs.Logo = date;
+                        LoginPjyps.Logo = date;
                     }
                 }
                 else
                 {
-                    LoginFs.Logo = "noimg.jpg";
+                    LoginPjyps.Logo = "noimg.jpg";
                 }
                 #endregion
-                PjypsUserInfo resu = BLL.PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
+                PjypsUserInfo resu = BLL.PjypsUserInfoManager.AddPjypsUserInfo(LoginPjyps);
                 if (resu != null)
                 {
                     Response.Write("<script>alert('上传成功！');</script>");
@@ -158,10 +158,10 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
                 else
                 {
                     date = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + ran1 + moAdmin.Id + name;
-                    LoginFs.Logo = date;
+                    LoginPjyps.Logo = date;
                 }
                 #endregion
-                object re = BLL.PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
+                object re = BLL.PjypsUserInfoManager.UpdatePjypsUserInfo(LoginPjyps);
                 if (re != null)
                 {
                     Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");

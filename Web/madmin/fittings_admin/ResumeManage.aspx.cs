@@ -13,7 +13,7 @@ using BLL;
 using TorrolinExtInterface;
 public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
 {
-    private PjypsUserInfo LoginFs
+    private PjypsUserInfo LoginPjyps
     {
         get
         {
@@ -63,8 +63,8 @@ public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
                 }
                 else
                 {
-                    LoginFs = pjyps[0];
-                    if (!LoginFs.IsFaithUser)
+                    LoginPjyps = pjyps[0];
+                    if (!LoginPjyps.IsFaithUser)
                     {
                         Response.Write("<script>alert('对不起，您还不是诚信宝用户!');window.location.href='right.aspx';</script>");
                         return;

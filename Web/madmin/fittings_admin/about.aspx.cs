@@ -11,7 +11,7 @@ using BLL;
 
 public partial class madmin_fittings_admin_about : System.Web.UI.Page
 {
-    private PjypsUserInfo LoginFs
+    private PjypsUserInfo LoginPjyps
     {
         get
         {
@@ -62,8 +62,8 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             IList<PjypsUserInfo> pjypList = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(userAdmin.Id);
             if (pjypList.Count != 0)
             {
-                LoginFs = pjypList[0];
-                Editor1.Text = LoginFs.Introduce;
+                LoginPjyps = pjypList[0];
+                Editor1.Text = LoginPjyps.Introduce;
             }
         }
     }
@@ -74,27 +74,27 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             Response.Write("<script>alert('关于我们的内容不能为空！');</script>");
             return;
         }
-        if (LoginFs == null)
+        if (LoginPjyps == null)
         {
-            LoginFs = new PjypsUserInfo();
-            LoginFs.BranchName = "";
-            LoginFs.Province = ProvinceInfoManager.GetProvinceInfoById(1);
-            LoginFs.City = CityInfoManager.GetCityInfoById(1);
-            LoginFs.Address = "";
-            LoginFs.LinkMen = "";
-            LoginFs.Url = "";
-            LoginFs.FaxNum = "";
-            LoginFs.Tel = "";
-            LoginFs.Mobile = "";
-            LoginFs.PostNum = 0;
-            LoginFs.Mo_Admin = moAdmin;
-            LoginFs.Logo = "noimg.jpg";
-            LoginFs.Introduce = Editor1.Text;
-            LoginFs.RegistTime = DateTime.Now.Date;
-            LoginFs.Click = 0;
-            LoginFs.IsFaithUser = false;
-            LoginFs.IsAuditing = true;
-            PjypsUserInfo pjypsAdd = PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
+            LoginPjyps = new PjypsUserInfo();
+            LoginPjyps.BranchName = "";
+            LoginPjyps.Province = ProvinceInfoManager.GetProvinceInfoById(1);
+            LoginPjyps.City = CityInfoManager.GetCityInfoById(1);
+            LoginPjyps.Address = "";
+            LoginPjyps.LinkMen = "";
+            LoginPjyps.Url = "";
+            LoginPjyps.FaxNum = "";
+            LoginPjyps.Tel = "";
+            LoginPjyps.Mobile = "";
+            LoginPjyps.PostNum = 0;
+            LoginPjyps.Mo_Admin = moAdmin;
+            LoginPjyps.Logo = "noimg.jpg";
+            LoginPjyps.Introduce = Editor1.Text;
+            LoginPjyps.RegistTime = DateTime.Now.Date;
+            LoginPjyps.Click = 0;
+            LoginPjyps.IsFaithUser = false;
+            LoginPjyps.IsAuditing = true;
+            PjypsUserInfo pjypsAdd = PjypsUserInfoManager.AddPjypsUserInfo(LoginPjyps);
             if (pjypsAdd != null)
             {
                 Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
@@ -106,8 +106,8 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             }
             return;
         }
-        LoginFs.Introduce = Editor1.Text;
-        int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
+        LoginPjyps.Introduce = Editor1.Text;
+        int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginPjyps);
         if (result > 0)
         {
             Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");

@@ -11,7 +11,7 @@ using Model;
 using BLL;
 public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
 {
-    private Model.PjypsUserInfo LoginFs
+    private Model.PjypsUserInfo LoginPjyps
     {
         get
         {
@@ -44,8 +44,8 @@ public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
             IList<PjypsUserInfo> listPjyps = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(madmin.Id);
             if (listPjyps.Count > 0)
             {
-                LoginFs = listPjyps[0];
-                this.Label1.Text = LoginFs.BranchName;
+                LoginPjyps = listPjyps[0];
+                this.Label1.Text = LoginPjyps.BranchName;
             }
             else
             {

@@ -11,7 +11,7 @@ using BLL;
 
 public partial class madmin_fittings_admin_relation : System.Web.UI.Page
 {
-    private PjypsUserInfo LoginFs
+    private PjypsUserInfo LoginPjyps
     {
         get
         {
@@ -52,14 +52,14 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
                 System.Collections.Generic.IList<Model.PjypsUserInfo> pjypsUserinfo = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(admin.Id);
                 if (pjypsUserinfo.Count > 0)
                 {
-                    this.LoginFs = pjypsUserinfo[0];
-                    this.txtAddress.Text = LoginFs.Address;
-                    this.txtFax.Text = LoginFs.FaxNum;
-                    this.txtLinkMen.Text = LoginFs.LinkMen;
-                    this.txtLinkTel.Text = LoginFs.Tel;
-                    this.txtMobile.Text = LoginFs.Mobile;
-                    this.txtName.Text = LoginFs.BranchName;
-                    this.txtPostNum.Text = LoginFs.PostNum.ToString();
+                    this.LoginPjyps = pjypsUserinfo[0];
+                    this.txtAddress.Text = LoginPjyps.Address;
+                    this.txtFax.Text = LoginPjyps.FaxNum;
+                    this.txtLinkMen.Text = LoginPjyps.LinkMen;
+                    this.txtLinkTel.Text = LoginPjyps.Tel;
+                    this.txtMobile.Text = LoginPjyps.Mobile;
+                    this.txtName.Text = LoginPjyps.BranchName;
+                    this.txtPostNum.Text = LoginPjyps.PostNum.ToString();
                 }
                 getProvinceCityArea_Init();
             }
@@ -88,39 +88,39 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
             Response.Write("<script>alert('请填写联系人！');</script>");
             return;
         }
-        if (LoginFs != null)
+        if (LoginPjyps != null)
         {
-            LoginFs.BranchName = txtName.Text.Trim();
-            LoginFs.Province = ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
-            LoginFs.City = CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
-            LoginFs.Address = txtAddress.Text.Trim();
-            LoginFs.LinkMen = txtLinkMen.Text.Trim();
-            LoginFs.Url = "";
-            LoginFs.FaxNum = txtFax.Text.Trim();
-            LoginFs.Tel = txtLinkTel.Text.Trim();
-            LoginFs.Mobile = txtMobile.Text.Trim();
+            LoginPjyps.BranchName = txtName.Text.Trim();
+            LoginPjyps.Province = ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
+            LoginPjyps.City = CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
+            LoginPjyps.Address = txtAddress.Text.Trim();
+            LoginPjyps.LinkMen = txtLinkMen.Text.Trim();
+            LoginPjyps.Url = "";
+            LoginPjyps.FaxNum = txtFax.Text.Trim();
+            LoginPjyps.Tel = txtLinkTel.Text.Trim();
+            LoginPjyps.Mobile = txtMobile.Text.Trim();
             if (txtPostNum.Text.Trim() == null || txtPostNum.Text.Trim() == "")
             {
-                LoginFs.PostNum = 0;
+                LoginPjyps.PostNum = 0;
             }
             else
             {
                 try
                 {
-                    LoginFs.PostNum = int.Parse(txtPostNum.Text);
+                    LoginPjyps.PostNum = int.Parse(txtPostNum.Text);
                 }
                 catch (Exception)
                 {
                     Response.Write("<script>alert('邮编不是必填项，但是如果要填，就必须是纯数字!');</script>");
                 }
             }
-            LoginFs.Mo_Admin = moAdmin;
-            LoginFs.RegistTime = DateTime.Now.Date;
-            LoginFs.Click = 0;
-            LoginFs.IsFaithUser = false;
-            LoginFs.RegistTime = DateTime.Now.Date;
-            LoginFs.IsAuditing = true;
-            int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginFs);
+            LoginPjyps.Mo_Admin = moAdmin;
+            LoginPjyps.RegistTime = DateTime.Now.Date;
+            LoginPjyps.Click = 0;
+            LoginPjyps.IsFaithUser = false;
+            LoginPjyps.RegistTime = DateTime.Now.Date;
+            LoginPjyps.IsAuditing = true;
+            int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginPjyps);
             if (result > 0)
             {
                 Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");
@@ -132,44 +132,44 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
         }
         else
         {
-            LoginFs = new PjypsUserInfo();
+            LoginPjyps = new PjypsUserInfo();
 
-            LoginFs.Province = ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
-            LoginFs.City = CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
+            LoginPjyps.Province = ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
+            LoginPjyps.City = CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
 
-            LoginFs.BranchName = txtName.Text.Trim();
-            LoginFs.Address = txtAddress.Text.Trim();
-            LoginFs.Url = "";
-            LoginFs.FaxNum = txtFax.Text.Trim();
-            LoginFs.LinkMen = txtLinkMen.Text.Trim();
-            LoginFs.Tel = txtLinkTel.Text.Trim();
-            LoginFs.Mobile = txtMobile.Text.Trim();
+            LoginPjyps.BranchName = txtName.Text.Trim();
+            LoginPjyps.Address = txtAddress.Text.Trim();
+            LoginPjyps.Url = "";
+            LoginPjyps.FaxNum = txtFax.Text.Trim();
+            LoginPjyps.LinkMen = txtLinkMen.Text.Trim();
+            LoginPjyps.Tel = txtLinkTel.Text.Trim();
+            LoginPjyps.Mobile = txtMobile.Text.Trim();
             if (txtPostNum.Text.Trim() == null || txtPostNum.Text.Trim() == "")
             {
-                LoginFs.PostNum = 0;
+                LoginPjyps.PostNum = 0;
             }
             else
             {
                 try
                 {
-                    LoginFs.PostNum = int.Parse(txtPostNum.Text);
+                    LoginPjyps.PostNum = int.Parse(txtPostNum.Text);
                 }
                 catch (Exception)
                 {
                     Response.Write("<script>alert('邮编不是必填项，但是如果要填，就必须是纯数字!');</script>");
                 }
             }
-            LoginFs.Introduce = "";
-            LoginFs.Click = 0;
-            LoginFs.Logo = "noimg.jpg";
-            LoginFs.RegistTime = DateTime.Now.Date;
-            LoginFs.IsFaithUser = false;
-            LoginFs.Introduce = "";
-            LoginFs.Mo_Admin = moAdmin;
-            LoginFs.IsAuditing = true;
+            LoginPjyps.Introduce = "";
+            LoginPjyps.Click = 0;
+            LoginPjyps.Logo = "noimg.jpg";
+            LoginPjyps.RegistTime = DateTime.Now.Date;
+            LoginPjyps.IsFaithUser = false;
+            LoginPjyps.Introduce = "";
+            LoginPjyps.Mo_Admin = moAdmin;
+            LoginPjyps.IsAuditing = true;
 
 
-            object result = PjypsUserInfoManager.AddPjypsUserInfo(LoginFs);
+            object result = PjypsUserInfoManager.AddPjypsUserInfo(LoginPjyps);
             if (result != null)
             {
                 Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
@@ -188,20 +188,20 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
     /// </summary>
     private void getProvinceCityArea_Init()
     {
-        if (LoginFs != null)
+        if (LoginPjyps != null)
         {
             //获取省市
             this.ddlProvince.DataTextField = "ProvinceName";
             this.ddlProvince.DataValueField = "Id";
             this.ddlProvince.DataSource = ProvinceInfoManager.GetProvinceInfos();
             this.ddlProvince.DataBind();
-            ddlProvince.SelectedValue = LoginFs.Province.Id.ToString();
+            ddlProvince.SelectedValue = LoginPjyps.Province.Id.ToString();
 
             this.ddlCity.DataTextField = "CityName";
             this.ddlCity.DataValueField = "Id";
-            ddlCity.DataSource = CityInfoManager.GetCityInfoByProvinceInfo(LoginFs.Province.Id);
+            ddlCity.DataSource = CityInfoManager.GetCityInfoByProvinceInfo(LoginPjyps.Province.Id);
             this.ddlCity.DataBind();
-            ddlCity.SelectedValue = LoginFs.City.Id.ToString();
+            ddlCity.SelectedValue = LoginPjyps.City.Id.ToString();
         }
         else
         {

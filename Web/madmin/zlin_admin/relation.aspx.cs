@@ -25,7 +25,7 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
     protected Button btnSub;
     protected HtmlForm myform;
 
-    private Model.SelrolioUserInfo LoginFs
+    private Model.SelrolioUserInfo LoginSelrolio
     {
         get
         {
@@ -69,14 +69,14 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
             IList<Model.SelrolioUserInfo> ml = BLL.SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(model_moAdmin.Id);
             if (ml.Count > 0)
             {
-                LoginFs = ml[0];
-                this.txtAddress.Text = this.LoginFs.Address;
-                this.txtFax.Text = this.LoginFs.Fax;
-                this.txtLinkMen.Text = this.LoginFs.LinkMen;
-                this.txtLinkTel.Text = this.LoginFs.LinkTel;
-                this.txtMobile.Text = this.LoginFs.LinkMobile;
-                this.txtName.Text = this.LoginFs.BranchName;
-                this.txtPostNum.Text = this.LoginFs.PostNum.ToString();
+                LoginSelrolio = ml[0];
+                this.txtAddress.Text = this.LoginSelrolio.Address;
+                this.txtFax.Text = this.LoginSelrolio.Fax;
+                this.txtLinkMen.Text = this.LoginSelrolio.LinkMen;
+                this.txtLinkTel.Text = this.LoginSelrolio.LinkTel;
+                this.txtMobile.Text = this.LoginSelrolio.LinkMobile;
+                this.txtName.Text = this.LoginSelrolio.BranchName;
+                this.txtPostNum.Text = this.LoginSelrolio.PostNum.ToString();
             }
             getProvinceCityArea_Init();
         }
@@ -109,24 +109,24 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
             Response.Write("<script>alert('邮编不是必填项，但是如果要填，就必须是纯数字!');</script>");
             return;
         }
-        if (LoginFs != null)
+        if (LoginSelrolio != null)
         {
-            LoginFs.BranchName = this.txtName.Text.Trim();
-            LoginFs.Province = BLL.ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
-            LoginFs.City = BLL.CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
-            LoginFs.Address = this.txtAddress.Text.Trim();
-            LoginFs.LinkMen = this.txtLinkMen.Text.Trim();
-            LoginFs.Fax = this.txtFax.Text.Trim();
-            LoginFs.LinkTel = this.txtLinkTel.Text.Trim();
-            LoginFs.LinkMobile = this.txtMobile.Text.Trim();
-            LoginFs.PostNum = postNum;
-            LoginFs.Mo_Admin = moAdmin;
-            LoginFs.RegistTime = DateTime.Now.Date;
-            LoginFs.Click = 0;
-            LoginFs.IsFaithUser = false;
-            LoginFs.RegistTime = DateTime.Now.Date;
-            LoginFs.IsAuditing = true;
-            int r = BLL.SelrolioUserInfoManager.UpdateSelrolioUserInfo(LoginFs);
+            LoginSelrolio.BranchName = this.txtName.Text.Trim();
+            LoginSelrolio.Province = BLL.ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
+            LoginSelrolio.City = BLL.CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
+            LoginSelrolio.Address = this.txtAddress.Text.Trim();
+            LoginSelrolio.LinkMen = this.txtLinkMen.Text.Trim();
+            LoginSelrolio.Fax = this.txtFax.Text.Trim();
+            LoginSelrolio.LinkTel = this.txtLinkTel.Text.Trim();
+            LoginSelrolio.LinkMobile = this.txtMobile.Text.Trim();
+            LoginSelrolio.PostNum = postNum;
+            LoginSelrolio.Mo_Admin = moAdmin;
+            LoginSelrolio.RegistTime = DateTime.Now.Date;
+            LoginSelrolio.Click = 0;
+            LoginSelrolio.IsFaithUser = false;
+            LoginSelrolio.RegistTime = DateTime.Now.Date;
+            LoginSelrolio.IsAuditing = true;
+            int r = BLL.SelrolioUserInfoManager.UpdateSelrolioUserInfo(LoginSelrolio);
             if (r > 0)
             {
                 Response.Write("<script>alert('修改成功！');window.location.href='right.aspx';</script>");
@@ -139,25 +139,25 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
         }
         else
         {
-            LoginFs = new SelrolioUserInfo();
-            LoginFs.Province = BLL.ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
-            LoginFs.City = BLL.CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
-            LoginFs.BranchName = this.txtName.Text.Trim();
-            LoginFs.Address = this.txtAddress.Text.Trim();
-            LoginFs.Fax = this.txtFax.Text.Trim();
-            LoginFs.LinkMen = this.txtLinkMen.Text.Trim();
-            LoginFs.LinkTel = this.txtLinkTel.Text.Trim();
-            LoginFs.LinkMobile = this.txtMobile.Text.Trim();
-            LoginFs.PostNum = postNum;
-            LoginFs.Introduce = "";
-            LoginFs.Click = 0;
-            LoginFs.Logo = "noimg.jpg";
-            LoginFs.RegistTime = DateTime.Now.Date;
-            LoginFs.IsFaithUser = false;
-            LoginFs.Introduce = "";
-            LoginFs.Mo_Admin = moAdmin;
-            LoginFs.IsAuditing = true;
-            object obj = BLL.SelrolioUserInfoManager.AddSelrolioUserInfo(LoginFs);
+            LoginSelrolio = new SelrolioUserInfo();
+            LoginSelrolio.Province = BLL.ProvinceInfoManager.GetProvinceInfoById(int.Parse(this.ddlProvince.SelectedValue));
+            LoginSelrolio.City = BLL.CityInfoManager.GetCityInfoById(int.Parse(this.ddlCity.SelectedValue));
+            LoginSelrolio.BranchName = this.txtName.Text.Trim();
+            LoginSelrolio.Address = this.txtAddress.Text.Trim();
+            LoginSelrolio.Fax = this.txtFax.Text.Trim();
+            LoginSelrolio.LinkMen = this.txtLinkMen.Text.Trim();
+            LoginSelrolio.LinkTel = this.txtLinkTel.Text.Trim();
+            LoginSelrolio.LinkMobile = this.txtMobile.Text.Trim();
+            LoginSelrolio.PostNum = postNum;
+            LoginSelrolio.Introduce = "";
+            LoginSelrolio.Click = 0;
+            LoginSelrolio.Logo = "noimg.jpg";
+            LoginSelrolio.RegistTime = DateTime.Now.Date;
+            LoginSelrolio.IsFaithUser = false;
+            LoginSelrolio.Introduce = "";
+            LoginSelrolio.Mo_Admin = moAdmin;
+            LoginSelrolio.IsAuditing = true;
+            object obj = BLL.SelrolioUserInfoManager.AddSelrolioUserInfo(LoginSelrolio);
             if (obj != null)
             {
                 Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
@@ -171,18 +171,18 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
     }
     private void getProvinceCityArea_Init()
     {
-        if (LoginFs != null)
+        if (LoginSelrolio != null)
         {
             this.ddlProvince.DataTextField = "ProvinceName";
             this.ddlProvince.DataValueField = "Id";
             this.ddlProvince.DataSource = BLL.ProvinceInfoManager.GetProvinceInfos();
             this.ddlProvince.DataBind();
-            this.ddlProvince.SelectedValue = LoginFs.Province.Id.ToString();
+            this.ddlProvince.SelectedValue = LoginSelrolio.Province.Id.ToString();
             this.ddlCity.DataTextField = "CityName";
             this.ddlCity.DataValueField = "Id";
-            this.ddlCity.DataSource = BLL.CityInfoManager.GetCityInfoByProvinceInfo(LoginFs.Province.Id);
+            this.ddlCity.DataSource = BLL.CityInfoManager.GetCityInfoByProvinceInfo(LoginSelrolio.Province.Id);
             this.ddlCity.DataBind();
-            this.ddlCity.SelectedValue = LoginFs.City.Id.ToString();
+            this.ddlCity.SelectedValue = LoginSelrolio.City.Id.ToString();
         }
         else
         {

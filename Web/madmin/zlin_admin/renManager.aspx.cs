@@ -22,7 +22,7 @@ public partial class madmin_zlin_admin_renManager : System.Web.UI.Page
     protected Button btnEnd;
     protected HtmlForm form1;
 
-    private Model.Mo_AdminInfo MoAdminId
+    private Model.Mo_AdminInfo MoAdmin
     {
         get
         {
@@ -59,8 +59,8 @@ public partial class madmin_zlin_admin_renManager : System.Web.UI.Page
             Response.Write("<script>alert('对不起，您未登陆，请您登陆后进行操作');window.location.href='../../reg.aspx';</script>");
             return;
         }
-        MoAdminId = (Model.Mo_AdminInfo)Session["LoginZlinUser"];
-        list_AddPersonInfo = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(MoAdminId.Id);
+        MoAdmin = (Model.Mo_AdminInfo)Session["LoginZlinUser"];
+        list_AddPersonInfo = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(MoAdmin.Id);
         if (list_AddPersonInfo.Count <= 0)
         {
             Response.Write("<script>alert('您还未发布招聘信息，请您发布招聘信息后再进行操作');window.location.href='addren.aspx';</script>");
@@ -87,7 +87,7 @@ public partial class madmin_zlin_admin_renManager : System.Web.UI.Page
         else
         {
             Response.Write("<script>alert('删除成功!');</script>");
-            list_AddPersonInfo = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(MoAdminId.Id);
+            list_AddPersonInfo = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(MoAdmin.Id);
             Bind();
         }
     }
