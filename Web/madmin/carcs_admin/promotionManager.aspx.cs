@@ -136,7 +136,7 @@ public class madmin_carcs_admin_promotionManager : System.Web.UI.Page, System.We
 
 	public void Repeater1_ItemDataBound(object sender, System.Web.UI.WebControls.RepeaterItemEventArgs e)   
 	{   
-		LinkButton aH = (LinkButton)e.Item.FindControl("lnkDel");   
-		aH.Attributes.Add("onclick", "return confirm('删除后的数据无法恢复，确认删除?')");   
+		LinkButton btn = (LinkButton)e.Item.FindControl("lnkDel");   
+		btn.Attributes.Add("onclick", "return confirm('删除后的数据无法恢复，确认删除?')");   
 	}
 }

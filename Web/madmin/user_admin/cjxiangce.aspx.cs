@@ -54,8 +54,8 @@ public partial class madmin_user_admin_cjxiangce : System.Web.UI.Page
             SydaniaUserInfo cy = sydaniaUserInfos[0];
             photoname.Cheyou = cy;
         }
-        Sq_photoname aha = Sq_photonameManager.AddSq_photoname(photoname);
-        if (aha!=null)
+        Sq_photoname result = Sq_photonameManager.AddSq_photoname(photoname);
+        if (result!=null)
         {
             Response.Write("<script>alert('相册创建成功!');window.location.href='xiangceguanli.aspx';</script>");
         }

@@ -20,8 +20,8 @@ public partial class madmin_zlin_admin_ResumeManage : System.Web.UI.Page
             return;
         }
 
-        Mo_AdminInfo analyse = (Mo_AdminInfo)Session["LoginZlinUser"];
-        IList<SelrolioUserInfo> listZlin = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(analyse.Id);
+        Mo_AdminInfo admin = (Mo_AdminInfo)Session["LoginZlinUser"];
+        IList<SelrolioUserInfo> listZlin = SelrolioUserInfoManager.GetSelrolioUserInfoByMo_AdminInfo(admin.Id);
 
         if (listZlin.Count > 0)
         {

@@ -101,9 +101,9 @@ public partial class madmin_zlin_admin_addnet : System.Web.UI.Page
         point.Selrolio = Loginzlgs;
 
         //点击添加后点击进来 进行添加方法
-        object lst = Selrolio_NetPointManager.AddSelrolio_NetPoint(point);
+        object result = Selrolio_NetPointManager.AddSelrolio_NetPoint(point);
 
-        if (lst == null)
+        if (result == null)
         {
             Response.Write("<script>alert('发布失败!');</script>");
         }
