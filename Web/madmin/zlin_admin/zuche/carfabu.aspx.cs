@@ -105,15 +105,15 @@ public partial class carfabu : System.Web.UI.Page
         
         if (zijia.Checked == true && daijia.Checked == false)
         {
-            car.DriveType = int.Parse("1");
+            car.DriveType = 1;
         }
         if (daijia.Checked==true && zijia.Checked==false)
         {
-            car.DriveType = int.Parse("2");
+            car.DriveType = 2;
         }
         if (zijia.Checked == true && daijia.Checked == true)
         {
-            car.DriveType = int.Parse("3");
+            car.DriveType = 3;
         }
 
         Model.Selrolio_CarInfo result = BLL.Selrolio_CarInfoManager.AddSelrolio_CarInfo(car);

@@ -164,15 +164,15 @@ public partial class upcar : System.Web.UI.Page
 
             if (zijia.Checked == true && daijia.Checked == false)
             {
-                cars.DriveType = int.Parse("1");
+                cars.DriveType = 1;
             }
             if (daijia.Checked == true && zijia.Checked == false)
             {
-                cars.DriveType = int.Parse("2");
+                cars.DriveType = 2;
             }
             if (zijia.Checked == true && daijia.Checked == true)
             {
-                cars.DriveType = int.Parse("3");
+                cars.DriveType = 3;
             }
             //修改
             int result = Selrolio_CarInfoManager.UpdateSelrolio_CarInfo(cars);
