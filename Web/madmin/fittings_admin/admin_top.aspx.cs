@@ -11,7 +11,7 @@ using Model;
 using BLL;
 public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
 {
-    private Model.PjypsUserInfo LoginFs
+    private Model.PjypsUserInfo LoginPjyps
     {
         get
         {
@@ -41,11 +41,11 @@ public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
                 return;
             }
             Mo_AdminInfo madmin = (Mo_AdminInfo)Session["LoginPjypsUser"];
-            IList<PjypsUserInfo> listfs = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(madmin.Id);
-            if (listfs.Count > 0)
+            IList<PjypsUserInfo> listPjyps = PjypsUserInfoManager.GetPjypsUserInfoByMo_AdminInfo(madmin.Id);
+            if (listPjyps.Count > 0)
             {
-                LoginFs = listfs[0];
-                this.Label1.Text = LoginFs.BranchName;
+                LoginPjyps = listPjyps[0];
+                this.Label1.Text = LoginPjyps.BranchName;
             }
             else
             {
