@@ -67,9 +67,9 @@ public partial class bradeza_manageBrand : System.Web.UI.Page
         
         UpdateBrand.BrandName = BrandName; //将修改的值传值给对象
 
-        int updateBrand = BLL.CarBrandInfoManager.UpdateCarBrandInfo(UpdateBrand);  //调用修改方法
+        int result = BLL.CarBrandInfoManager.UpdateCarBrandInfo(UpdateBrand);  //调用修改方法
 
-        if (updateBrand <= 0)
+        if (result <= 0)
         {
             Response.Write("<script>alert('修改失败');</script>");
             

@@ -60,12 +60,12 @@ public class uadmin_4sadmin_LookFsMessageInfo : System.Web.UI.Page
         if (!IsPostBack)
         {
             this.MessageId = int.Parse(Request.QueryString["id"].ToString());
-            Fs_MessageInfo zalvetro_messageinfo = Fs_MessageInfoManager.GetFs_MessageInfoById(MessageId);
+            Fs_MessageInfo fs_messageinfo = Fs_MessageInfoManager.GetFs_MessageInfoById(MessageId);
 
-            lbllinkMen.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Fs.BranchName.ToString());
-            lblTitle.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Title.ToString());
-            lbltime.Text = zalvetro_messageinfo.MessageTime.ToString();
-            lblcontent.Text = HttpUtility.HtmlEncode(zalvetro_messageinfo.Content.ToString());
+            lbllinkMen.Text = HttpUtility.HtmlEncode(fs_messageinfo.Fs.BranchName.ToString());
+            lblTitle.Text = HttpUtility.HtmlEncode(fs_messageinfo.Title.ToString());
+            lbltime.Text = fs_messageinfo.MessageTime.ToString();
+            lblcontent.Text = HttpUtility.HtmlEncode(fs_messageinfo.Content.ToString());
             gvReplyList.DataSource = Fs_MessageReplayInfoManager.GetFs_MessageReplayInfoByFs_MessageInfo(MessageId);
             gvReplyList.DataBind();
         }
@@ -97,9 +97,9 @@ public class uadmin_4sadmin_LookFsMessageInfo : System.Web.UI.Page
 
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
-        LinkButton lnkLook = sender as LinkButton;
+        LinkButton lnkDelete = sender as LinkButton;
 
-        int id = int.Parse(lnkLook.CommandArgument);
+        int id = int.Parse(lnkDelete.CommandArgument);
 
         int re = Fs_MessageReplayInfoManager.DeleteFs_MessageReplayInfoById(id);
 

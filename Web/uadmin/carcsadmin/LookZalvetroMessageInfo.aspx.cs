@@ -106,9 +106,9 @@ public class uadmin_carcsadmin_LookZalvetroMessageInfo : System.Web.UI.Page
 
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
-        LinkButton lnkLook = sender as LinkButton;
+        LinkButton lnkDelete = sender as LinkButton;
 
-        int id = int.Parse(lnkLook.CommandArgument);
+        int id = int.Parse(lnkDelete.CommandArgument);
 
         int re = Zalvetro_MessageReplayInfoManager.DeleteZalvetro_MessageReplayInfoById(id);
 

@@ -87,7 +87,7 @@ public class uadmin_organadmin_MessageManage : System.Web.UI.Page
     {
         IList<Cfjg_MessageInfo> messageInfos=Cfjg_MessageInfoManager.GetCfjg_MessageInfos();
         string BranchName = txtBranchName.Text.Trim();
-        IList<Cfjg_MessageInfo> GvMessageInfo = new List<Cfjg_MessageInfo>();
+        IList<Cfjg_MessageInfo> selectedMessages = new List<Cfjg_MessageInfo>();
 
         //未回复
         if (rdoReplyNo.Checked == true)
@@ -97,7 +97,7 @@ public class uadmin_organadmin_MessageManage : System.Web.UI.Page
                 IList<Cfjg_MessageReplayInfo> replay = BLL.Cfjg_MessageReplayInfoManager.GetCfjg_MessageReplayInfoByCfjg_MessageInfo(model.Id);
                 if (replay.Count == 0)
                 {
-                    GvMessageInfo.Add(model);
+                    selectedMessages.Add(model);
                      
                 }
             }
@@ -111,11 +111,11 @@ public class uadmin_organadmin_MessageManage : System.Web.UI.Page
                 IList<Cfjg_MessageReplayInfo> replay = BLL.Cfjg_MessageReplayInfoManager.GetCfjg_MessageReplayInfoByCfjg_MessageInfo(model.Id);
                 if (replay.Count > 0)
                 {
-                    GvMessageInfo.Add(model);
+                    selectedMessages.Add(model);
                 }
             }
         }
-        gvMessageInfo.DataSource = GvMessageInfo;
+        gvMessageInfo.DataSource = selectedMessages;
         lblError.Visible = false;
         gvMessageInfo.DataBind();
     }
