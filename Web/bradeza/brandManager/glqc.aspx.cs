@@ -45,10 +45,10 @@ public partial class bradeza_brandManager_glqc : System.Web.UI.Page
     public void Info()
     {
         IList<Zalvetro_NewCarInfo> carlist = Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfos();
-        NewMethod(carlist);
+        BindList(carlist);
     }
 
-    private void NewMethod(IList<Zalvetro_NewCarInfo> carlist)
+    private void BindList(IList<Zalvetro_NewCarInfo> carlist)
     {
         if (carlist == null)
         {
@@ -124,7 +124,7 @@ public partial class bradeza_brandManager_glqc : System.Web.UI.Page
         if (ddlSeries.SelectedValue != "1")
         {
             IList<Zalvetro_NewCarInfo> carlist = Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarSeriesInfo(Int32.Parse(ddlSeries.SelectedValue));
-            NewMethod(carlist);
+            BindList(carlist);
         }
     }
 }

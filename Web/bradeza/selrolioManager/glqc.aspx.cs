@@ -32,10 +32,10 @@ public partial class bradeza_selrolioManager_glqc : System.Web.UI.Page
     public void Info()
     {
         IList<Model.Selrolio_chexingInfo> carlist = BLL.Selrolio_chexingInfoManager.GetSelrolio_chexingInfos();
-        NewMethod(carlist);
+        BindList(carlist);
     }
 
-    private void NewMethod(IList<Model.Selrolio_chexingInfo> carlist)
+    private void BindList(IList<Model.Selrolio_chexingInfo> carlist)
     {
         if (carlist == null)
         {

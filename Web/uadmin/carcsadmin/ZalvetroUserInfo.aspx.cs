@@ -121,8 +121,8 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         int id = int.Parse((sender as LinkButton).CommandArgument);
         Zalvetro_CarInfoManager.DeleteZalvetro_CarInfoByZalvetroUserInfo(id);
         Zalvetro_AssessInfoManager.DeleteZalvetro_AssessInfoByZalvetroUserInfo(id);
-        int num2 = ZalvetroUserInfoManager.DeleteZalvetroUserInfoById(id);
-        if (num2 > 0)
+        int result = ZalvetroUserInfoManager.DeleteZalvetroUserInfoById(id);
+        if (result > 0)
         {
             base.Response.Write("<script>alert('删除成功！');</script>");
             IList<ZalvetroUserInfo> list = ZalvetroUserInfoManager.GetZalvetroUserInfos();
@@ -159,8 +159,8 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         {
             zalvetroUserInfoById.IsFaithUser = false;
         }
-        int num2 = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(zalvetroUserInfoById);
-        if (num2 > 0)
+        int result = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(zalvetroUserInfoById);
+        if (result > 0)
         {
             base.Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(zalvetroUserInfoById.BranchName) + "审核诚信宝成功！');</script>");
             IList<ZalvetroUserInfo> list = ZalvetroUserInfoManager.GetZalvetroUserInfos();
@@ -197,8 +197,8 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
         {
             zalvetroUserInfoById.IsAuditing = false;
         }
-        int num2 = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(zalvetroUserInfoById);
-        if (num2 > 0)
+        int result = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(zalvetroUserInfoById);
+        if (result > 0)
         {
             base.Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(zalvetroUserInfoById.BranchName) + "审核成功！');</script>");
             IList<ZalvetroUserInfo> list = ZalvetroUserInfoManager.GetZalvetroUserInfos();
