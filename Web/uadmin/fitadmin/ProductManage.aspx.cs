@@ -28,9 +28,7 @@ public partial class uadmin_fitadmin_ProductManage : System.Web.UI.Page
 
     private void GVBind()
     {
-        IList<Model.ProductInfo> go = BLL.ProductInfoManager.GetProductInfos();
-
-        gvProductInfo.DataSource = go;
+        gvProductInfo.DataSource = BLL.ProductInfoManager.GetProductInfos();
         gvProductInfo.DataBind();
     }
 

@@ -40,8 +40,7 @@ public class uadmin_organadmin_MessageManage : System.Web.UI.Page
     }
     private void GVBind()
     {
-        IList<Cfjg_MessageInfo> gvMessageInfo1 = Cfjg_MessageInfoManager.GetCfjg_MessageInfos();
-        gvMessageInfo.DataSource = gvMessageInfo1;
+        gvMessageInfo.DataSource = Cfjg_MessageInfoManager.GetCfjg_MessageInfos();
         gvMessageInfo.DataBind();
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
