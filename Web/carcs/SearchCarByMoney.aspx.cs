@@ -144,7 +144,7 @@ public partial class carcs_SearchCarByMoney : System.Web.UI.Page
 
         list_Zalvetro_NewCarInfoByMoney = GetNewList(typeId);
         list_Zalvetro_NewCarInfoByMoneyByddl = list_Zalvetro_NewCarInfoByMoney;
-        this.NewMethodList(list_Zalvetro_NewCarInfoByMoneyByddl);
+        this.BindList(list_Zalvetro_NewCarInfoByMoneyByddl);
     }
 
     /// <summary>
@@ -248,11 +248,11 @@ public partial class carcs_SearchCarByMoney : System.Web.UI.Page
         }
         if (list_Zalvetro_NewCarInfoByMoneyByddl.Count>0)
         {
-            this.NewMethodList(list_Zalvetro_NewCarInfoByMoneyByddl);
+            this.BindList(list_Zalvetro_NewCarInfoByMoneyByddl);
         }
         else
         {
-            this.NewMethodList(list_Zalvetro_NewCarInfoByMoneyByddl);
+            this.BindList(list_Zalvetro_NewCarInfoByMoneyByddl);
         }
     }
 
@@ -274,11 +274,11 @@ public partial class carcs_SearchCarByMoney : System.Web.UI.Page
         if (list_Zalvetro_NewCarInfoByMoneyByddl.Count > 0)
         {
 
-            this.NewMethodList(list_Zalvetro_NewCarInfoByMoneyByddl);
+            this.BindList(list_Zalvetro_NewCarInfoByMoneyByddl);
         }
         else
         {
-            this.NewMethodList(list_Zalvetro_NewCarInfoByMoneyByddl);
+            this.BindList(list_Zalvetro_NewCarInfoByMoneyByddl);
         }
     } 
     #endregion
@@ -286,7 +286,7 @@ public partial class carcs_SearchCarByMoney : System.Web.UI.Page
     #region Page_Change
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        this.NewMethodList(list_Zalvetro_NewCarInfoByMoneyByddl);
+        this.BindList(list_Zalvetro_NewCarInfoByMoneyByddl);
     }
     #endregion
 
@@ -294,7 +294,7 @@ public partial class carcs_SearchCarByMoney : System.Web.UI.Page
     /// Null and empty lists both bind an empty repeater and show the no-data message; only a
     /// non-empty list is paged.
     /// </summary>
-    private void NewMethodList(System.Collections.Generic.IList<Model.Zalvetro_NewCarInfo> list)
+    private void BindList(System.Collections.Generic.IList<Model.Zalvetro_NewCarInfo> list)
     {
         if (list == null)
         {

@@ -145,7 +145,7 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
         this.CarShape = GetShapeStr(requestCarShape);
         ShapeName.InnerText = this.CarShape + "车";
         list_Zalvetro_NewCarInfoByShapeByddl = BLL.Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByShape(this.CarShape);
-        NewMethodList(list_Zalvetro_NewCarInfoByShapeByddl);
+        BindList(list_Zalvetro_NewCarInfoByShapeByddl);
 
     } 
     #endregion
@@ -164,11 +164,11 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
         list_Zalvetro_NewCarInfoByShapeByddl = new System.Collections.Generic.List<Model.Zalvetro_NewCarInfo>(BLL.Zalvetro_NewCarInfoManager.GetZalvetro_NewCarInfoByCarBrandInfo(brandId, typeId)).FindAll(car => car.CarShape == CarShape);
         if (list_Zalvetro_NewCarInfoByShapeByddl.Count > 0)
         {
-            NewMethodList(list_Zalvetro_NewCarInfoByShapeByddl);
+            BindList(list_Zalvetro_NewCarInfoByShapeByddl);
         }
         else
         {
-            NewMethodList(list_Zalvetro_NewCarInfoByShapeByddl);
+            BindList(list_Zalvetro_NewCarInfoByShapeByddl);
         }
     }
 
@@ -182,11 +182,11 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
         if (list_Zalvetro_NewCarInfoByShapeByddl.Count > 0)
         {
 
-            NewMethodList(list_Zalvetro_NewCarInfoByShapeByddl);
+            BindList(list_Zalvetro_NewCarInfoByShapeByddl);
         }
         else
         {
-            NewMethodList(list_Zalvetro_NewCarInfoByShapeByddl);
+            BindList(list_Zalvetro_NewCarInfoByShapeByddl);
         }
     } 
     #endregion
@@ -230,7 +230,7 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
     #region 分页功能
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        this.NewMethodList(list_Zalvetro_NewCarInfoByShapeByddl);
+        this.BindList(list_Zalvetro_NewCarInfoByShapeByddl);
     }
 
    
@@ -239,7 +239,7 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
     /// Page size is read before it is set to 6, so the first bind uses the pager's own setting and
     /// later binds use 6.
     /// </summary>
-    private void NewMethodList(System.Collections.Generic.IList<Model.Zalvetro_NewCarInfo> list)
+    private void BindList(System.Collections.Generic.IList<Model.Zalvetro_NewCarInfo> list)
     {
 
         if (list.Count > 0)

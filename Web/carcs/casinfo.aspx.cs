@@ -60,11 +60,11 @@ public partial class carcs_casinfo : System.Web.UI.Page
             SearchType = Request.QueryString["type"].ToString();
             if (SearchType == "new")
             {
-                NewMethod(GetNewMuch());
+                BindList(GetNewMuch());
             }
             if (SearchType == "hot")
             {
-                NewMethod(GetHotMuch());
+                BindList(GetHotMuch());
             }
         }
     }
@@ -134,7 +134,7 @@ public partial class carcs_casinfo : System.Web.UI.Page
         return carlist;
     }
 
-    private void NewMethod(IList<Zalvetro_NewCarInfo> carList)
+    private void BindList(IList<Zalvetro_NewCarInfo> carList)
     {
         if (carList == null)
         {
@@ -215,7 +215,7 @@ public partial class carcs_casinfo : System.Web.UI.Page
         {
             cars= GetCarsBySeries(cars);
         }
-        NewMethod(cars);
+        BindList(cars);
     }
 
     /// <summary>

@@ -55,7 +55,7 @@ public partial class carcs_searchBranchInfo : System.Web.UI.Page
             if (Request.QueryString["newBranchName"] == null)
             {
                 list_ZalvetroUserInfoBySearch = (IList<ZalvetroUserInfo>)Session["list_ZalvetroUserInfoBySearch"];
-                NewMethodList(list_ZalvetroUserInfoBySearch);
+                BindList(list_ZalvetroUserInfoBySearch);
                 GetInitCars();
             }
             else
@@ -78,7 +78,7 @@ public partial class carcs_searchBranchInfo : System.Web.UI.Page
                 Session.Add("list_ZalvetroUserInfoBySearch", list_ZalvetroUserInfoBySearch);
                 #endregion 存储list
 
-                NewMethodList(list_ZalvetroUserInfoBySearch);
+                BindList(list_ZalvetroUserInfoBySearch);
                 GetInitCars();
             }
 
@@ -86,7 +86,7 @@ public partial class carcs_searchBranchInfo : System.Web.UI.Page
         }
     }
 
-    private void NewMethodList(IList<ZalvetroUserInfo> list)
+    private void BindList(IList<ZalvetroUserInfo> list)
     {
         if (list == null)
         {
@@ -232,7 +232,7 @@ public partial class carcs_searchBranchInfo : System.Web.UI.Page
 
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethodList(list_ZalvetroUserInfoBySearch);
+        BindList(list_ZalvetroUserInfoBySearch);
     }
     protected void Repeater1_ItemCommand1(object source, RepeaterCommandEventArgs e)
     {

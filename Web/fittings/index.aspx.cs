@@ -87,7 +87,7 @@ public partial class fittings_index : System.Web.UI.Page
     private void InitPageByCondition()
     {
         LoginPjypUsers = PjypsUserInfoManager.GetPjypsUserInfoByCityInfoNotAll(InitCity.Id);
-        NewMethod(LoginPjypUsers);
+        BindList(LoginPjypUsers);
     }
 
     /// <summary>
@@ -99,7 +99,7 @@ public partial class fittings_index : System.Web.UI.Page
         InitPageByCondition();
     }
 
-    private void NewMethod(IList<PjypsUserInfo> pjyps)
+    private void BindList(IList<PjypsUserInfo> pjyps)
     {
         PagedDataSource pds = new PagedDataSource();
         pds.DataSource = pjyps;

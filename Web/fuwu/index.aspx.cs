@@ -43,7 +43,7 @@ public partial class fuwu_index : System.Web.UI.Page
     {
         get
         {
-            // Null until InitPageByCondition runs; NewMethod treats null like an empty list.
+            // Null until InitPageByCondition runs; BindList treats null like an empty list.
             if (ViewState["LoginCfjgUsers"] == null)
             {
                 return null;
@@ -100,7 +100,7 @@ public partial class fuwu_index : System.Web.UI.Page
         // The list is kept in ViewState so that paging postbacks can rebind it without querying
         // again.
         LoginCfjgUsers = BLL.CfjgUserInfoManager.GetCfjgUserInfoByCityInfoIsAuditing(InitCity.Id, true);
-        NewMethod(LoginCfjgUsers);
+        BindList(LoginCfjgUsers);
     }
     /// <summary>
     /// Returns str unchanged when it is at most num characters long; a null str throws.
@@ -116,10 +116,10 @@ public partial class fuwu_index : System.Web.UI.Page
     }
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(LoginCfjgUsers);
+        BindList(LoginCfjgUsers);
     }
     //填充数据
-    private void NewMethod(IList<Model.CfjgUserInfo> cfjg)
+    private void BindList(IList<Model.CfjgUserInfo> cfjg)
     {
 
 

@@ -78,7 +78,7 @@ public partial class jiaxiao_second : System.Web.UI.Page
     private void InitPageByCondition()
     {
         LoginBeltefenUsers = BeltefenUserInfoManager.GetBeltefenUserInfosByCityInfoNotAll(InitCity.Id);
-        NewMethod(LoginBeltefenUsers);
+        BindList(LoginBeltefenUsers);
     }
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
@@ -88,7 +88,7 @@ public partial class jiaxiao_second : System.Web.UI.Page
     }
    
 
-    private void NewMethod(IList<BeltefenUserInfo> beltefen)
+    private void BindList(IList<BeltefenUserInfo> beltefen)
     {
         PagedDataSource objPaged = new PagedDataSource();
         objPaged.DataSource = beltefen;

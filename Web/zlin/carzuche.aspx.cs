@@ -167,7 +167,7 @@ public partial class carzuche : System.Web.UI.Page
         {
             GetCarSelrolio();
         }
-        private void NewMethod(IList<Selrolio_CarInfo> carlist)
+        private void BindList(IList<Selrolio_CarInfo> carlist)
         {
             PagedDataSource pds = new PagedDataSource();
             pds.DataSource = carlist;
@@ -196,7 +196,7 @@ public partial class carzuche : System.Web.UI.Page
                 }
             }
 
-            NewMethod(newcarlist);
+            BindList(newcarlist);
 
 
 

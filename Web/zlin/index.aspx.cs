@@ -116,7 +116,7 @@ public partial class zlin_index : System.Web.UI.Page
     /// <summary>
     /// AspNetPager pages start at 1 and PagedDataSource indexes at 0, hence the minus one.
     /// </summary>
-    private void NewMethod(IList<Selrolio_chexingInfo> carlist)
+    private void BindList(IList<Selrolio_chexingInfo> carlist)
     {
         PagedDataSource pds = new PagedDataSource();
         pds.DataSource = carlist;
@@ -134,7 +134,7 @@ public partial class zlin_index : System.Web.UI.Page
         // RemoveAt throw.
         carlist.RemoveAt(0);
 
-        NewMethod(carlist);
+        BindList(carlist);
 
     }
     private void GetSuperzlgs()
@@ -179,7 +179,7 @@ public partial class zlin_index : System.Web.UI.Page
 
             IList<Selrolio_chexingInfo> carlist = Selrolio_chexingInfoManager.GetSelrolio_chexingInfoBySelrolio_pinpaiInfo(i1);
 
-            NewMethod(carlist);
+            BindList(carlist);
 
         }
     }
@@ -195,7 +195,7 @@ public partial class zlin_index : System.Web.UI.Page
 
             IList<Selrolio_chexingInfo> carlist = Selrolio_chexingInfoManager.GetSelrolio_chexingInfoBySelrolio_carTypeInfo(i1);
 
-            NewMethod(carlist);
+            BindList(carlist);
 
         }
     }

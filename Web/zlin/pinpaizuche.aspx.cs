@@ -178,7 +178,7 @@ public class pinpaizuche : System.Web.UI.Page, IRequiresSessionState
     /// Binds one page of carList. The pager counts pages from 1 and PagedDataSource from 0, so with
     /// PageSize 8 pager page 3 shows items 16 to 23.
     /// </summary>
-    private void NewMethod(IList<Model.Selrolio_chexingInfo> carList)
+    private void BindList(IList<Model.Selrolio_chexingInfo> carList)
     {
         PagedDataSource pds = new PagedDataSource();
         pds.DataSource = carList;
@@ -197,7 +197,7 @@ public class pinpaizuche : System.Web.UI.Page, IRequiresSessionState
     private void GetPinpaiCarList()
     {
         IList<Model.Selrolio_chexingInfo> carList = BLL.Selrolio_chexingInfoManager.GetSelrolio_chexingInfoBySelrolio_pinpaiInfo(this.PinpaiId);
-        NewMethod(carList);
+        BindList(carList);
     }
     protected void Qiehuan_Click(object sender, EventArgs e)
     {

@@ -225,14 +225,14 @@ public partial class typezuche : System.Web.UI.Page
                 }
             }
 
-            NewMethod(newtpyeSelrolioList);
+            BindList(newtpyeSelrolioList);
         }
 
         /// <summary>
         /// Binds one page of the list. AspNetPager counts pages from 1 and PagedDataSource from 0,
         /// so page 3 becomes index 2.
         /// </summary>
-        private void NewMethod(IList<Selrolio_ZucheTypeInfo> tpyeSelrolioList)
+        private void BindList(IList<Selrolio_ZucheTypeInfo> tpyeSelrolioList)
         {
             PagedDataSource pds = new PagedDataSource();
             pds.DataSource = tpyeSelrolioList;

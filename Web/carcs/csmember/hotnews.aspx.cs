@@ -206,11 +206,11 @@ public class carcs_csmember_hotnews : System.Web.UI.Page, System.Web.SessionStat
         private void BindAllZalvetro_News()
         {
             IList<Model.Zalvetro_NewsInfo> newsList = BLL.Zalvetro_NewsInfoManager.GetZalvetro_NewsInfoByZalvetroUserInfo(RequestZalvetroUser.Id);
-            NewMethod(newsList);
+            BindList(newsList);
         }
 
         #region 提取出来的方法
-        private void NewMethod(IList<Model.Zalvetro_NewsInfo> newsList)
+        private void BindList(IList<Model.Zalvetro_NewsInfo> newsList)
         {
             if (newsList == null)
             {

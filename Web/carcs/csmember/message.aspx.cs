@@ -96,7 +96,7 @@ public class carcs_csmember_message : System.Web.UI.Page, System.Web.SessionStat
                     LoginZalvetro = BLL.ZalvetroUserInfoManager.GetZalvetroUserInfoById(zalvetroId);
                     myTitle.InnerText = "行车网--" + LoginZalvetro.BranchName;
                     //加载留言
-                    NewMethod(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
+                    BindList(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
                     //加载热点新闻
                     BindZalvetro_News();
                     //加载促销活动
@@ -125,7 +125,7 @@ public class carcs_csmember_message : System.Web.UI.Page, System.Web.SessionStat
                 lblMessageReturn.Text = "添加成功！";
                 txtTitle.Text = "";
                 txtContent.Text = "";
-                NewMethod(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
+                BindList(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
             }
             else
             {
@@ -133,7 +133,7 @@ public class carcs_csmember_message : System.Web.UI.Page, System.Web.SessionStat
             }
         }
         #region 提取出来的方法
-        private void NewMethod(IList<Model.Zalvetro_MessageInfo> messages)
+        private void BindList(IList<Model.Zalvetro_MessageInfo> messages)
         {
             if (messages == null)
             {
@@ -176,7 +176,7 @@ public class carcs_csmember_message : System.Web.UI.Page, System.Web.SessionStat
         /// <param name="e"></param>
         protected void AspNetPager1_PageChanged1(object sender, EventArgs e)
         {
-            NewMethod(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
+            BindList(BLL.Zalvetro_MessageInfoManager.GetZalvetro_MessageInfoByZalvetroUserInfo(LoginZalvetro.Id));
         }
         /// <summary>
         /// 加载热点新闻，显示右侧新闻列表中显示的5条新闻

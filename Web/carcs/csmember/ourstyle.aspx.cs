@@ -87,7 +87,7 @@ public class carcs_csmember_ourstyle : System.Web.UI.Page, System.Web.SessionSta
                     LoginZalvetro = BLL.ZalvetroUserInfoManager.GetZalvetroUserInfoById(zalvetroId);
                     myTitle.InnerText = "行车网--" + LoginZalvetro.BranchName;
                     //绑定风采
-                    NewMethod(BLL.Zalvetro_ImgManager.GetZalvetro_ImgByZalvetroUserInfo(LoginZalvetro.Id));
+                    BindList(BLL.Zalvetro_ImgManager.GetZalvetro_ImgByZalvetroUserInfo(LoginZalvetro.Id));
                     //加载热点新闻
                     BindZalvetro_News();
                     //加载促销活动
@@ -99,7 +99,7 @@ public class carcs_csmember_ourstyle : System.Web.UI.Page, System.Web.SessionSta
         }
 
         #region 提取出来的方法
-        private void NewMethod(IList<Model.Zalvetro_Img> img)
+        private void BindList(IList<Model.Zalvetro_Img> img)
         {
             if (img == null)
             {
@@ -140,7 +140,7 @@ public class carcs_csmember_ourstyle : System.Web.UI.Page, System.Web.SessionSta
         /// <param name="e"></param>
         protected void AspNetPager1_PageChanged(object sender, EventArgs e)
         {
-            NewMethod(BLL.Zalvetro_ImgManager.GetZalvetro_ImgByZalvetroUserInfo(LoginZalvetro.Id));
+            BindList(BLL.Zalvetro_ImgManager.GetZalvetro_ImgByZalvetroUserInfo(LoginZalvetro.Id));
         }
         /// <summary>
         /// 加载热点新闻，显示右侧新闻列表中显示的5条新闻

@@ -68,7 +68,7 @@ public partial class carcs_csmember_sales : System.Web.UI.Page
 
             LoginZalvetro = ZalvetroUserInfoManager.GetZalvetroUserInfoById(cscUserID);
             myTitle.InnerText = "行车网--" + LoginZalvetro.BranchName;
-            NewMethod(Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoByZalvetroUserInfo(LoginZalvetro.Id));
+            BindList(Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoByZalvetroUserInfo(LoginZalvetro.Id));
             BindZalvetro_News();
             BindZalvetro_Promotions();
             lblTopBranchName.Text = LoginZalvetro.BranchName;
@@ -80,7 +80,7 @@ public partial class carcs_csmember_sales : System.Web.UI.Page
     /// Binds the full promotion list to the paged repeater. A null or empty list clears the
     /// repeater and shows the no-data message.
     /// </summary>
-    private void NewMethod(IList<Zalvetro_SalesPromotionInfo> news)
+    private void BindList(IList<Zalvetro_SalesPromotionInfo> news)
     {
         if (news == null)
         {
@@ -125,7 +125,7 @@ public partial class carcs_csmember_sales : System.Web.UI.Page
     /// </summary>
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoByZalvetroUserInfo(LoginZalvetro.Id));
+        BindList(Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoByZalvetroUserInfo(LoginZalvetro.Id));
     }
 
     private void BindZalvetro_News()

@@ -125,10 +125,10 @@ public partial class carcs_csmember_shows : System.Web.UI.Page
     {
         // Fetches the whole car list on every page change; paging happens in memory below.
         IList<Zalvetro_SellCarInfo> sellCar = BLL.Zalvetro_SellCarInfoManager.GetZalvetro_SellCarInfoByZalvetroUserInfo(LoginZalvetro.Id);
-        NewMethod(sellCar);
+        BindList(sellCar);
     }
 
-    private void NewMethod(IList<Zalvetro_SellCarInfo> sellCar)
+    private void BindList(IList<Zalvetro_SellCarInfo> sellCar)
     {
         // A null list and an empty list are handled the same way: an empty bind, a message and a
         // hidden pager.

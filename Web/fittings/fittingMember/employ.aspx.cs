@@ -93,7 +93,7 @@ public partial class fittings_fittingMember_employ: System.Web.UI.Page
 
             BindPjyp_Promotions();
             IList<AddPersonInfo> addPerson = AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginPjyp.Mo_Admin.Id);
-            NewMethod(addPerson);
+            BindList(addPerson);
             
 
         }
@@ -166,7 +166,7 @@ public partial class fittings_fittingMember_employ: System.Web.UI.Page
         }
     }
     #region 新招贤纳士
-    private void NewMethod(IList<AddPersonInfo> addPerson)
+    private void BindList(IList<AddPersonInfo> addPerson)
     {
         if (addPerson == null)
         {
@@ -252,6 +252,6 @@ public partial class fittings_fittingMember_employ: System.Web.UI.Page
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
         IList<AddPersonInfo> addPerson = AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginPjyp.Mo_Admin.Id);
-        NewMethod(addPerson);
+        BindList(addPerson);
     }
 }

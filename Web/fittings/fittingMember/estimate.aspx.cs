@@ -71,7 +71,7 @@ public partial class fittings_fittingMember_estimate : System.Web.UI.Page
                 this.lblBranchName.Text = LoginPjyp.BranchName;
                 this.titl.InnerText = "行车网--" + LoginPjyp.BranchName;
 
-                NewMethod(BLL.Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoByPjypsUserInfo(LoginPjyp.Id));
+                BindList(BLL.Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoByPjypsUserInfo(LoginPjyp.Id));
 
                 GetNoticeInfo();
                 BindPjyp_News();
@@ -149,7 +149,7 @@ public partial class fittings_fittingMember_estimate : System.Web.UI.Page
             rpNews.DataBind();
         }
     }
-    private void NewMethod(IList<Pjyps_SalesPromotionInfo> sale)
+    private void BindList(IList<Pjyps_SalesPromotionInfo> sale)
     {
         if (sale == null)
         {
@@ -183,6 +183,6 @@ public partial class fittings_fittingMember_estimate : System.Web.UI.Page
     }
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(BLL.Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoByPjypsUserInfo(LoginPjyp.Id));
+        BindList(BLL.Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoByPjypsUserInfo(LoginPjyp.Id));
     }
 }

@@ -85,9 +85,9 @@ public partial class fittings_fittingMember_hotnews : System.Web.UI.Page
     private void BindAllPjyp_News()
     {
         IList<Pjyps_NewsInfo> newsList = BLL.Pjyps_NewsInfoManager.GetPjyps_NewsInfoByPjypsUserInfo(LoginPjyp.Id);
-        NewMethod(newsList);
+        BindList(newsList);
     }
-    private void NewMethod(IList<Pjyps_NewsInfo> newsList)
+    private void BindList(IList<Pjyps_NewsInfo> newsList)
     {
         if (newsList == null)
         {

@@ -84,7 +84,7 @@ public partial class fittings_fittingMember_message : System.Web.UI.Page
             getNews();
             getSales();
             // The guestbook binds last, after the notice, news and promotions panels are filled.
-            NewMethod(BLL.Pjyps_MessageInfoManager.GetPjyps_MessageInfoByPjypsUserInfo(LoginPjyp.Id));
+            BindList(BLL.Pjyps_MessageInfoManager.GetPjyps_MessageInfoByPjypsUserInfo(LoginPjyp.Id));
         }
     }
 
@@ -235,14 +235,14 @@ public partial class fittings_fittingMember_message : System.Web.UI.Page
     /// </summary>
     protected void AspNetPager1_PageChanged1(object sender, EventArgs e)
     {
-        NewMethod(BLL.Pjyps_MessageInfoManager.GetPjyps_MessageInfoByPjypsUserInfo(LoginPjyp.Id));
+        BindList(BLL.Pjyps_MessageInfoManager.GetPjyps_MessageInfoByPjypsUserInfo(LoginPjyp.Id));
     }
 
     /// <summary>
     /// Binds the dealer's guestbook. Null and empty lists both clear the repeater and show the "no
     /// data" label. A non-empty list is bound one page at a time.
     /// </summary>
-    private void NewMethod(IList<Model.Pjyps_MessageInfo> message)
+    private void BindList(IList<Model.Pjyps_MessageInfo> message)
     {
         if (message == null)
         {
@@ -289,7 +289,7 @@ public partial class fittings_fittingMember_message : System.Web.UI.Page
         {
             Response.Write("<script>alert('添加成功!');</script>");
             // The list is reloaded so that the new message appears without another request.
-            NewMethod(BLL.Pjyps_MessageInfoManager.GetPjyps_MessageInfoByPjypsUserInfo(LoginPjyp.Id));
+            BindList(BLL.Pjyps_MessageInfoManager.GetPjyps_MessageInfoByPjypsUserInfo(LoginPjyp.Id));
         }
         else
         {

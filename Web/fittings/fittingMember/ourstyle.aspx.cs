@@ -77,7 +77,7 @@ public partial class fittings_fittingMember_ourstyle : System.Web.UI.Page
             getNotice();
             getNews();
             getSales();
-            NewMethod(BLL.Pjyps_ImgManager.GetPjyps_ImgByPjypsUserInfo(LoginPjyp.Id));
+            BindList(BLL.Pjyps_ImgManager.GetPjyps_ImgByPjypsUserInfo(LoginPjyp.Id));
         }
     }
 
@@ -224,14 +224,14 @@ public partial class fittings_fittingMember_ourstyle : System.Web.UI.Page
     /// </summary>
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(BLL.Pjyps_ImgManager.GetPjyps_ImgByPjypsUserInfo(LoginPjyp.Id));
+        BindList(BLL.Pjyps_ImgManager.GetPjyps_ImgByPjypsUserInfo(LoginPjyp.Id));
     }
 
     /// <summary>
     /// Binds the dealer's photos one page at a time. Null and empty lists both show the "no data"
     /// label.
     /// </summary>
-    private void NewMethod(IList<Model.Pjyps_Img> img)
+    private void BindList(IList<Model.Pjyps_Img> img)
     {
         if (img == null)
         {

@@ -92,13 +92,13 @@ public class jiaxiao_jiaxiaomember_course : System.Web.UI.Page
     private void BindBeltefen_Skill()
     {
         IList<Model.Beltefen_JsjqInfo> skillList = Beltefen_JsjqInfoManager.GetBeltefen_JsjqInfoByBeltefenUserInfo(LoginBeltefen.Id);
-        NewMethod(skillList);
+        BindList(skillList);
     }
 
     /// <summary>
     /// A null list and an empty list both bind an empty repeater and show the "no data" message.
     /// </summary>
-    private void NewMethod(IList<Model.Beltefen_JsjqInfo> skillList)
+    private void BindList(IList<Model.Beltefen_JsjqInfo> skillList)
     {
         if (skillList == null)
         {

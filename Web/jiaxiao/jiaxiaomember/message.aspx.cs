@@ -179,7 +179,7 @@ public class jiaxiao_jiaxiaomember_message : System.Web.UI.Page
     private void BindBeltefen_Message()
     {
         IList<Beltefen_MessageInfo> messages = Beltefen_MessageInfoManager.GetBeltefen_MessageInfoByBeltefenUserInfo(LoginBeltefen.Id);
-        NewMethod(messages);
+        BindList(messages);
     }
 
     /// <summary>
@@ -190,7 +190,7 @@ public class jiaxiao_jiaxiaomember_message : System.Web.UI.Page
         BindBeltefen_Message();
     }
 
-    private void NewMethod(IList<Beltefen_MessageInfo> messages)
+    private void BindList(IList<Beltefen_MessageInfo> messages)
     {
         // A null list and an empty list are treated the same. The repeater is cleared and the
         // empty notice is shown instead of paging.

@@ -76,7 +76,7 @@ public class jiaxiao_jiaxiaomember_new_stu : System.Web.UI.Page
                 LoginBeltefen = BeltefenUserInfoManager.GetBeltefenUserInfoById(LoginBeltefenId);
                 this.lblBranchName.Text = HttpUtility.HtmlEncode(LoginBeltefen.BranchName);
                 getBeltefenNews();
-                NewMethod(Beltefen_XcznInfoManager.GetBeltefen_XcznInfoByBeltefenUserInfo(LoginBeltefen.Id));
+                BindList(Beltefen_XcznInfoManager.GetBeltefen_XcznInfoByBeltefenUserInfo(LoginBeltefen.Id));
                 getBeltefenImg();
                 this.myTitle.InnerText = "行车网--" + LoginBeltefen.BranchName;
             }
@@ -135,13 +135,13 @@ public class jiaxiao_jiaxiaomember_new_stu : System.Web.UI.Page
     /// </summary>
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(Beltefen_XcznInfoManager.GetBeltefen_XcznInfoByBeltefenUserInfo(LoginBeltefen.Id));
+        BindList(Beltefen_XcznInfoManager.GetBeltefen_XcznInfoByBeltefenUserInfo(LoginBeltefen.Id));
     }
 
     /// <summary>
     /// A null list and an empty list both bind an empty repeater and show the "no data" message.
     /// </summary>
-    private void NewMethod(IList<Model.Beltefen_XcznInfo> xcznList)
+    private void BindList(IList<Model.Beltefen_XcznInfo> xcznList)
     {
         if (xcznList == null)
         {

@@ -79,7 +79,7 @@ public class jiaxiao_jiaxiaomember_news : System.Web.UI.Page
                 this.myTitle.InnerText = "行车网--" + LoginBeltefen.BranchName;
                 // The news is fetched and sorted a second time for the paged list, separately from
                 // the sidebar.
-                NewMethod(getBeltefenNewsByTime());
+                BindList(getBeltefenNewsByTime());
             }
         }
 
@@ -158,13 +158,13 @@ public class jiaxiao_jiaxiaomember_news : System.Web.UI.Page
     /// </summary>
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(getBeltefenNewsByTime());
+        BindList(getBeltefenNewsByTime());
     }
 
     /// <summary>
     /// A null list and an empty list both bind an empty repeater and show the "no data" message.
     /// </summary>
-    private void NewMethod(IList<Model.Beltefen_NewsInfo> newsList)
+    private void BindList(IList<Model.Beltefen_NewsInfo> newsList)
     {
         if (newsList == null)
         {

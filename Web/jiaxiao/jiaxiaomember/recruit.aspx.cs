@@ -56,7 +56,7 @@ public partial class jiaxiao_jiaxiaomember_recruit : System.Web.UI.Page
         getBeltefenNews();
         myTitle.InnerText = "行车网--" + LoginBeltefen.BranchName;
         getBeltefenImg();
-        NewMethod(BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginBeltefen.Mo_Admin.Id));
+        BindList(BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginBeltefen.Mo_Admin.Id));
     }
     /// <summary>
     /// 获得驾校最新动态类表(用于按时间排序)
@@ -130,10 +130,10 @@ public partial class jiaxiao_jiaxiaomember_recruit : System.Web.UI.Page
     }
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginBeltefen.Mo_Admin.Id));
+        BindList(BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginBeltefen.Mo_Admin.Id));
     }
 
-    private void NewMethod(IList<Model.AddPersonInfo> addPerson)
+    private void BindList(IList<Model.AddPersonInfo> addPerson)
     {
         if (addPerson == null)
         {

@@ -108,7 +108,7 @@ public class jiaxiao_jiaxiaomember_school : System.Web.UI.Page
             getBeltefenImg();//获取驾校风采
             // The paged gallery is bound here and then again by the PageChanged handler on a
             // paging postback, so the second bind sets what is shown.
-            NewMethod(Beltefen_ImgManager.GetBeltefen_ImgByBeltefenUserInfo(LoginBeltefen.Id));
+            BindList(Beltefen_ImgManager.GetBeltefen_ImgByBeltefenUserInfo(LoginBeltefen.Id));
         }
     }
 
@@ -187,10 +187,10 @@ public class jiaxiao_jiaxiaomember_school : System.Web.UI.Page
     /// </summary>
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(Beltefen_ImgManager.GetBeltefen_ImgByBeltefenUserInfo(LoginBeltefen.Id));
+        BindList(Beltefen_ImgManager.GetBeltefen_ImgByBeltefenUserInfo(LoginBeltefen.Id));
     }
 
-    private void NewMethod(IList<Beltefen_Img> BeltefenImg)
+    private void BindList(IList<Beltefen_Img> BeltefenImg)
     {
         // A null list returns early. An empty list falls through, but the Count > 0 check that
         // follows skips paging.

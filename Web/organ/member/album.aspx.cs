@@ -56,10 +56,10 @@ public partial class organ_member_album : System.Web.UI.Page
     private void getImg()
     {
         IList<Cfjg_Img> img = Cfjg_ImgManager.GetCfjg_ImgByCfjgUserInfo(LoginCfjg.Id);
-        NewMethod(img);
+        BindList(img);
     }
 
-    private void NewMethod(IList<Cfjg_Img> img) {
+    private void BindList(IList<Cfjg_Img> img) {
         if (img == null)
         {
             rpCfjgImg.DataSource = img; rpCfjgImg.DataBind(); lblMessage.Text = "暂无数据!";

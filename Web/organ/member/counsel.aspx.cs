@@ -47,7 +47,7 @@ public partial class organ_member_counsel : System.Web.UI.Page
 
     private void BindConsultList()
     {
-        NewMethod(Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoByCfjgUserInfo(LoginCfjg.Id));      
+        BindList(Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoByCfjgUserInfo(LoginCfjg.Id));      
     }
 
     private void getService()
@@ -106,7 +106,7 @@ public partial class organ_member_counsel : System.Web.UI.Page
         }
     }
 
-    private void NewMethod(IList<Cfjg_ConsultInfo> consults)
+    private void BindList(IList<Cfjg_ConsultInfo> consults)
     {
         if (consults == null)
         {
@@ -145,6 +145,6 @@ public partial class organ_member_counsel : System.Web.UI.Page
 
     protected void AspNetPager1_PageChanged1(object sender, EventArgs e)
     {
-        NewMethod(Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoByCfjgUserInfo(LoginCfjg.Id));
+        BindList(Cfjg_ConsultInfoManager.GetCfjg_ConsultInfoByCfjgUserInfo(LoginCfjg.Id));
     }
 }

@@ -53,7 +53,7 @@ public partial class organ_member_guestbook : System.Web.UI.Page
             lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName); lblren.Text = LoginCfjg.Click.ToString();
             tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             this.getService();
-            this.NewMethod(Cfjg_MessageOnlineManager.GetCfjg_MessageOnlineByCfjgUserInfo(LoginCfjg.Id));
+            this.BindList(Cfjg_MessageOnlineManager.GetCfjg_MessageOnlineByCfjgUserInfo(LoginCfjg.Id));
         }
     }
     /// <summary>
@@ -126,7 +126,7 @@ public partial class organ_member_guestbook : System.Web.UI.Page
             Response.Write("<script>alert('添加失败！');</script>");
         }
     }
-    private void NewMethod(IList<Model.Cfjg_MessageOnline> messages)
+    private void BindList(IList<Model.Cfjg_MessageOnline> messages)
     {
         if (messages == null)
         {
@@ -166,6 +166,6 @@ public partial class organ_member_guestbook : System.Web.UI.Page
     }
     protected void AspNetPager1_PageChanged1(object sender, EventArgs e)
     {
-        this.NewMethod(Cfjg_MessageOnlineManager.GetCfjg_MessageOnlineByCfjgUserInfo(LoginCfjg.Id));
+        this.BindList(Cfjg_MessageOnlineManager.GetCfjg_MessageOnlineByCfjgUserInfo(LoginCfjg.Id));
     }
 }

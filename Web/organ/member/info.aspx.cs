@@ -87,10 +87,10 @@ public partial class organ_member_info : System.Web.UI.Page
     private void getNews()
     {
         IList<Cfjg_NewsInfo> news = getCfjgNews();
-        NewMethod(news);
+        BindList(news);
     }
 
-    private void NewMethod(IList<Cfjg_NewsInfo> news) {
+    private void BindList(IList<Cfjg_NewsInfo> news) {
         if (news == null)
         {
             rpCfjgNews.DataSource = news; rpCfjgNews.DataBind(); lblMessage.Text = "暂无新闻数据!";

@@ -43,7 +43,7 @@ public partial class organ_member_job : System.Web.UI.Page
             lblBranchName.Text = HttpUtility.HtmlEncode(LoginCfjg.BranchName); tit.Text = "行车网--" + HttpUtility.HtmlEncode(LoginCfjg.BranchName);
             lblren.Text = LoginCfjg.Click.ToString();
             this.getService();
-            this.NewMethod(AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginCfjg.Mo_Admin.Id));
+            this.BindList(AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginCfjg.Mo_Admin.Id));
         }
     }
     /// <summary>
@@ -73,9 +73,9 @@ public partial class organ_member_job : System.Web.UI.Page
     }
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginCfjg.Mo_Admin.Id));
+        BindList(AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginCfjg.Mo_Admin.Id));
     }
-    private void NewMethod(IList<AddPersonInfo> addPerson)
+    private void BindList(IList<AddPersonInfo> addPerson)
     {
         if (addPerson == null)
         {

@@ -76,9 +76,9 @@ public partial class organ_member_product : System.Web.UI.Page
     {
         IList<Cfjg_GoodsInfo>  goods = Cfjg_GoodsInfoManager.GetCfjg_GoodsInfoByCfjgUserInfo(LoginCfjg.Id);
 
-        NewMethod(goods);
+        BindList(goods);
     }
-    private void NewMethod(IList<Model.Cfjg_GoodsInfo> goods)
+    private void BindList(IList<Model.Cfjg_GoodsInfo> goods)
     {
         if (goods == null)
         {

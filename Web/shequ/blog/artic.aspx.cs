@@ -193,7 +193,7 @@ public partial class shequ_blog_artic : System.Web.UI.Page
     /// PagedDataSource is zero-based while AspNetPager's CurrentPageIndex starts at 1, hence the
     /// minus one; with PageSize 6 and page 3, rows 12 to 17 are shown.
     /// </summary>
-    private void NewMethod(IList<Model.Sq_rizhi> rizhis)
+    private void BindList(IList<Model.Sq_rizhi> rizhis)
     {
         PagedDataSource pagedSource = new PagedDataSource();
         pagedSource.DataSource = (IEnumerable)rizhis;
@@ -225,7 +225,7 @@ public partial class shequ_blog_artic : System.Web.UI.Page
                 }
             }
         }
-        NewMethod(rizhis);
+        BindList(rizhis);
     }
 
     protected void rizhilistOIDB(object sender, RepeaterItemEventArgs e)

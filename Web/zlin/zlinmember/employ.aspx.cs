@@ -66,7 +66,7 @@ public partial class zlin_zlinmember_employ : System.Web.UI.Page
             BindZlin_News();//绑定最新动态
             BindZlin_Promotions();//绑定行车网-促销信息
             IList<AddPersonInfo> list = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginZlin.Mo_Admin.Id);
-            NewMethod(list);
+            BindList(list);
            
            
         }
@@ -124,7 +124,7 @@ public partial class zlin_zlinmember_employ : System.Web.UI.Page
     }
     #endregion
 
-    private void NewMethod(IList<AddPersonInfo> addPerson)
+    private void BindList(IList<AddPersonInfo> addPerson)
     {
         // Null and empty lists are handled the same way: the repeater is cleared, a "no data"
         // message shows, and the pager is hidden.
@@ -216,6 +216,6 @@ public partial class zlin_zlinmember_employ : System.Web.UI.Page
         IList<AddPersonInfo> addPerson = BLL.AddPersonInfoManager.GetAddPersonInfoByMo_AdminInfo(LoginZlin.Mo_Admin.Id);
         // The full list is read again on every page change, and only the current page is bound
         // from it.
-        NewMethod(addPerson);
+        BindList(addPerson);
     }
 }

@@ -51,12 +51,12 @@ public partial class zlin_zlinmember_hotnews : System.Web.UI.Page
     private void BindAllZlin_News()
     {
        IList<Selrolio_NewsInfo> newsList=Selrolio_NewsInfoManager.GetSelrolio_NewsInfoBySelrolioUserInfo(LoginZlin.Id);
-       NewMethod(newsList);
+       BindList(newsList);
 
   
     }
 
-    private void NewMethod(IList<Selrolio_NewsInfo> newsList)
+    private void BindList(IList<Selrolio_NewsInfo> newsList)
     {
         if (newsList == null)
         {

@@ -130,7 +130,7 @@ public partial class zlin_zlinmember_mask : System.Web.UI.Page
     public void getOperation()
     {
         IList<Selrolio_OperationInfo> zlinOperation = Selrolio_OperationInfoManager.GetSelrolio_OperationInfoBySelrolioUserInfo(LoginZlin.Id);
-     NewMethod(zlinOperation);
+     BindList(zlinOperation);
     }
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
@@ -138,7 +138,7 @@ public partial class zlin_zlinmember_mask : System.Web.UI.Page
         
     }
 
-    private void NewMethod(IList<Selrolio_OperationInfo> zlinOperation)
+    private void BindList(IList<Selrolio_OperationInfo> zlinOperation)
     {
         if (zlinOperation == null)
         {

@@ -77,7 +77,7 @@ public partial class zlin_zlinmember_message : System.Web.UI.Page
             getNews();
             getPromotions();
             IList<Selrolio_MessageInfo> zlinMessage = Selrolio_MessageInfoManager.GetSelrolio_MessageInfoBySelrolioUserInfo(LoginZlin.Id);
-            NewMethod(zlinMessage);
+            BindList(zlinMessage);
 
         }
     }
@@ -108,7 +108,7 @@ public partial class zlin_zlinmember_message : System.Web.UI.Page
         {
             Response.Write("添加成功！");
             IList<Selrolio_MessageInfo> zlinMessage = Selrolio_MessageInfoManager.GetSelrolio_MessageInfoBySelrolioUserInfo(LoginZlin.Id);
-            NewMethod(zlinMessage);
+            BindList(zlinMessage);
         }
         else
         {
@@ -216,10 +216,10 @@ public partial class zlin_zlinmember_message : System.Web.UI.Page
     protected void AspNetPager1_PageChanged1(object sender, EventArgs e)
     {
         IList<Selrolio_MessageInfo> zlinMessage = Selrolio_MessageInfoManager.GetSelrolio_MessageInfoBySelrolioUserInfo(LoginZlin.Id);
-        NewMethod(zlinMessage);
+        BindList(zlinMessage);
     }
 
-    private void NewMethod(IList<Selrolio_MessageInfo> zlinMessage)
+    private void BindList(IList<Selrolio_MessageInfo> zlinMessage)
     {
         if (zlinMessage == null)
         {

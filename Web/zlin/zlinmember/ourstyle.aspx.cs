@@ -80,7 +80,7 @@ public partial class zlin_zlinmember_ourstyle : System.Web.UI.Page
             getNews();
             getPromotions();
             IList<Selrolio_Img> selrolioImg = Selrolio_ImgManager.GetSelrolio_ImgBySelrolioUserInfo(LoginZlin.Id);
-            NewMethod(selrolioImg);
+            BindList(selrolioImg);
 
         }
 
@@ -212,10 +212,10 @@ public partial class zlin_zlinmember_ourstyle : System.Web.UI.Page
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
         IList<Selrolio_Img> selrolioImg = Selrolio_ImgManager.GetSelrolio_ImgBySelrolioUserInfo(LoginZlin.Id);
-        NewMethod(selrolioImg);
+        BindList(selrolioImg);
     }
 
-    private void NewMethod(IList<Selrolio_Img> zlinImg)
+    private void BindList(IList<Selrolio_Img> zlinImg)
     {
         if (zlinImg == null)
         {

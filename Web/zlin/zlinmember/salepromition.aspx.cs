@@ -217,7 +217,7 @@ public partial class zlin_zlinmember_salepromition : System.Web.UI.Page
     public void getSelrolioPromotions()
     {
       IList<Selrolio_PromotionsInfo> promotions = getPromotionsById();
-        NewMethod(promotions);
+        BindList(promotions);
 
     }
 
@@ -226,7 +226,7 @@ public partial class zlin_zlinmember_salepromition : System.Web.UI.Page
         getSelrolioPromotions();
     }
 
-    private void NewMethod(IList<Selrolio_PromotionsInfo> zlinPromotions)
+    private void BindList(IList<Selrolio_PromotionsInfo> zlinPromotions)
     {
         if (zlinPromotions == null)
         {

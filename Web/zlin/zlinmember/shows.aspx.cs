@@ -50,7 +50,7 @@ public partial class zlin_zlinmember_shows : System.Web.UI.Page
             lblBranchName.Text = HttpUtility.HtmlEncode(LoginZlin.BranchName);
             getNews();
             getPromotions();
-            NewMethod(Selrolio_HireCarInfoManager.GetSelrolio_HireCarInfoBySelrolioUserInfo(LoginZlin.Id));
+            BindList(Selrolio_HireCarInfoManager.GetSelrolio_HireCarInfoBySelrolioUserInfo(LoginZlin.Id));
         }
     }
     public IList<Selrolio_NewsInfo> getNewsByTime()
@@ -130,10 +130,10 @@ public partial class zlin_zlinmember_shows : System.Web.UI.Page
     }
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
-        NewMethod(Selrolio_HireCarInfoManager.GetSelrolio_HireCarInfoBySelrolioUserInfo(LoginZlin.Id));
+        BindList(Selrolio_HireCarInfoManager.GetSelrolio_HireCarInfoBySelrolioUserInfo(LoginZlin.Id));
     }
 
-    private void NewMethod(IList<Model.Selrolio_HireCarInfo> zlinHireCar)
+    private void BindList(IList<Model.Selrolio_HireCarInfo> zlinHireCar)
     {
         if (zlinHireCar == null)
         {
