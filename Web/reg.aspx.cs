@@ -107,8 +107,7 @@ namespace ASP
         
         private int GetMo_Type(int type)
         {
-            int returnstr = type;
-            switch (returnstr)
+            switch (type)
             {
                 case 1:
                     return 1;
@@ -127,8 +126,7 @@ namespace ASP
         
         private string GetUrl(int type)
         {
-            int returnstr = type;
-            switch (returnstr)
+            switch (type)
             {
                 case 1:
                     return "madmin/organ_admin/admin.aspx";
@@ -147,8 +145,7 @@ namespace ASP
         
         private string GetSessionName(int type)
         {
-            int returnstr = type;
-            switch (returnstr)
+            switch (type)
             {
                 case 1:
                     return "LoginCfjgUser";
