@@ -196,7 +196,7 @@ public partial class shequ_blog_artic : System.Web.UI.Page
     private void BindList(IList<Model.Sq_rizhi> rizhis)
     {
         PagedDataSource pagedSource = new PagedDataSource();
-        pagedSource.DataSource = (IEnumerable)rizhis;
+        pagedSource.DataSource = rizhis;
         pagedSource.AllowPaging = true;
         pagedSource.PageSize = AspNetPager1.PageSize;
         pagedSource.CurrentPageIndex = AspNetPager1.CurrentPageIndex - 1;
