@@ -80,28 +80,28 @@ public partial class carcs_csmember_sales : System.Web.UI.Page
     /// Binds the full promotion list to the paged repeater. A null or empty list clears the
     /// repeater and shows the no-data message.
     /// </summary>
-    private void BindList(IList<Zalvetro_SalesPromotionInfo> news)
+    private void BindList(IList<Zalvetro_SalesPromotionInfo> promotions)
     {
-        if (news == null)
+        if (promotions == null)
         {
-            rpZalvetroNews.DataSource = news;
+            rpZalvetroNews.DataSource = promotions;
             rpZalvetroNews.DataBind();
             lblMessage.Text = "暂无新闻数据!";
         }
         else
         {
-            if (news.Count == 0)
+            if (promotions.Count == 0)
             {
-                rpZalvetroNews.DataSource = news;
+                rpZalvetroNews.DataSource = promotions;
                 rpZalvetroNews.DataBind();
                 lblMessage.Text = "暂无新闻数据!";
             }
             else
             {
-                if (news.Count > 0)
+                if (promotions.Count > 0)
                 {
                     System.Web.UI.WebControls.PagedDataSource pd = new System.Web.UI.WebControls.PagedDataSource();
-                    pd.DataSource = news;
+                    pd.DataSource = promotions;
                     pd.AllowPaging = true;
                     // The page size is read before it is set to 20 below. So the first binding
                     // uses the pager's configured size, and later bindings use 20.
@@ -109,7 +109,7 @@ public partial class carcs_csmember_sales : System.Web.UI.Page
                     // AspNetPager counts pages from 1, while PagedDataSource counts from 0.
                     pd.CurrentPageIndex = AspNetPager1.CurrentPageIndex - 1;
                     // RecordCount is what lets the pager work out how many pages exist.
-                    AspNetPager1.RecordCount = news.Count;
+                    AspNetPager1.RecordCount = promotions.Count;
                     AspNetPager1.PageSize = 20;
                     rpZalvetroNews.DataSource = pd;
                     rpZalvetroNews.DataBind();

@@ -114,12 +114,12 @@ public partial class jiaxiao_jiaxiaomember_online : System.Web.UI.Page
         IList<Model.Beltefen_Img> list = BLL.Beltefen_ImgManager.GetBeltefen_ImgByBeltefenUserInfo(LoginBeltefen.Id);
         if (list.Count > 15)
         {
-            IList<Model.Beltefen_Img> listNews = new List<Beltefen_Img>();
+            IList<Model.Beltefen_Img> listImg = new List<Beltefen_Img>();
             for (int i = 0; i < 15; i++)
             {
-                listNews.Add(list[i]);
+                listImg.Add(list[i]);
             }
-            rpImgs.DataSource = listNews;
+            rpImgs.DataSource = listImg;
             rpImgs.DataBind();
         }
         else

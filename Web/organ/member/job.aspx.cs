@@ -117,9 +117,9 @@ public partial class organ_member_job : System.Web.UI.Page
     {
         Label lblSex = (Label)e.Item.FindControl("lblSex");
         HiddenField hfSex = (HiddenField)e.Item.FindControl("hfSex");
-        int sexID =int.Parse(hfSex.Value);
-        AddPersonInfo inMe = AddPersonInfoManager.GetAddPersonInfoById(sexID);
-        lblSex.Text = GetSex(inMe.Sex);
+        int id =int.Parse(hfSex.Value);
+        AddPersonInfo person = AddPersonInfoManager.GetAddPersonInfoById(id);
+        lblSex.Text = GetSex(person.Sex);
     }
     /// <summary>
     /// 性别

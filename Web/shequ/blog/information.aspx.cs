@@ -80,12 +80,12 @@ public partial class shequ_blog_information : System.Web.UI.Page
 
             //详细信息
             username.Text = HttpUtility.HtmlEncode(adminInfo.LoginName.ToString());
-            ProvinceInfo proid = BLL.ProvinceInfoManager.GetProvinceInfoById(blogInfo.Province.Id);
-            shengfen.Text = proid.ProvinceName.ToString();
-            CityInfo ctid = BLL.CityInfoManager.GetCityInfoById(blogInfo.City.Id);
-            chengshi.Text = ctid.CityName.ToString();
-            AreaInfo arvid = BLL.AreaInfoManager.GetAreaInfoById(blogInfo.Area.Id);
-            diqu.Text = arvid.AreaName.ToString();
+            ProvinceInfo province = BLL.ProvinceInfoManager.GetProvinceInfoById(blogInfo.Province.Id);
+            shengfen.Text = province.ProvinceName.ToString();
+            CityInfo city = BLL.CityInfoManager.GetCityInfoById(blogInfo.City.Id);
+            chengshi.Text = city.CityName.ToString();
+            AreaInfo area = BLL.AreaInfoManager.GetAreaInfoById(blogInfo.Area.Id);
+            diqu.Text = area.AreaName.ToString();
             if (blogInfo.Sex == true)
             {
                 xingbie.Text = "男";
