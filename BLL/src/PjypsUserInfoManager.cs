@@ -192,9 +192,9 @@ namespace BLL
         /// <summary>
         /// 得到PjypsUserInfo记录列表
         /// </summary>
-        public static IList<Model.PjypsUserInfo> GetPjypsUserInfoByCityInfoNotAll(int province)
+        public static IList<Model.PjypsUserInfo> GetPjypsUserInfoByCityInfoNotAll(int city)
         {
-            return pjypsUserInfoService.GetPjypsUserInfoByCityInfoNotAll(province);
+            return pjypsUserInfoService.GetPjypsUserInfoByCityInfoNotAll(city);
         }
 
         /// <summary>
