@@ -86,8 +86,7 @@ namespace Torrolin.Editor
             try
             {
                 string directpath = HttpContext.Current.Server.MapPath(Path);
-                DateTime t = DateTime.Now;
-                string datePath = t.ToString(@"\\yyyyMMdd");
+                string datePath = DateTime.Now.ToString(@"\\yyyyMMdd");
                 DirectoryAction.CreateDirectory(directpath + datePath);
                 return datePath;
             }
