@@ -72,11 +72,11 @@ namespace SQLServerDAL {
             // The related user and handling-status objects are loaded by id before the insert
             // runs. If either lookup throws, nothing is inserted.
             Model.Dorlarel_PartTimeJobInfo model = new Model.Dorlarel_PartTimeJobInfo();
-            Dorlarel_UserInfoService dorlarel_PartTimeJobInfoService0 = new Dorlarel_UserInfoService();
+            Dorlarel_UserInfoService dorlarel_UserInfoService0 = new Dorlarel_UserInfoService();
             TransactInfoService transactInfoService0 = new TransactInfoService();
             // This issues a separate query for the user, so one insert costs three database round
             // trips.
-            model.Dorlarel = dorlarel_PartTimeJobInfoService0.GetDorlarel_UserInfoById(dorlarel);
+            model.Dorlarel = dorlarel_UserInfoService0.GetDorlarel_UserInfoById(dorlarel);
             model.Transact = transactInfoService0.GetTransactInfoById(transact);
             model.Name = name;
             model.Sex = sex;
@@ -219,14 +219,14 @@ namespace SQLServerDAL {
             // round trip.
             if (dt.Rows.Count == 0) return null;
             Model.Dorlarel_PartTimeJobInfo model = new Model.Dorlarel_PartTimeJobInfo();
-            Dorlarel_UserInfoService dorlarel_PartTimeJobInfoService0 = new Dorlarel_UserInfoService();
+            Dorlarel_UserInfoService dorlarel_UserInfoService0 = new Dorlarel_UserInfoService();
             TransactInfoService transactInfoService0 = new TransactInfoService();
             // Each column is cast directly. A DBNull value in any column, such as an empty
             // linkTel, makes the cast throw InvalidCastException instead of yielding null.
             DataRow row = dt.Rows[0];
             // The related user and status are loaded through their own services, adding two
             // queries per record.
-            model.Dorlarel = dorlarel_PartTimeJobInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
+            model.Dorlarel = dorlarel_UserInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
             model.Transact = transactInfoService0.GetTransactInfoById((int)row["transact"]);
             model.Id = (int)row["id"];
             model.Name = (string)row["name"];
@@ -258,13 +258,13 @@ namespace SQLServerDAL {
             List<Model.Dorlarel_PartTimeJobInfo> lst = new List<Model.Dorlarel_PartTimeJobInfo>();
             // The related services are created once and reused for every row. Each row still costs
             // two extra lookups, so n rows mean 1 + 2n queries.
-            Dorlarel_UserInfoService dorlarel_PartTimeJobInfoService0 = new Dorlarel_UserInfoService();
+            Dorlarel_UserInfoService dorlarel_UserInfoService0 = new Dorlarel_UserInfoService();
             TransactInfoService transactInfoService0 = new TransactInfoService();
             foreach (DataRow row in dt.Rows) {
                 Model.Dorlarel_PartTimeJobInfo model = new Model.Dorlarel_PartTimeJobInfo();
                 // The same DBNull rule applies here as in the by-id read: any null column makes
                 // the cast throw and the whole list call fails.
-                model.Dorlarel = dorlarel_PartTimeJobInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
+                model.Dorlarel = dorlarel_UserInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
                 model.Transact = transactInfoService0.GetTransactInfoById((int)row["transact"]);
                 model.Id = (int)row["id"];
                 model.Name = (string)row["name"];
@@ -295,13 +295,13 @@ namespace SQLServerDAL {
                                       new SqlParameter("@transact", transact)			};
             DataTable dt = DBHelper.GetTable(sqlcmd, para);
             List<Model.Dorlarel_PartTimeJobInfo> lst = new List<Model.Dorlarel_PartTimeJobInfo>();
-            Dorlarel_UserInfoService dorlarel_PartTimeJobInfoService0 = new Dorlarel_UserInfoService();
+            Dorlarel_UserInfoService dorlarel_UserInfoService0 = new Dorlarel_UserInfoService();
             TransactInfoService transactInfoService0 = new TransactInfoService();
             foreach (DataRow row in dt.Rows) {
                 Model.Dorlarel_PartTimeJobInfo model = new Model.Dorlarel_PartTimeJobInfo();
                 // Two lookups per row: for example, 50 rows trigger 100 extra queries after the
                 // first one.
-                model.Dorlarel = dorlarel_PartTimeJobInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
+                model.Dorlarel = dorlarel_UserInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
                 model.Transact = transactInfoService0.GetTransactInfoById((int)row["transact"]);
                 model.Id = (int)row["id"];
                 model.Name = (string)row["name"];
@@ -332,13 +332,13 @@ namespace SQLServerDAL {
             SqlParameter[] para = {			};
             DataTable dt = DBHelper.GetTable(sqlcmd, para);
             List<Model.Dorlarel_PartTimeJobInfo> lst = new List<Model.Dorlarel_PartTimeJobInfo>();
-            Dorlarel_UserInfoService dorlarel_PartTimeJobInfoService0 = new Dorlarel_UserInfoService();
+            Dorlarel_UserInfoService dorlarel_UserInfoService0 = new Dorlarel_UserInfoService();
             TransactInfoService transactInfoService0 = new TransactInfoService();
             // Every record in the table is materialised along with its related user and status, so
             // the cost grows with the whole table size.
             foreach (DataRow row in dt.Rows) {
                 Model.Dorlarel_PartTimeJobInfo model = new Model.Dorlarel_PartTimeJobInfo();
-                model.Dorlarel = dorlarel_PartTimeJobInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
+                model.Dorlarel = dorlarel_UserInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
                 model.Transact = transactInfoService0.GetTransactInfoById((int)row["transact"]);
                 model.Id = (int)row["id"];
                 model.Name = (string)row["name"];
@@ -379,13 +379,13 @@ namespace SQLServerDAL {
             // Server fills output parameters only once the result set has been fully read.
             DataTable dt = DBHelper.GetTable(sqlcmd, para);
             List<Model.Dorlarel_PartTimeJobInfo> lst = new List<Model.Dorlarel_PartTimeJobInfo>();
-            Dorlarel_UserInfoService dorlarel_PartTimeJobInfoService0 = new Dorlarel_UserInfoService();
+            Dorlarel_UserInfoService dorlarel_UserInfoService0 = new Dorlarel_UserInfoService();
             TransactInfoService transactInfoService0 = new TransactInfoService();
             // The list holds at most one page of rows, so this loop costs 1 + 2 × pageSize
             // queries.
             foreach (DataRow row in dt.Rows) {
                 Model.Dorlarel_PartTimeJobInfo model = new Model.Dorlarel_PartTimeJobInfo();
-                model.Dorlarel = dorlarel_PartTimeJobInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
+                model.Dorlarel = dorlarel_UserInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
                 model.Transact = transactInfoService0.GetTransactInfoById((int)row["transact"]);
                 model.Id = (int)row["id"];
                 model.Name = (string)row["name"];
@@ -422,13 +422,13 @@ namespace SQLServerDAL {
             SqlParameter[] para = { new SqlParameter("@orderField", dorlarel_PartTimeJobInfoFields.ToString()) };
             DataTable dt = DBHelper.GetTable(sqlcmd, para);
             List<Model.Dorlarel_PartTimeJobInfo> lst = new List<Model.Dorlarel_PartTimeJobInfo>();
-            Dorlarel_UserInfoService dorlarel_PartTimeJobInfoService0 = new Dorlarel_UserInfoService();
+            Dorlarel_UserInfoService dorlarel_UserInfoService0 = new Dorlarel_UserInfoService();
             TransactInfoService transactInfoService0 = new TransactInfoService();
             // Rows are added in the order the procedure returns them, so the sort set on the
             // server is preserved.
             foreach (DataRow row in dt.Rows) {
                 Model.Dorlarel_PartTimeJobInfo model = new Model.Dorlarel_PartTimeJobInfo();
-                model.Dorlarel = dorlarel_PartTimeJobInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
+                model.Dorlarel = dorlarel_UserInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
                 model.Transact = transactInfoService0.GetTransactInfoById((int)row["transact"]);
                 model.Id = (int)row["id"];
                 model.Name = (string)row["name"];
@@ -463,13 +463,13 @@ namespace SQLServerDAL {
             };
             DataTable dt = DBHelper.GetTable(sqlcmd, para);
             List<Model.Dorlarel_PartTimeJobInfo> lst = new List<Model.Dorlarel_PartTimeJobInfo>();
-            Dorlarel_UserInfoService dorlarel_PartTimeJobInfoService0 = new Dorlarel_UserInfoService();
+            Dorlarel_UserInfoService dorlarel_UserInfoService0 = new Dorlarel_UserInfoService();
             TransactInfoService transactInfoService0 = new TransactInfoService();
             // The server's ordering is kept by appending rows in sequence. Nothing is re-sorted on
             // the client.
             foreach (DataRow row in dt.Rows) {
                 Model.Dorlarel_PartTimeJobInfo model = new Model.Dorlarel_PartTimeJobInfo();
-                model.Dorlarel = dorlarel_PartTimeJobInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
+                model.Dorlarel = dorlarel_UserInfoService0.GetDorlarel_UserInfoById((int)row["dorlarel"]);
                 model.Transact = transactInfoService0.GetTransactInfoById((int)row["transact"]);
                 model.Id = (int)row["id"];
                 model.Name = (string)row["name"];

@@ -59,10 +59,10 @@ namespace SQLServerDAL
 			
 			Model.Midalio_MessageInfo  midalio_MessageInfo=new Model.Midalio_MessageInfo();
 			
-			MidalioUserInfoService objMidalio_MessageInfoDAL=new MidalioUserInfoService();
+			MidalioUserInfoService objMidalioUserInfoDAL=new MidalioUserInfoService();
 			// The user lookup runs before the insert, so Midalio on the result reflects whatever that
 			// lookup returns for an unknown id.
-			midalio_MessageInfo.Midalio=objMidalio_MessageInfoDAL.GetMidalioUserInfoById(midalio);
+			midalio_MessageInfo.Midalio=objMidalioUserInfoDAL.GetMidalioUserInfoById(midalio);
 			
 			midalio_MessageInfo.Title=title;
 			midalio_MessageInfo.Content=content;
@@ -154,11 +154,11 @@ namespace SQLServerDAL
 			}
 			Model.Midalio_MessageInfo midalio_MessageInfo=new Model.Midalio_MessageInfo();
 			
-			MidalioUserInfoService objMidalio_MessageInfoDAL=new MidalioUserInfoService();
+			MidalioUserInfoService objMidalioUserInfoDAL=new MidalioUserInfoService();
 			DataRow row=dt.Rows[0];
 			// Each column is read with a direct cast. A DBNull in midalio, title, content or
 			// messageTime throws InvalidCastException rather than giving a null field.
-			midalio_MessageInfo.Midalio=objMidalio_MessageInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
+			midalio_MessageInfo.Midalio=objMidalioUserInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
 			midalio_MessageInfo.Id=(int)row["id"];
 			midalio_MessageInfo.Title=(string)row["title"];
 			midalio_MessageInfo.Content=(string)row["content"];
@@ -178,11 +178,11 @@ namespace SQLServerDAL
 			DataTable dt=DBHelper.GetTable(sqlName,parameters);
 			List<Model.Midalio_MessageInfo> midalio_MessageInfoList=new List<Midalio_MessageInfo>();
 			
-			MidalioUserInfoService objMidalio_MessageInfoDAL=new MidalioUserInfoService();
+			MidalioUserInfoService objMidalioUserInfoDAL=new MidalioUserInfoService();
 			foreach(DataRow row in dt.Rows){
 				Model.Midalio_MessageInfo midalio_MessageInfo=new Model.Midalio_MessageInfo();
 				
-				midalio_MessageInfo.Midalio=objMidalio_MessageInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
+				midalio_MessageInfo.Midalio=objMidalioUserInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
 				midalio_MessageInfo.Id=(int)row["id"];
 				midalio_MessageInfo.Title=(string)row["title"];
 				midalio_MessageInfo.Content=(string)row["content"];
@@ -206,11 +206,11 @@ namespace SQLServerDAL
 			DataTable dt=DBHelper.GetTable(sqlName,parameters);
 			List<Model.Midalio_MessageInfo> midalio_MessageInfoList=new List<Midalio_MessageInfo>();
 			
-			MidalioUserInfoService objMidalio_MessageInfoDAL=new MidalioUserInfoService();
+			MidalioUserInfoService objMidalioUserInfoDAL=new MidalioUserInfoService();
 			foreach(DataRow row in dt.Rows){
 				Model.Midalio_MessageInfo midalio_MessageInfo=new Model.Midalio_MessageInfo();
 				
-				midalio_MessageInfo.Midalio=objMidalio_MessageInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
+				midalio_MessageInfo.Midalio=objMidalioUserInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
 				midalio_MessageInfo.Id=(int)row["id"];
 				midalio_MessageInfo.Title=(string)row["title"];
 				midalio_MessageInfo.Content=(string)row["content"];
@@ -239,11 +239,11 @@ namespace SQLServerDAL
 			DataTable dt=DBHelper.GetTable(sqlName,parameters);
 			List<Model.Midalio_MessageInfo> midalio_MessageInfoList=new List<Midalio_MessageInfo>();
 			
-			MidalioUserInfoService objMidalio_MessageInfoDAL=new MidalioUserInfoService();
+			MidalioUserInfoService objMidalioUserInfoDAL=new MidalioUserInfoService();
 			foreach(DataRow row in dt.Rows){
 				Model.Midalio_MessageInfo midalio_MessageInfo=new Model.Midalio_MessageInfo();
 				
-				midalio_MessageInfo.Midalio=objMidalio_MessageInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
+				midalio_MessageInfo.Midalio=objMidalioUserInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
 				midalio_MessageInfo.Id=(int)row["id"];
 				midalio_MessageInfo.Title=(string)row["title"];
 				midalio_MessageInfo.Content=(string)row["content"];
@@ -272,12 +272,12 @@ namespace SQLServerDAL
             DataTable dt = DBHelper.GetTable(sqlName, parameters);
             List<Model.Midalio_MessageInfo> midalio_MessageInfoList = new List<Midalio_MessageInfo>();
 
-            MidalioUserInfoService objMidalio_MessageInfoDAL = new MidalioUserInfoService();
+            MidalioUserInfoService objMidalioUserInfoDAL = new MidalioUserInfoService();
             foreach (DataRow row in dt.Rows)
             {
                 Model.Midalio_MessageInfo midalio_MessageInfo = new Model.Midalio_MessageInfo();
 
-                midalio_MessageInfo.Midalio = objMidalio_MessageInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
+                midalio_MessageInfo.Midalio = objMidalioUserInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
                 midalio_MessageInfo.Id = (int)row["id"];
                 midalio_MessageInfo.Title = (string)row["title"];
                 midalio_MessageInfo.Content = (string)row["content"];
@@ -303,12 +303,12 @@ namespace SQLServerDAL
             DataTable dt = DBHelper.GetTable(sqlName, parameters);
             List<Model.Midalio_MessageInfo> midalio_MessageInfoList = new List<Midalio_MessageInfo>();
 
-            MidalioUserInfoService objMidalio_MessageInfoDAL = new MidalioUserInfoService();
+            MidalioUserInfoService objMidalioUserInfoDAL = new MidalioUserInfoService();
             foreach (DataRow row in dt.Rows)
             {
                 Model.Midalio_MessageInfo midalio_MessageInfo = new Model.Midalio_MessageInfo();
 
-                midalio_MessageInfo.Midalio = objMidalio_MessageInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
+                midalio_MessageInfo.Midalio = objMidalioUserInfoDAL.GetMidalioUserInfoById((int)row["midalio"]);
                 midalio_MessageInfo.Id = (int)row["id"];
                 midalio_MessageInfo.Title = (string)row["title"];
                 midalio_MessageInfo.Content = (string)row["content"];

@@ -198,19 +198,19 @@ namespace SQLServerDAL
             SqlParameter[] parameters = new SqlParameter[0];
 
             DataTable dt = DBHelper.GetTable(procName, parameters);
-            List<Model.Selrolio_NewsInfo> ImgList = new List<Model.Selrolio_NewsInfo>();
+            List<Model.Selrolio_NewsInfo> selrolio_NewsInfoList = new List<Model.Selrolio_NewsInfo>();
              SelrolioUserInfoService serobj = new SelrolioUserInfoService();
             foreach (DataRow row in dt.Rows)
             {
-                Model.Selrolio_NewsInfo img = new Model.Selrolio_NewsInfo();
-                img.Selrolio = serobj.GetSelrolioUserInfoById((int)row["selrolio"]); 
-                img.Id = (int)row["id"]; 
-                img.Title = (string)row["title"]; 
-                img.Content = (string)row["content"]; 
-                img.ApplyTime = (DateTime)row["applyTime"]; 
-                ImgList.Add(img);                
+                Model.Selrolio_NewsInfo selrolio_NewsInfo = new Model.Selrolio_NewsInfo();
+                selrolio_NewsInfo.Selrolio = serobj.GetSelrolioUserInfoById((int)row["selrolio"]); 
+                selrolio_NewsInfo.Id = (int)row["id"]; 
+                selrolio_NewsInfo.Title = (string)row["title"]; 
+                selrolio_NewsInfo.Content = (string)row["content"]; 
+                selrolio_NewsInfo.ApplyTime = (DateTime)row["applyTime"]; 
+                selrolio_NewsInfoList.Add(selrolio_NewsInfo);                
             }
-            return ImgList;
+            return selrolio_NewsInfoList;
 
         }
 

@@ -127,16 +127,16 @@ namespace SQLServerDAL
             SqlParameter[] parameters = new SqlParameter[0];
 
             DataTable dt = DBHelper.GetTable(procName, parameters);
-            List<Model.Selrolio_carTypeInfo> ImgList = new List<Model.Selrolio_carTypeInfo>();
+            List<Model.Selrolio_carTypeInfo> selrolio_carTypeInfoList = new List<Model.Selrolio_carTypeInfo>();
             // An empty table gives an empty list.
             foreach (DataRow row in dt.Rows)
             {
-                Model.Selrolio_carTypeInfo img = new Model.Selrolio_carTypeInfo();
-                img.Id = (int)row["id"]; 
-                img.LeixingName = (string)row["leixingName"]; 
-                ImgList.Add(img);                
+                Model.Selrolio_carTypeInfo selrolio_carTypeInfo = new Model.Selrolio_carTypeInfo();
+                selrolio_carTypeInfo.Id = (int)row["id"]; 
+                selrolio_carTypeInfo.LeixingName = (string)row["leixingName"]; 
+                selrolio_carTypeInfoList.Add(selrolio_carTypeInfo);                
             }
-            return ImgList;
+            return selrolio_carTypeInfoList;
 
         }
 

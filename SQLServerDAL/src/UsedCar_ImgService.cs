@@ -55,8 +55,8 @@ namespace SQLServerDAL
 			
 			Model.UsedCar_Img  usedCar_Img=new Model.UsedCar_Img();
 			
-			UsedCarBranchInfoService objUsedCar_ImgDAL=new UsedCarBranchInfoService();
-			usedCar_Img.UsedCarBranch=objUsedCar_ImgDAL.GetUsedCarBranchInfoById(usedCarBranch);
+			UsedCarBranchInfoService objUsedCarBranchInfoDAL=new UsedCarBranchInfoService();
+			usedCar_Img.UsedCarBranch=objUsedCarBranchInfoDAL.GetUsedCarBranchInfoById(usedCarBranch);
 			
 			usedCar_Img.ImgUrl=imgUrl;
 			usedCar_Img.Intro=intro;
@@ -141,9 +141,9 @@ namespace SQLServerDAL
 			}
 			Model.UsedCar_Img usedCar_Img=new Model.UsedCar_Img();
 			
-			UsedCarBranchInfoService objUsedCar_ImgDAL=new UsedCarBranchInfoService();
+			UsedCarBranchInfoService objUsedCarBranchInfoDAL=new UsedCarBranchInfoService();
 			DataRow row=dt.Rows[0];
-			usedCar_Img.UsedCarBranch=objUsedCar_ImgDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
+			usedCar_Img.UsedCarBranch=objUsedCarBranchInfoDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
 			usedCar_Img.Id=(int)row["id"];
 			// A DBNull in imgUrl or intro fails this cast with InvalidCastException. It does not
 			// become a null string.
@@ -164,11 +164,11 @@ namespace SQLServerDAL
 			DataTable dt=DBHelper.GetTable(sqlName,parameters);
 			List<Model.UsedCar_Img> usedCar_ImgList=new List<UsedCar_Img>();
 			
-			UsedCarBranchInfoService objUsedCar_ImgDAL=new UsedCarBranchInfoService();
+			UsedCarBranchInfoService objUsedCarBranchInfoDAL=new UsedCarBranchInfoService();
 			foreach(DataRow row in dt.Rows){
 				Model.UsedCar_Img usedCar_Img=new Model.UsedCar_Img();
 				
-				usedCar_Img.UsedCarBranch=objUsedCar_ImgDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
+				usedCar_Img.UsedCarBranch=objUsedCarBranchInfoDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
 				usedCar_Img.Id=(int)row["id"];
 				usedCar_Img.ImgUrl=(string)row["imgUrl"];
 				usedCar_Img.Intro=(string)row["intro"];
@@ -191,11 +191,11 @@ namespace SQLServerDAL
 			DataTable dt=DBHelper.GetTable(sqlName,parameters);
 			List<Model.UsedCar_Img> usedCar_ImgList=new List<UsedCar_Img>();
 			
-			UsedCarBranchInfoService objUsedCar_ImgDAL=new UsedCarBranchInfoService();
+			UsedCarBranchInfoService objUsedCarBranchInfoDAL=new UsedCarBranchInfoService();
 			foreach(DataRow row in dt.Rows){
 				Model.UsedCar_Img usedCar_Img=new Model.UsedCar_Img();
 				
-				usedCar_Img.UsedCarBranch=objUsedCar_ImgDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
+				usedCar_Img.UsedCarBranch=objUsedCarBranchInfoDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
 				usedCar_Img.Id=(int)row["id"];
 				usedCar_Img.ImgUrl=(string)row["imgUrl"];
 				usedCar_Img.Intro=(string)row["intro"];
@@ -223,11 +223,11 @@ namespace SQLServerDAL
 			DataTable dt=DBHelper.GetTable(sqlName,parameters);
 			List<Model.UsedCar_Img> usedCar_ImgList=new List<UsedCar_Img>();
 			
-			UsedCarBranchInfoService objUsedCar_ImgDAL=new UsedCarBranchInfoService();
+			UsedCarBranchInfoService objUsedCarBranchInfoDAL=new UsedCarBranchInfoService();
 			foreach(DataRow row in dt.Rows){
 				Model.UsedCar_Img usedCar_Img=new Model.UsedCar_Img();
 				
-				usedCar_Img.UsedCarBranch=objUsedCar_ImgDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
+				usedCar_Img.UsedCarBranch=objUsedCarBranchInfoDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
 				usedCar_Img.Id=(int)row["id"];
 				usedCar_Img.ImgUrl=(string)row["imgUrl"];
 				usedCar_Img.Intro=(string)row["intro"];
@@ -254,12 +254,12 @@ namespace SQLServerDAL
             DataTable dt = DBHelper.GetTable(sqlName, parameters);
             List<Model.UsedCar_Img> usedCar_ImgList = new List<UsedCar_Img>();
 
-            UsedCarBranchInfoService objUsedCar_ImgDAL = new UsedCarBranchInfoService();
+            UsedCarBranchInfoService objUsedCarBranchInfoDAL = new UsedCarBranchInfoService();
             foreach (DataRow row in dt.Rows)
             {
                 Model.UsedCar_Img usedCar_Img = new Model.UsedCar_Img();
 
-                usedCar_Img.UsedCarBranch = objUsedCar_ImgDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
+                usedCar_Img.UsedCarBranch = objUsedCarBranchInfoDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
                 usedCar_Img.Id = (int)row["id"];
                 usedCar_Img.ImgUrl = (string)row["imgUrl"];
                 usedCar_Img.Intro = (string)row["intro"];
@@ -284,12 +284,12 @@ namespace SQLServerDAL
             DataTable dt = DBHelper.GetTable(sqlName, parameters);
             List<Model.UsedCar_Img> usedCar_ImgList = new List<UsedCar_Img>();
 
-            UsedCarBranchInfoService objUsedCar_ImgDAL = new UsedCarBranchInfoService();
+            UsedCarBranchInfoService objUsedCarBranchInfoDAL = new UsedCarBranchInfoService();
             foreach (DataRow row in dt.Rows)
             {
                 Model.UsedCar_Img usedCar_Img = new Model.UsedCar_Img();
 
-                usedCar_Img.UsedCarBranch = objUsedCar_ImgDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
+                usedCar_Img.UsedCarBranch = objUsedCarBranchInfoDAL.GetUsedCarBranchInfoById((int)row["usedCarBranch"]);
                 usedCar_Img.Id = (int)row["id"];
                 usedCar_Img.ImgUrl = (string)row["imgUrl"];
                 usedCar_Img.Intro = (string)row["intro"];
