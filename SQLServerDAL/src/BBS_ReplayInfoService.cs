@@ -62,8 +62,8 @@ namespace SQLServerDAL
             Mo_AdminInfoService mo_AdminInfoService = new Mo_AdminInfoService();
             // The topic is loaded from the database, not checked against the insert, so a topicId
             // with no row leaves whatever GetBBS_TopicInfoById returns for a missing id.
-            bBS_ReplayInfo.TopicId = bBS_TopicInfoService.GetBBS_TopicInfoById((int)topicId);
-            bBS_ReplayInfo.ReplayUser = mo_AdminInfoService.GetMo_AdminInfoById((int)replayUser);
+            bBS_ReplayInfo.TopicId = bBS_TopicInfoService.GetBBS_TopicInfoById(topicId);
+            bBS_ReplayInfo.ReplayUser = mo_AdminInfoService.GetMo_AdminInfoById(replayUser);
             bBS_ReplayInfo.Content = content;
             bBS_ReplayInfo.ReplayTime = replayTime;
             // The row is inserted only after the entity is filled, and the returned object carries

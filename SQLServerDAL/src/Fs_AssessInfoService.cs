@@ -134,7 +134,7 @@ namespace SQLServerDAL
             Fs_AssessInfo fs_AssessInfo = new Fs_AssessInfo();
           FsUserInfoService fsUserInfoService = new FsUserInfoService();
             // Only the first row is read. Other rows are ignored.
-            DataRow dr = (DataRow) dt.Rows[0];
+            DataRow dr = dt.Rows[0];
             
             // The fs and id columns must be non-null SQL int. DBNull or another numeric type makes
             // the cast throw InvalidCastException.

@@ -105,7 +105,7 @@ namespace SQLServerDAL
                 new SqlParameter("@fs",fs_ContentmentInfo.Fs.Id)
                                                 };
             //执行
-            int ret = (int)DBHelper.ExecuteCommand(safeSql, pamras);
+            int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
             // The result is whatever ExecuteCommand reports, cast to int. Going by the documented
             // return, callers treat it as a success indicator rather than a row count.
@@ -136,7 +136,7 @@ namespace SQLServerDAL
                 new SqlParameter("@fs",fs)
                                                 };
             //执行
-            int ret = (int)DBHelper.ExecuteCommand(safeSql, pamras);
+            int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
             // The return has the same meaning as the entity overload's.
             return ret;
@@ -154,7 +154,7 @@ namespace SQLServerDAL
             // Deletes a single record by its primary key.
             SqlParameter[] pamras=new SqlParameter[]{new SqlParameter("@id",id)};
             //执行
-            int ret = (int)DBHelper.ExecuteCommand(safeSql, pamras);
+            int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
             // The value from ExecuteCommand is passed through unchanged.
             return ret;
@@ -171,7 +171,7 @@ namespace SQLServerDAL
             // Deletes every tally row owned by the given user, so it can remove more than one row.
             SqlParameter[] pamras=new SqlParameter[]{new SqlParameter("@fs",fs)};
             //执行
-            int ret = (int)DBHelper.ExecuteCommand(safeSql, pamras);
+            int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
             // The value from ExecuteCommand is passed through unchanged.
             return ret;

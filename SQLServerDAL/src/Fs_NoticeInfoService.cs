@@ -145,7 +145,7 @@ namespace SQLServerDAL
             Fs_NoticeInfo fs_NoticeInfo = new Fs_NoticeInfo();
           FsUserInfoService fsUserInfoService = new FsUserInfoService();
             // Only the first row is read. Any further rows returned by the procedure are ignored.
-            DataRow dr = (DataRow) dt.Rows[0];
+            DataRow dr = dt.Rows[0];
             
             // Each notice makes a separate user lookup through FsUserInfoService. The direct casts
             // need the fs and id columns to be non-null SQL int. A DBNull value or a bigint column

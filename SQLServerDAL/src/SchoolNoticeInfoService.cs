@@ -32,7 +32,7 @@ namespace SQLServerDAL
 
             // GetScalar must return a non-null value; a null result makes ToString throw, and a
             // non-integer text makes int.Parse throw FormatException.
-            object idValue =(object) DBHelper.GetScalar(procedure, paramArray);
+            object idValue = DBHelper.GetScalar(procedure, paramArray);
             // The same object passed in is mutated and returned, so the caller's reference now
             // carries the database key.
             schoolNoticeInfo.Id = int.Parse(idValue.ToString());
@@ -59,7 +59,7 @@ namespace SQLServerDAL
            SchoolNoticeInfo schoolNoticeInfo = new SchoolNoticeInfo(); 
                                  schoolNoticeInfo.Content=content;
                                  schoolNoticeInfo.ApplyTime=applyTime;
-                object idValue =(object) DBHelper.GetScalar(procedure, paramArray);
+                object idValue = DBHelper.GetScalar(procedure, paramArray);
             schoolNoticeInfo.Id = int.Parse(idValue.ToString());
             return schoolNoticeInfo;
         }

@@ -73,7 +73,7 @@ namespace SQLServerDAL
                 new SqlParameter("@TalvanexType",talvanex_TypeInfo.TalvanexType)
                                                 };
             //执行
-            int ret = (int)DBHelper.ExecuteCommand(safeSql, pamras);
+            int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
             // The value from ExecuteCommand is cast and passed through unchanged.
             return ret;
@@ -95,7 +95,7 @@ namespace SQLServerDAL
                 new SqlParameter("@TalvanexType",talvanexType)
                                                 };
             //执行
-            int ret = (int)DBHelper.ExecuteCommand(safeSql, pamras);
+            int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
             // The return has the same meaning as the entity overload's.
             return ret;
@@ -113,7 +113,7 @@ namespace SQLServerDAL
             // Deletes by primary key only.
             SqlParameter[] pamras=new SqlParameter[]{new SqlParameter("@id",id)};
             //执行
-            int ret = (int)DBHelper.ExecuteCommand(safeSql, pamras);
+            int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
             // The value from ExecuteCommand is passed through unchanged.
             return ret;

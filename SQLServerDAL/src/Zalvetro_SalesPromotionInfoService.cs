@@ -19,10 +19,10 @@ namespace SQLServerDAL
 		{
             string _sql = "AddZalvetro_SalesPromotionInfo";
 			SqlParameter[] p = {
-				new SqlParameter("@title",(object)zalvetro_SalesPromotionInfo.Title),
-				new SqlParameter("@content",(object)zalvetro_SalesPromotionInfo.Content),
-				new SqlParameter("@registTime",(object)zalvetro_SalesPromotionInfo.RegistTime),
-				new SqlParameter("@zalvetro",(object)zalvetro_SalesPromotionInfo.Zalvetro.Id)};
+				new SqlParameter("@title",zalvetro_SalesPromotionInfo.Title),
+				new SqlParameter("@content",zalvetro_SalesPromotionInfo.Content),
+				new SqlParameter("@registTime",zalvetro_SalesPromotionInfo.RegistTime),
+				new SqlParameter("@zalvetro",zalvetro_SalesPromotionInfo.Zalvetro.Id)};
 
 			object obj = DBHelper.GetScalar(_sql,p);
 			// The scalar returned by the procedure is taken as the new row's id; it is parsed
@@ -38,10 +38,10 @@ namespace SQLServerDAL
         {
             string _sql = "AddZalvetro_SalesPromotionInfo";
             SqlParameter[] p = {
-				new SqlParameter("@title",(object)title),
-				new SqlParameter("@content",(object)content),
-				new SqlParameter("@registTime",(object)registTime),
-				new SqlParameter("@zalvetro",(object)zalvetro)};
+				new SqlParameter("@title",title),
+				new SqlParameter("@content",content),
+				new SqlParameter("@registTime",registTime),
+				new SqlParameter("@zalvetro",zalvetro)};
 
             // The model is built from the arguments rather than read back, so Zalvetro comes from a
             // separate user lookup and may be whatever GetZalvetroUserInfoById returns for an unknown
@@ -65,11 +65,11 @@ namespace SQLServerDAL
         {
             string _sql = "UpdateZalvetro_SalesPromotionInfo";
 			SqlParameter[] p = {
-				new SqlParameter("@id",(object)zalvetro_SalesPromotionInfo.Id),
-				new SqlParameter("@title",(object)zalvetro_SalesPromotionInfo.Title),
-				new SqlParameter("@content",(object)zalvetro_SalesPromotionInfo.Content),
-				new SqlParameter("@registTime",(object)zalvetro_SalesPromotionInfo.RegistTime),
-				new SqlParameter("@zalvetro",(object)zalvetro_SalesPromotionInfo.Zalvetro.Id)};
+				new SqlParameter("@id",zalvetro_SalesPromotionInfo.Id),
+				new SqlParameter("@title",zalvetro_SalesPromotionInfo.Title),
+				new SqlParameter("@content",zalvetro_SalesPromotionInfo.Content),
+				new SqlParameter("@registTime",zalvetro_SalesPromotionInfo.RegistTime),
+				new SqlParameter("@zalvetro",zalvetro_SalesPromotionInfo.Zalvetro.Id)};
 
 			// The returned count is whatever the procedure reports as affected rows; callers can
 			// treat 0 as no matching id.
@@ -83,11 +83,11 @@ namespace SQLServerDAL
         {
             string _sql = "UpdateZalvetro_SalesPromotionInfo";
             SqlParameter[] p = {
-				new SqlParameter("@id",(object)id),
-				new SqlParameter("@title",(object)title),
-				new SqlParameter("@content",(object)content),
-				new SqlParameter("@registTime",(object)registTime),
-				new SqlParameter("@zalvetro",(object)zalvetro)};
+				new SqlParameter("@id",id),
+				new SqlParameter("@title",title),
+				new SqlParameter("@content",content),
+				new SqlParameter("@registTime",registTime),
+				new SqlParameter("@zalvetro",zalvetro)};
             int result = DBHelper.ExecuteCommand(_sql, p);
             return result;
         }
@@ -98,7 +98,7 @@ namespace SQLServerDAL
         {
             string _sql = "DeleteZalvetro_SalesPromotionInfoById";
             SqlParameter[] p = {
-				new SqlParameter("@id",(object)id)
+				new SqlParameter("@id",id)
             };
             int result = DBHelper.ExecuteCommand(_sql, p);
             return result;
@@ -112,7 +112,7 @@ namespace SQLServerDAL
             // procedure reports as affected.
             string _sql = "DeleteZalvetro_SalesPromotionInfoByZalvetroUserInfo";
             SqlParameter[] p = {
-				new SqlParameter("@zalvetro",(object)zalvetro)
+				new SqlParameter("@zalvetro",zalvetro)
             };
             int result = DBHelper.ExecuteCommand(_sql, p);
             return result;
@@ -124,7 +124,7 @@ namespace SQLServerDAL
         {
             string _sql = "GetZalvetro_SalesPromotionInfoById";
             SqlParameter[] p = {
-				new SqlParameter("@id",(object)id)			};
+				new SqlParameter("@id",id)			};
 
 			DataTable dt =DBHelper.GetTable(_sql, p);
             // An id with no row gives null rather than throwing; callers must check for it.
@@ -158,7 +158,7 @@ namespace SQLServerDAL
 		{
 			string _sql = "GetZalvetro_SalesPromotionInfoByZalvetroUserInfo";
 			SqlParameter[] p = {
-                new SqlParameter("@zalvetro",(object)zalvetro)
+                new SqlParameter("@zalvetro",zalvetro)
             };
 
 			DataTable dt = DBHelper.GetTable(_sql, p);
@@ -221,8 +221,8 @@ namespace SQLServerDAL
             count_p.ParameterName = "@count";
             count_p.Direction = System.Data.ParameterDirection.Output;
             SqlParameter[] p = { 
-							   new SqlParameter("@pageIndex",(object)pageIndex),
-							   new SqlParameter("@pageSize",(object)pageSize),
+							   new SqlParameter("@pageIndex",pageIndex),
+							   new SqlParameter("@pageSize",pageSize),
 							   count_p};
             DataTable dt = DBHelper.GetTable(sql, p);
             //创建要集合
