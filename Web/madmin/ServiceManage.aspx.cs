@@ -61,7 +61,7 @@ public partial class madmin_ServiceManage : System.Web.UI.Page
         GetServiceList();
     }
 
-    private void NewMethod(IList<Cfjg_ServiceInfo> ServiceList)
+    private void BindList(IList<Cfjg_ServiceInfo> ServiceList)
     {
         PagedDataSource pds = new PagedDataSource();
         pds.DataSource = ServiceList;
@@ -75,7 +75,7 @@ public partial class madmin_ServiceManage : System.Web.UI.Page
     public void GetServiceList()
     {
         IList<Cfjg_ServiceInfo> ServiceList = Cfjg_ServiceInfoManager.GetCfjg_ServiceInfoByCfjgUserInfo(LoginCfjg.Id);
-        NewMethod(ServiceList);
+        BindList(ServiceList);
     }
 
     protected void lnkDelete_Click(object sender, EventArgs e)

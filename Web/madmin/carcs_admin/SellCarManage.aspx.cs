@@ -81,10 +81,10 @@ public partial class madmin_carcs_admin_SellCarManage : System.Web.UI.Page
         ZalvetroUserInfo zalvetro = ZalvetroUserInfoManager.GetZalvetroUserInfoByMo_AdminInfo(mo.Id)[0];
         IList<Zalvetro_SellCarInfo> sellcar = Zalvetro_SellCarInfoManager.GetZalvetro_SellCarInfoByZalvetroUserInfo(zalvetro.Id);
 
-        NewMethod(sellcar);
+        BindList(sellcar);
     }
 
-    private void NewMethod(IList<Zalvetro_SellCarInfo> sellcar)
+    private void BindList(IList<Zalvetro_SellCarInfo> sellcar)
     {
         if (sellcar == null)
         {

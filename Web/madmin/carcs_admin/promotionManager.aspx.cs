@@ -70,10 +70,10 @@ public class madmin_carcs_admin_promotionManager : System.Web.UI.Page, System.We
 	public void Info()
 	{
 		IList<Zalvetro_SalesPromotionInfo> promotions = BLL.Zalvetro_SalesPromotionInfoManager.GetZalvetro_SalesPromotionInfoByZalvetroUserInfo(this.LoginZalvetro.Id);
-		NewMethod(promotions);
+		BindList(promotions);
 	}
 
-	private void NewMethod(IList<Zalvetro_SalesPromotionInfo> promotions)
+	private void BindList(IList<Zalvetro_SalesPromotionInfo> promotions)
 	{
 		if (promotions == null)
 		{

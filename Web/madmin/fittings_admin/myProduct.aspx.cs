@@ -63,9 +63,9 @@ public partial class madmin_fittings_admin_myProduct : System.Web.UI.Page
     {
         System.Collections.Generic.IList<Model.ProductInfo> product = ProductInfoManager.GetProductInfoByPjypsUserInfo(LoginPjyp.Id);
 
-        NewMethod(product);
+        BindList(product);
     }
-    private void NewMethod(System.Collections.Generic.IList<Model.ProductInfo> product)
+    private void BindList(System.Collections.Generic.IList<Model.ProductInfo> product)
     {
         if (product == null)
         {

@@ -54,7 +54,7 @@ public partial class madmin_user_admin_haoyoulist : System.Web.UI.Page
     {
         GethaoyousByCondition();
     }       
-    private void NewMethod(IList<Sq_haoyou> haoyous)
+    private void BindList(IList<Sq_haoyou> haoyous)
     {
         if (haoyous.Count > 0)
         {

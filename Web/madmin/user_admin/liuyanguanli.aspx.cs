@@ -71,7 +71,7 @@ public partial class madmin_user_admin_liuyanguanli : System.Web.UI.Page
         GetliuyanByCondition();
     }
 
-    private void NewMethod(IList<Sq_liuyanban> liuyans)
+    private void BindList(IList<Sq_liuyanban> liuyans)
     {
         System.Web.UI.WebControls.PagedDataSource pds = new System.Web.UI.WebControls.PagedDataSource();
         pds.DataSource = liuyans;
@@ -85,7 +85,7 @@ public partial class madmin_user_admin_liuyanguanli : System.Web.UI.Page
     public void GetliuyanByCondition()
     {
         IList<Sq_liuyanban> liuyans = Sq_liuyanbanManager.GetSq_liuyanbanByMo_AdminInfo(LoginUser.Id);
-        NewMethod(liuyans);
+        BindList(liuyans);
     }
 
     protected void lnkDelete_Click(object sender, EventArgs e)

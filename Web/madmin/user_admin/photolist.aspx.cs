@@ -73,7 +73,7 @@ public partial class madmin_user_admin_photolist : System.Web.UI.Page
 
     
 
-    private void NewMethod(IList<Sq_photo> photos)
+    private void BindList(IList<Sq_photo> photos)
     {
         PagedDataSource source = new PagedDataSource();
         source.DataSource = photos;
@@ -102,7 +102,7 @@ public partial class madmin_user_admin_photolist : System.Web.UI.Page
             }
         }
 
-        NewMethod(photos);
+        BindList(photos);
 
     }
 

@@ -68,7 +68,7 @@ public partial class madmin_user_admin_rizhiguanli : System.Web.UI.Page
     {
         this.GetrizhisByCondition();
     }
-    private void NewMethod(IList<Sq_rizhi> rizhis)
+    private void BindList(IList<Sq_rizhi> rizhis)
     {
         PagedDataSource page = new PagedDataSource();
         page.DataSource = rizhis;
@@ -99,7 +99,7 @@ public partial class madmin_user_admin_rizhiguanli : System.Web.UI.Page
                     }
                 }
             }
-            NewMethod(rizhis);
+            BindList(rizhis);
         }
         
     }

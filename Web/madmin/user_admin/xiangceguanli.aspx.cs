@@ -59,7 +59,7 @@ public partial class madmin_user_admin_xiangceguanli : System.Web.UI.Page
     {
         GetxiangcesByCondition();
     }
-    private void NewMethod(IList<Model.Sq_photoname> xiangces)
+    private void BindList(IList<Model.Sq_photoname> xiangces)
     {
         PagedDataSource ps = new PagedDataSource();
         ps.DataSource = xiangces;
@@ -92,7 +92,7 @@ public partial class madmin_user_admin_xiangceguanli : System.Web.UI.Page
                     }
                 }
             }
-            NewMethod(xiangces);
+            BindList(xiangces);
         }
     }
     protected void lnkDelete_Click(object sender, EventArgs e)

@@ -81,7 +81,7 @@ public partial class carguanli : System.Web.UI.Page
         GetcarByCondition();
     }
     #endregion
-    private void NewMethod(IList<Selrolio_CarInfo> cars)
+    private void BindList(IList<Selrolio_CarInfo> cars)
     {
         PagedDataSource pds = new PagedDataSource();
         pds.DataSource = cars;
@@ -110,7 +110,7 @@ public partial class carguanli : System.Web.UI.Page
                 }
             }
         }
-        NewMethod(cars);
+        BindList(cars);
     }
     protected void lnkUpdate_Click(object sender, EventArgs e)
     {

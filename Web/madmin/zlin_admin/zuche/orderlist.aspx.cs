@@ -93,7 +93,7 @@ public partial class orderlist : System.Web.UI.Page
         GetorderByCondition();
     }
     #endregion
-    private void NewMethod(IList<Selrolio_carOrderInfo> orderlist)
+    private void BindList(IList<Selrolio_carOrderInfo> orderlist)
     {
         PagedDataSource pds = new PagedDataSource();
         pds.DataSource = orderlist;
@@ -110,7 +110,7 @@ public partial class orderlist : System.Web.UI.Page
     {
         
         IList<Model.Selrolio_carOrderInfo> orderlist = BLL.Selrolio_carOrderInfoManager.GetSelrolio_carOrderInfoBySelrolioUserInfo(Loginzlgs.Id);
-        NewMethod(orderlist);
+        BindList(orderlist);
     }
     protected void lnkDelete_Click(object sender, EventArgs e)
     {
