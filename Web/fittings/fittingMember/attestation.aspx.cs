@@ -105,16 +105,16 @@ public partial class fittings_fittingMember_attestation: System.Web.UI.Page
                 {
                     HonestyInfo hner = hon[0];
                     lblServiceName.Text = hner.ServiceName;
-                    lblServiceTime.Text = Convert.ToDateTime(hner.ServiceTime).ToShortDateString();
-                    lblDate.Text = Convert.ToDateTime(hner.PutDate).ToShortDateString();
+                    lblServiceTime.Text = hner.ServiceTime.ToShortDateString();
+                    lblDate.Text = hner.PutDate.ToShortDateString();
                     lblNumber.Text = hner.CardNum;
                 }
                 IList<CreditInfo> credit = CreditInfoManager.GetCreditInfoByMo_AdminInfo(LoginPjyp.Mo_Admin.Id);
                 if (credit.Count != 0)
                 {
                     CreditInfo cr = credit[0];
-                    lblD.Text = Convert.ToDateTime(cr.PutDate).ToShortDateString();
-                    lblValid.Text = Convert.ToDateTime(cr.Validate).ToShortDateString();
+                    lblD.Text = cr.PutDate.ToShortDateString();
+                    lblValid.Text = cr.Validate.ToShortDateString();
                     lblNum.Text = cr.CardNum;
                 }
                 div1.Visible = true;

@@ -68,8 +68,8 @@ public partial class jiaxiao_jiaxiaomember_renzheng : System.Web.UI.Page
                 
                 HonestyInfo honestyInfo = listhonesty[0];
                 lblServiceName.Text = HttpUtility.HtmlEncode(honestyInfo.ServiceName);
-                lblServiceTime.Text = Convert.ToDateTime(honestyInfo.ServiceTime).ToShortDateString();
-                lblDate.Text = Convert.ToDateTime(honestyInfo.PutDate).ToShortDateString();
+                lblServiceTime.Text = honestyInfo.ServiceTime.ToShortDateString();
+                lblDate.Text = honestyInfo.PutDate.ToShortDateString();
                 lblNumber.Text = HttpUtility.HtmlEncode(honestyInfo.CardNum);
            }
             //获得驾校诚信用户的驾校信用认证信息
@@ -77,8 +77,8 @@ public partial class jiaxiao_jiaxiaomember_renzheng : System.Web.UI.Page
             if (listcredit.Count != 0)
             {
                 CreditInfo creditInfo = listcredit[0];
-                lblD.Text = Convert.ToDateTime(creditInfo.PutDate).ToShortDateString();
-                lblValid.Text = Convert.ToDateTime(creditInfo.Validate).ToShortDateString();
+                lblD.Text = creditInfo.PutDate.ToShortDateString();
+                lblValid.Text = creditInfo.Validate.ToShortDateString();
                 lblNum.Text = HttpUtility.HtmlEncode(creditInfo.CardNum);
             }
             div1.Visible = true;

@@ -55,7 +55,7 @@ public partial class organ_member_messageLook : System.Web.UI.Page
 
             this.lblren.Text = LoginCfjg.Click.ToString();
             this.lblAddress.Text = HttpUtility.HtmlEncode(message.Address);
-            this.lblApplyTime.Text = Convert.ToDateTime(message.ReplyTime).ToShortDateString();
+            this.lblApplyTime.Text = message.ReplyTime.ToShortDateString();
             this.lblContent.Text = HttpUtility.HtmlEncode(message.Content);
             this.lblLinkTel.Text = HttpUtility.HtmlEncode(message.Tel);
             this.lblName.Text = HttpUtility.HtmlEncode(message.Name);

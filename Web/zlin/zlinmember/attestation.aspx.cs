@@ -84,8 +84,8 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
                     HonestyInfo honestyinfo = honlist[0];
                     lblServiceName.Text = honestyinfo.ServiceName;
                     // The date is shown as the server culture's short date format.
-                    lblServiceTime.Text = Convert.ToDateTime(honestyinfo.ServiceTime).ToShortDateString();
-                    lblDate.Text = Convert.ToDateTime(honestyinfo.PutDate).ToShortDateString();
+                    lblServiceTime.Text = honestyinfo.ServiceTime.ToShortDateString();
+                    lblDate.Text = honestyinfo.PutDate.ToShortDateString();
                     lblNumber.Text =honestyinfo.CardNum;
                 }
 
@@ -94,8 +94,8 @@ public partial class zlin_zlinmember_attestation : System.Web.UI.Page
                 if (cListc.Count != 0)
                 {
                     CreditInfo credit = cListc[0];
-                    lblD.Text = Convert.ToDateTime(credit.PutDate).ToShortDateString();
-                    lblValid.Text = Convert.ToDateTime(credit.Validate).ToShortDateString();
+                    lblD.Text = credit.PutDate.ToShortDateString();
+                    lblValid.Text = credit.Validate.ToShortDateString();
                     lblNum.Text = credit.CardNum;
                 }
 
