@@ -124,9 +124,9 @@ public partial class fittings_fittingMember_index : System.Web.UI.Page
         if (notices.Count>0)
         {
             Pjyps_NoticeInfo nt=null;
-            for (int i = 0; i <= 1 && i < notices.Count; i++)
+            for (int i = 0; i < 1 && i < notices.Count; i++)
             {
-               if (nt == null) nt=notices[i];
+               nt=notices[i];
             }
             lblNoticName.Text = nt.Title;
 
