@@ -78,7 +78,7 @@ public partial class madmin_fittings_admin_buyOk : System.Web.UI.Page
             if (oId == null)
                 failed = true;
         }
-        if (oId == null || failed)
+        if (failed)
         {
             Response.Write("<script>alert('对不起，由于当前系统或者网络原因，全部或部分订单提交失败！请您稍后再试!');window.location.href='right.aspx';</script>");
 
