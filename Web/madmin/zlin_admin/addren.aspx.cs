@@ -139,7 +139,7 @@ public partial class madmin_zlin_admin_addren : System.Web.UI.Page
         //招聘职位
         person.Job = txtJob.Text.Trim();
         //需求人数
-        person.WantNum=Convert.ToInt32(txtWantNum.Text.Trim());
+        person.WantNum=wantNum;
         //性别
         person.Sex = int.Parse(rblSex.SelectedValue);
         //薪资
