@@ -53,7 +53,7 @@ public partial class organ_consultLook : System.Web.UI.Page
 
             this.lblren.Text = LoginCfjg.Click.ToString();
             this.lblAddress.Text = HttpUtility.HtmlEncode(consult.Address);
-            this.lblApplyTime.Text = consult.RegistTime.ToString().Split(' ')[0];
+            this.lblApplyTime.Text = consult.RegistTime.ToShortDateString();
             this.lblContent.Text = HttpUtility.HtmlEncode(consult.Content);
             this.lblLinkTel.Text = HttpUtility.HtmlEncode(consult.LinkTel);
             this.lblName.Text = HttpUtility.HtmlEncode(consult.Name);
