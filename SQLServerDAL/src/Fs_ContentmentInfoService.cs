@@ -107,7 +107,7 @@ namespace SQLServerDAL
             //执行
             int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
-            // The result is whatever ExecuteCommand reports, cast to int. Going by the documented
+            // The result is whatever ExecuteCommand reports. Going by the documented
             // return, callers treat it as a success indicator rather than a row count.
             return ret;
         }

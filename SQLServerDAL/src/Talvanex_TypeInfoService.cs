@@ -75,7 +75,7 @@ namespace SQLServerDAL
             //执行
             int ret = DBHelper.ExecuteCommand(safeSql, pamras);
 
-            // The value from ExecuteCommand is cast and passed through unchanged.
+            // The value from ExecuteCommand is passed through unchanged.
             return ret;
         }
 
