@@ -80,12 +80,7 @@ public partial class fittings_fittingMember_aboutus: System.Web.UI.Page
 
             string PjypId = Request.QueryString["id"].ToString();
             int id;
-            if (!int.TryParse(PjypId, out id))
-            {
-                Response.Redirect("../index.aspx");
-                return;
-            }
-            LoginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById(id);
+            LoginPjyp = int.TryParse(PjypId, out id) ? PjypsUserInfoManager.GetPjypsUserInfoById(id) : null;
             if (LoginPjyp == null)
             {
                 Response.Redirect("../index.aspx");

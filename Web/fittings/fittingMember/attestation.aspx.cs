@@ -77,12 +77,7 @@ public partial class fittings_fittingMember_attestation: System.Web.UI.Page
                 return;
             }
             int id;
-            if (!int.TryParse(Request.QueryString["id"].ToString(), out id))
-            {
-                Response.Redirect("../index.aspx");
-                return;
-            }
-            LoginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById(id);
+            LoginPjyp = int.TryParse(Request.QueryString["id"].ToString(), out id) ? PjypsUserInfoManager.GetPjypsUserInfoById(id) : null;
             if (LoginPjyp == null)
             {
                 Response.Redirect("../index.aspx");

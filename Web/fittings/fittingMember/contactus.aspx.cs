@@ -85,12 +85,7 @@ public partial class fittings_fittingMember_contactus : System.Web.UI.Page
             }
             // A non-numeric or unknown id also sends the visitor back to the index.
             int pjypId;
-            if (!int.TryParse(Request.QueryString["id"].ToString(), out pjypId))
-            {
-                Response.Redirect("../index.aspx");
-                return;
-            }
-            LoginPjyp = BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId);
+            LoginPjyp = int.TryParse(Request.QueryString["id"].ToString(), out pjypId) ? BLL.PjypsUserInfoManager.GetPjypsUserInfoById(pjypId) : null;
             if (LoginPjyp == null)
             {
                 Response.Redirect("../index.aspx");
