@@ -41,6 +41,12 @@ public partial class madmin_jiaxiao_admin_lookMessage : System.Web.UI.Page
                 return;
             }
             beltefen_message=BLL.Beltefen_MessageInfoManager.GetBeltefen_MessageInfoById(int.Parse(Request.QueryString["messageId"].ToString()));
+            if (beltefen_message == null || beltefen_message.Beltefen == null || beltefen_message.Beltefen.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
+            {
+                beltefen_message = null;
+                Response.Redirect("message.aspx");
+                return;
+            }
             this.txtTitle.Text = beltefen_message.Title;
             this.txtContent.Text = beltefen_message.Content;
         }
