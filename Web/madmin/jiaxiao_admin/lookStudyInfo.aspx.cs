@@ -42,6 +42,12 @@ public partial class madmin_jiaxiao_admin_lookStudyInfo : System.Web.UI.Page
             }
             int studyId = int.Parse(Request.QueryString["studyId"].ToString());
             this.studyCar = BLL.Beltefen_StudyCarInfoManager.GetBeltefen_StudyCarInfoById(studyId);
+            if (this.studyCar == null || this.studyCar.Beltefen == null || this.studyCar.Beltefen.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
+            {
+                this.studyCar = null;
+                Response.Redirect("studyCarOrderManager.aspx");
+                return;
+            }
             this.txtLinkMen.Text = this.studyCar.LinkMen;
             this.txtLinkTel.Text = this.studyCar.LinkTel;
             this.txtProvinceCity.Text = this.studyCar.Province.ProvinceName + " " + this.studyCar.City.CityName;
