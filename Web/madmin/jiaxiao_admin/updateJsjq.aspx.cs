@@ -41,6 +41,12 @@ public partial class madmin_jiaxiao_admin_updateJsjq : System.Web.UI.Page
                 return;
             }
             this.jsjq = BLL.Beltefen_JsjqInfoManager.GetBeltefen_JsjqInfoById(int.Parse(Request.QueryString["id"].ToString()));
+            if (this.jsjq == null || this.jsjq.Beltefen == null || this.jsjq.Beltefen.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
+            {
+                this.jsjq = null;
+                Response.Redirect("jsjqManager.aspx");
+                return;
+            }
             this.txtTitle.Text = this.jsjq.Title;
             this.Editor1.Text = this.jsjq.Content;
         }
