@@ -43,6 +43,12 @@ public partial class madmin_jiaxiao_admin_updateNews : System.Web.UI.Page
                 return;
             }
             this.RequestNews = BLL.Beltefen_NewsInfoManager.GetBeltefen_NewsInfoById(int.Parse(Request.QueryString["id"].ToString()));
+            if (this.RequestNews == null || this.RequestNews.Beltefen == null || this.RequestNews.Beltefen.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
+            {
+                this.RequestNews = null;
+                Response.Redirect("newsManager.aspx");
+                return;
+            }
             this.txtTitle.Text = this.RequestNews.Title;
             this.Editor1.Text = this.RequestNews.Content;
         }
