@@ -55,6 +55,12 @@ public class madmin_jiaxiao_admin_updateCourse : System.Web.UI.Page,IRequiresSes
                 else
                 {
                     this.beltefen_ClassSet = Beltefen_ClassSetManager.GetBeltefen_ClassSetById(Int32.Parse(Request.QueryString["id"].ToString()));
+                    if (this.beltefen_ClassSet == null || this.beltefen_ClassSet.Beltefen == null || this.beltefen_ClassSet.Beltefen.Mo_Admin.Id != ((Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
+                    {
+                        this.beltefen_ClassSet = null;
+                        Response.Redirect("courseManager.aspx");
+                        return;
+                    }
                     {
                         int index;
                         index = this.beltefen_ClassSet.Price.ToString().IndexOf(".");
