@@ -39,6 +39,12 @@ public partial class madmin_jiaxiao_admin_UpdateRen : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["Id"].ToString());
             this.person = BLL.AddPersonInfoManager.GetAddPersonInfoById(id);
+            if (this.person == null || this.person.Mo_admin == null || this.person.Mo_admin.Id != ((Model.Mo_AdminInfo)Session["LoginBeltefenUser"]).Id)
+            {
+                this.person = null;
+                Response.Redirect("renManager.aspx");
+                return;
+            }
             this.rblExperience.SelectedValue = this.person.Experience.ToString();
             this.txtJob.Text = this.person.Job.ToString();
             this.txtWantNum.Text = this.person.WantNum.ToString();
