@@ -33,7 +33,7 @@ public class bradeza_UpdateAdvice : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["Id"]);
             Sys_AdviceInfo info = Sys_AdviceInfoManager.GetSys_AdviceInfoById(id);
-            lblContent.Text = info.AdviceContent;
+            lblContent.Text = HttpUtility.HtmlEncode(info.AdviceContent);
             lblTime.Text = info.AdviceTime.ToString();
         }
     }
