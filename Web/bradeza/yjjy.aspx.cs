@@ -39,7 +39,7 @@ public class bradeza_yjjy : System.Web.UI.Page
         {
             a = str.Substring(0, 20) + "...";
         }
-        return a;
+        return HttpUtility.HtmlEncode(a);
     }
 
     public void Info()
