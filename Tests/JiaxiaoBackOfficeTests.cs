@@ -29,6 +29,14 @@ namespace Tests
         private static Model.BeltefenUserInfo SchoolOf(string name) =>
             BLL.BeltefenUserInfoManager.GetBeltefenUserInfos().Single(b => b.Mo_Admin?.LoginName == name);
 
+        /// <summary>The client of another new driving school, logged in with its record.</summary>
+        private static WebFormsClient AnotherSchool()
+        {
+            var other = new JiaxiaoBackOfficeTests();
+            other.NewSchool();
+            return other.client;
+        }
+
         [Fact]
         public void AnAnonymousVisitorIsSentToLoginAndAMemberWithoutARecordToItsRecordFromEveryMenuPage()
         {
@@ -118,6 +126,7 @@ namespace Tests
             Assert.Contains(title, list.Body);
             var edit = client.PostBack(list, list.PostBackTarget("lnkUpdate", title));
             Assert.StartsWith("/madmin/jiaxiao_admin/" + update + "?id=", edit.Location.PathAndQuery);
+            Assert.DoesNotContain(title, AnotherSchool().Get(edit.Location.PathAndQuery).Body);
             edit = client.Get(edit.Location.PathAndQuery);
             Assert.Equal("<p>内容</p>", edit.Fields["Editor1"]);
             Assert.Contains("修改成功", client.Submit(edit, "btnSave", Values("txtTitle", changed)).Body);
@@ -144,6 +153,7 @@ namespace Tests
             var edit = client.Get(client.PostBack(list, list.PostBackTarget("lnkUpdate", course)).Location.PathAndQuery);
             Assert.Equal("3000", edit.Fields["txtPrice"]);
             Assert.Equal("2800", edit.Fields["txtNetPrice"]);
+            Assert.DoesNotContain(course, AnotherSchool().Get(edit.Url.PathAndQuery).Body);
             Assert.Contains("修改成功", client.Submit(edit, "btnSave", Values("txtNetPrice", "2500")).Body);
 
             list = Get("courseManager.aspx");
@@ -194,6 +204,7 @@ namespace Tests
             var edit = client.Get(client.PostBack(list, list.PostBackTarget("lnkUpdate", job)).Location.PathAndQuery);
             Assert.Equal(job, edit.Fields["txtJob"]);
             Assert.Equal("0", edit.Fields["rblSex"]);
+            Assert.DoesNotContain(job, AnotherSchool().Get(edit.Url.PathAndQuery).Body);
             Assert.Contains("修改成功", client.Submit(edit, "btnSave", Values("txtJob", changed, "rblSex", "1")).Body);
 
             list = Get("renManager.aspx");
@@ -217,6 +228,7 @@ namespace Tests
             Assert.Equal(title, look.Fields["txtTitle"]);
             Assert.Contains("请问周末可以练车吗", look.Body);
             Assert.EndsWith("/message.aspx", client.Submit(look, "btnReturn").Location.AbsolutePath);
+            Assert.DoesNotContain(title, AnotherSchool().Get("madmin/jiaxiao_admin/lookMessage.aspx?messageId=" + message.Id).Body);
             var deleted = client.PostBack(list, list.PostBackTarget("lnkDelete", title));
             Assert.Contains("删除成功", deleted.Body);
             Assert.DoesNotContain(title, deleted.Body);
@@ -236,6 +248,7 @@ namespace Tests
             Assert.Equal("13800000000", look.Fields["txtLinkTel"]);
             Assert.Equal("学院路1号", look.Fields["txtAddress"]);
             Assert.EndsWith("/studyCarOrderManager.aspx", client.Submit(look, "btnReturn").Location.AbsolutePath);
+            Assert.DoesNotContain(student, AnotherSchool().Get("madmin/jiaxiao_admin/lookStudyInfo.aspx?studyId=" + signUp.Id).Body);
             var deleted = client.PostBack(list, list.PostBackTarget("lnkDelete", student));
             Assert.Contains("删除成功", deleted.Body);
             Assert.DoesNotContain(student, deleted.Body);
