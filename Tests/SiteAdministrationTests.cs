@@ -152,15 +152,17 @@ namespace Tests
         [Fact]
         public void MembersAdviceIsListedShownAndDeleted()
         {
-            string key = NewName(), text = key + "：希望网站多发布一些新车的图片和报价";
+            // the member's markup is shown as text
+            string key = NewName(), text = key + "：<i>希望</i>网站多发布一些新车的图片和报价";
+            string Encoded(string s) => s.Replace("<", "&lt;").Replace(">", "&gt;");
             BLL.Sys_AdviceInfoManager.AddSys_AdviceInfo(text, DateTime.Now);
             var list = Administrator().Get("bradeza/yjjy.aspx");
-            Assert.Contains(text.Substring(0, 20) + "...", list.Body);
+            Assert.Contains(Encoded(text.Substring(0, 20)) + "...", list.Body);
 
             var look = client.PostBack(list, list.PostBackTarget("lnkLook", key));
             Assert.Equal(302, look.Status);
             var shown = client.Get(look.Location.PathAndQuery);
-            Assert.Contains(text, shown.Body);
+            Assert.Contains(Encoded(text), shown.Body);
             Assert.Contains("window.location.href='yjjy.aspx'", client.Submit(shown, "btnGoBack").Body);
 
             list = client.Get("bradeza/yjjy.aspx");
