@@ -85,6 +85,10 @@ namespace ASP {
         }
         
         protected void btnSave_Click(object sender, System.EventArgs e) {
+            if ((Session["LoginCfjgUser"] == null) || (person == null) || (person.Mo_admin == null) || (person.Mo_admin.Id != ((Mo_AdminInfo)(Session["LoginCfjgUser"])).Id)) {
+                Response.Write("<script>alert(\'您的基本信息修改失败!\');</script>");
+                return;
+            }
             person.Experience = rblExperience.SelectedValue;
             person.Job = txtJob.Text;
             int wantNum;
