@@ -60,6 +60,12 @@ public partial class madmin_organ_admin_UpdateNews : System.Web.UI.Page
                 return;
             }
             LoginNews = Cfjg_NewsInfoManager.GetCfjg_NewsInfoById(int.Parse(Request.QueryString["Id"].ToString()));
+            if (LoginNews == null || LoginNews.Cfjg == null || LoginNews.Cfjg.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginCfjgUser"]).Id)
+            {
+                LoginNews = null;
+                Response.Redirect("newsManager.aspx");
+                return;
+            }
             txtTitle.Text = LoginNews.Title;
             Editor1.Text = LoginNews.Content;
 
