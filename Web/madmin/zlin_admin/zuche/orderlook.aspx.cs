@@ -94,6 +94,10 @@ public partial class orderlook : System.Web.UI.Page
                 int orderid = int.Parse(Request.QueryString["id"]);
 
                 order = Selrolio_carOrderInfoManager.GetSelrolio_carOrderInfoById(orderid);
+                if (order == null || order.Selrolio == null || order.Selrolio.Id != Loginzlgs.Id)
+                {
+                    order = null;
+                }
             }
         }
     }
