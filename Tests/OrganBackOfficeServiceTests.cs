@@ -118,6 +118,11 @@ namespace Tests
             edit = client.Get("madmin/organ_admin/UpdatePop.aspx?Id=" + post.Id);
             Assert.Equal("painter", edit.Fields["txtJob"]);
             Assert.Equal("1", edit.Fields["rblSex"]);
+            // another organisation does not change it through its id
+            var other = new OrganBackOfficeServiceTests();
+            other.LogInWithCompany();
+            Alert(other.client.Submit(other.client.Get("madmin/organ_admin/UpdatePop.aspx?Id=" + post.Id), "btnSave", new Dictionary<string, string> { { "txtJob", "welder" } }), "您的基本信息修改失败");
+            Assert.Equal("painter", AddPersonInfoManager.GetAddPersonInfoById(post.Id).Job);
         }
 
         [Fact]

@@ -108,6 +108,10 @@ namespace Tests
             var update = client.Get(edit.Location.PathAndQuery);
             Assert.Equal("<p>body</p>", update.Fields["Editor1"]);
             Assert.Contains("修改成功", client.Submit(update, "btnSave", new Dictionary<string, string> { { "txtTitle", title + "x" } }).Body);
+            // another organisation opening it is sent back to its list
+            var other = new OrganBackOfficeTests();
+            other.LogInWithCompany();
+            Assert.Equal(302, other.client.Get(edit.Location.PathAndQuery).Status);
 
             list = client.Get(Office + "newsManager.aspx");
             Assert.Contains(title + "x", list.Body);

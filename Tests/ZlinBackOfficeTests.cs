@@ -160,6 +160,10 @@ namespace Tests
             var look = Follow(Click(list, "lnkLook", renter));
             Assert.Contains(voucher.VoucherName + " ID-778899", look.Body);
             Assert.Contains("child seat please", look.Body);
+            // another company's order is not shown
+            var theirs = Selrolio_carOrderInfoManager.AddSelrolio_carOrderInfo(model.Id, new ZlinBackOfficeTests().LogInWithCompany().Id, "2030-05-01", 1, "138000", "2 Main St",
+                voucher.Id, "ID-112233", "", "2030-05-03", Unique("renter"));
+            Assert.DoesNotContain("ID-112233", Get("zuche/orderlook.aspx?id=" + theirs.Id).Body);
             Assert.Equal("删除成功!", Alert(Click(list, "lnkDelete", renter)));
             Assert.DoesNotContain(renter, Get("zuche/orderlist.aspx").Body);
         }
