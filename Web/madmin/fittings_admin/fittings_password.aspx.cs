@@ -11,6 +11,7 @@ using BLL;
 public partial class fittings_password : System.Web.UI.Page
 {
 
+    private PjypsUserInfo loginpjyp;
     /// <summary>
     /// 当前登陆用户
     /// </summary>
@@ -20,11 +21,14 @@ public partial class fittings_password : System.Web.UI.Page
         {
             if (ViewState["Loginpjyp"] == null)
                 return null;
-            return (PjypsUserInfo)ViewState["Loginpjyp"];
+            if (loginpjyp == null)
+                loginpjyp = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
+            return loginpjyp;
         }
         set
         {
-            ViewState["Loginpjyp"] = value;
+            loginpjyp = value;
+            ViewState["Loginpjyp"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
