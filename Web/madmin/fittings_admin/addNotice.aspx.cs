@@ -23,12 +23,12 @@ public partial class madmin_fittings_admin_addNotice : System.Web.UI.Page
             }
             else
             {
-                return (Model.PjypsUserInfo)ViewState["LoginPjyps"];
+                return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
             }
         }
         set
         {
-            ViewState["LoginPjyps"] = value;
+            ViewState["LoginPjyps"] = value.Id;
         }
     }
 
