@@ -21,9 +21,9 @@ public partial class fittings_addProduct : System.Web.UI.Page
             {
                 return null;
             }
-            return (PjypsUserInfo)ViewState["Loginpjyp"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
         }
-        set { ViewState["Loginpjyp"] = value; }
+        set { ViewState["Loginpjyp"] = value.Id; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {
