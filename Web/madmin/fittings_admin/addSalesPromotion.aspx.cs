@@ -15,11 +15,11 @@ public partial class madmin_fittings_admin_addSalesPromotion : System.Web.UI.Pag
                 return null;
             }
             else {
-                return (Model.PjypsUserInfo)ViewState["LoginPjyps"];
+                return BLL.PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
             }
         }
         set {
-            ViewState["LoginPjyps"] = value;
+            ViewState["LoginPjyps"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
