@@ -18,11 +18,11 @@ public partial class fittings_addren : System.Web.UI.Page
                 return null;
             }
             else {
-                return (Model.PjypsUserInfo)ViewState["Loginpjyp"];
+                return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
             }
         }
         set {
-            ViewState["Loginpjyp"] = value;
+            ViewState["Loginpjyp"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
