@@ -22,12 +22,12 @@ public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
             }
             else
             {
-                return (Model.PjypsUserInfo)ViewState["LoginFs"];
+                return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
             }
         }
         set
         {
-            ViewState["LoginFs"] = value;
+            ViewState["LoginFs"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
