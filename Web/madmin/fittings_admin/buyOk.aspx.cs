@@ -18,11 +18,11 @@ public partial class madmin_fittings_admin_buyOk : System.Web.UI.Page
         get
         {
             if (ViewState["LoginPjyps"] == null) return null;
-            return (PjypsUserInfo)ViewState["LoginPjyps"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
         }
         set
         {
-            ViewState["LoginPjyps"] = value;
+            ViewState["LoginPjyps"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
