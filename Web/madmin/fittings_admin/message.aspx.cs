@@ -25,12 +25,12 @@ public partial class madmin_fittings_admin_message : System.Web.UI.Page
         {
             if (ViewState["LoginPjyp"] == null)
                 return null;
-            return (PjypsUserInfo)ViewState["LoginPjyp"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
 
         }
         set
         {
-            ViewState["LoginPjyp"] = value;
+            ViewState["LoginPjyp"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
