@@ -20,9 +20,9 @@ public partial class madmin_fittings_admin_mien : System.Web.UI.Page
             {
                 return null;
             }
-            return (PjypsUserInfo)ViewState["Loginpjyp"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
         }
-        set { ViewState["Loginpjyp"] = value; }
+        set { ViewState["Loginpjyp"] = value.Id; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {
