@@ -20,9 +20,9 @@ public partial class madmin_fittings_admin_myProduct : System.Web.UI.Page
             {
                 return null;
             }
-            return (PjypsUserInfo)ViewState["LoginPjyp"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
         }
-        set { ViewState["LoginPjyp"] = value; }
+        set { ViewState["LoginPjyp"] = value.Id; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {
