@@ -16,12 +16,12 @@ public partial class madmin_fittings_admin_newsManager : System.Web.UI.Page
         {
             if (ViewState["LoginPjyps"] == null)
                 return null;
-            return (PjypsUserInfo)ViewState["LoginPjyps"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
 
         }
         set
         {
-            ViewState["LoginPjyps"] = value;
+            ViewState["LoginPjyps"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
