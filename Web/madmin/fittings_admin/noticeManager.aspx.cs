@@ -24,12 +24,12 @@ public partial class madmin_fittings_admin_noticeManager : System.Web.UI.Page
             }
             else
             {
-                return (Model.PjypsUserInfo)ViewState["LoginPjyps"];
+                return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
             }
         }
         set
         {
-            ViewState["LoginPjyps"] = value;
+            ViewState["LoginPjyps"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
