@@ -21,11 +21,11 @@ public partial class madmin_fittings_admin_salesPromotionManager : System.Web.UI
             {
                 return null;
             }
-            return (PjypsUserInfo)ViewState["LoginPjyps"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
         }
         set
         {
-            ViewState["LoginPjyps"] = value;
+            ViewState["LoginPjyps"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
