@@ -24,12 +24,12 @@ public partial class madmin_fittings_admin_renManager : System.Web.UI.Page
             }
             else
             {
-                return (Model.Mo_AdminInfo)ViewState["Loginadmin"];
+                return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["Loginadmin"]);
             }
         }
         set
         {
-            ViewState["Loginadmin"] = value;
+            ViewState["Loginadmin"] = value.Id;
         }
     }
 
