@@ -21,11 +21,11 @@ public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
             {
                 return null;
             }
-            return (PjypsUserInfo)ViewState["LoginFs"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
         }
         set
         {
-            ViewState["LoginFs"] = value;
+            ViewState["LoginFs"] = value.Id;
         }
     }
     private Mo_AdminInfo moAdmin
@@ -36,11 +36,11 @@ public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["moAdmin"];
+            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
         }
         set
         {
-            ViewState["moAdmin"] = value;
+            ViewState["moAdmin"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
