@@ -23,11 +23,11 @@ public partial class fittings_updateproduct : System.Web.UI.Page
         get
         {
             if (ViewState["LoginPjyp"] == null) return null;
-            return (PjypsUserInfo)ViewState["LoginPjyp"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
         }
         set
         {
-            ViewState["LoginPjyp"] = value;
+            ViewState["LoginPjyp"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
