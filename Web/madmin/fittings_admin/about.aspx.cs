@@ -11,6 +11,7 @@ using BLL;
 
 public partial class madmin_fittings_admin_about : System.Web.UI.Page
 {
+    private PjypsUserInfo loginPjyps;
     private PjypsUserInfo LoginPjyps
     {
         get
@@ -21,12 +22,15 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             }
             else
             {
-                return (PjypsUserInfo)ViewState["LoginFs"];
+                if (loginPjyps == null)
+                    loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
+                return loginPjyps;
             }
         }
         set
         {
-            ViewState["LoginFs"] = value;
+            loginPjyps = value;
+            ViewState["LoginFs"] = value.Id;
         }
     }
     private Mo_AdminInfo moAdmin
@@ -39,12 +43,12 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             }
             else
             {
-                return (Mo_AdminInfo)ViewState["moAdmin"];
+                return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
             }
         }
         set
         {
-            ViewState["moAdmin"] = value;
+            ViewState["moAdmin"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -97,6 +101,7 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             PjypsUserInfo pjypsAdd = PjypsUserInfoManager.AddPjypsUserInfo(LoginPjyps);
             if (pjypsAdd != null)
             {
+                LoginPjyps = pjypsAdd;
                 Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
                 Editor1.Text = "";
             }
