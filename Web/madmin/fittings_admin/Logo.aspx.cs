@@ -14,6 +14,7 @@ using BLL;
 public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
 {
     
+    private Model.PjypsUserInfo loginPjyps;
     private Model.PjypsUserInfo LoginPjyps
     {
         get
@@ -25,12 +26,15 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
             }
             else
             {
-                return (Model.PjypsUserInfo)ViewState["LoginFs"];
+                if (loginPjyps == null)
+                    loginPjyps = BLL.PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
+                return loginPjyps;
             }
         }
         set
         {
-            ViewState["LoginFs"] = value;
+            loginPjyps = value;
+            ViewState["LoginFs"] = value.Id;
         }
     }
 
@@ -45,12 +49,12 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
             }
             else
             {
-                return (Model.Mo_AdminInfo)ViewState["moAdmin"];
+                return BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
             }
         }
         set
         {
-            ViewState["moAdmin"] = value;
+            ViewState["moAdmin"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -131,6 +135,7 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
                 PjypsUserInfo resu = BLL.PjypsUserInfoManager.AddPjypsUserInfo(LoginPjyps);
                 if (resu != null)
                 {
+                    LoginPjyps = resu;
                     Response.Write("<script>alert('上传成功！');</script>");
                     if (imgUpload.HasFile)
                     {
