@@ -11,6 +11,7 @@ using BLL;
 
 public partial class madmin_fittings_admin_relation : System.Web.UI.Page
 {
+    private PjypsUserInfo loginPjyps;
     private PjypsUserInfo LoginPjyps
     {
         get
@@ -20,9 +21,11 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
             {
                 return null;
             }
-            return (PjypsUserInfo)ViewState["LoginFs"];
+            if (loginPjyps == null)
+                loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
+            return loginPjyps;
         }
-        set { ViewState["LoginFs"] = value; }
+        set { loginPjyps = value; ViewState["LoginFs"] = value.Id; }
     }
     private Mo_AdminInfo moAdmin
     {
@@ -33,9 +36,9 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["moAdmin"];
+            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
         }
-        set { ViewState["moAdmin"] = value; }
+        set { ViewState["moAdmin"] = value.Id; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -172,6 +175,7 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
             object result = PjypsUserInfoManager.AddPjypsUserInfo(LoginPjyps);
             if (result != null)
             {
+                LoginPjyps = (PjypsUserInfo)result;
                 Response.Write("<script>alert('添加成功！');window.location.href='right.aspx';</script>");
 
 
