@@ -63,6 +63,12 @@ public partial class fittings_updateproduct : System.Web.UI.Page
             else
             {
                 NewproductInfo = ProductInfoManager.GetProductInfoById(productId);
+                if (NewproductInfo == null || NewproductInfo.Pjyps == null || NewproductInfo.Pjyps.Id != LoginPjyp.Id)
+                {
+                    NewproductInfo = null;
+                    Response.Redirect("myProduct.aspx");
+                    return;
+                }
                 int tId = NewproductInfo.Type.Id;
                 int bId = NewproductInfo.BigType.Id;
                 int sId = NewproductInfo.SmallType.Id;
