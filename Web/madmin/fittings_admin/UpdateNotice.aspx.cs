@@ -45,6 +45,12 @@ public partial class madmin_fittings_admin_UpdateNotice : System.Web.UI.Page
                 return;
             }
              RequestNotice = BLL.Pjyps_NoticeInfoManager.GetPjyps_NoticeInfoById(int.Parse(Request.QueryString["id"].ToString()));
+             if (RequestNotice == null || RequestNotice.Pjyps == null || RequestNotice.Pjyps.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginPjypsUser"]).Id)
+             {
+                 RequestNotice = null;
+                 Response.Redirect("noticeManager.aspx");
+                 return;
+             }
              this.txtTitle.Text = RequestNotice.Title;
              this.Editor1.Text = RequestNotice.Content;
         }
