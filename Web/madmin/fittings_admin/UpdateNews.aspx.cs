@@ -41,6 +41,12 @@ public partial class madmin_fittings_admin_UpdateNews : System.Web.UI.Page
             else
             {
                 RequestNews = Pjyps_NewsInfoManager.GetPjyps_NewsInfoById(int.Parse(Request.QueryString["id"].ToString()));
+                if (RequestNews == null || RequestNews.Pjyps == null || RequestNews.Pjyps.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginPjypsUser"]).Id)
+                {
+                    RequestNews = null;
+                    Response.Redirect("newsManager.aspx");
+                    return;
+                }
                 txtTitle.Text = RequestNews.Title;
                 Editor1.Text = RequestNews.Content;
             }
