@@ -43,6 +43,12 @@ public partial class madmin_fittings_admin_UpdateSalesPromotion : System.Web.UI.
             }
             
             RequestSales = BLL.Pjyps_SalesPromotionInfoManager.GetPjyps_SalesPromotionInfoById(int.Parse(Request.QueryString["id"].ToString()));
+            if (RequestSales == null || RequestSales.Pjyps == null || RequestSales.Pjyps.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["LoginPjypsUser"]).Id)
+            {
+                RequestSales = null;
+                Response.Redirect("salesPromotionManager.aspx");
+                return;
+            }
             txtTitle.Text = RequestSales.Title;
             Editor1.Text = RequestSales.Content;
         }
