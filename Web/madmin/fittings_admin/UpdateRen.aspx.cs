@@ -35,6 +35,12 @@ public partial class madmin_fittings_admin_UpdateRen : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["Id"].ToString());
             person = AddPersonInfoManager.GetAddPersonInfoById(id);
+            if (person == null || person.Mo_admin == null || person.Mo_admin.Id != ((Mo_AdminInfo)Session["LoginPjypsUser"]).Id)
+            {
+                person = null;
+                Response.Redirect("renManager.aspx");
+                return;
+            }
             rblExperience.SelectedValue = person.Experience.ToString();
             txtJob.Text = person.Job.ToString();
             txtWantNum.Text = person.WantNum.ToString();
