@@ -62,6 +62,12 @@ public partial class madmin_user_admin_photolist : System.Web.UI.Page
             }
             LoginUser = (Mo_AdminInfo)Session["LoginUserAdmin"];
             photoId = int.Parse(Request.QueryString["photonameId"]);
+            Sq_photoname photoname = Sq_photonameManager.GetSq_photonameById(photoId);
+            if (photoname == null || photoname.Cheyou == null || photoname.Cheyou.Mo_Admin.Id != LoginUser.Id)
+            {
+                Response.Redirect("xiangceguanli.aspx");
+                return;
+            }
             GetphotosByCondition();
         }
 
