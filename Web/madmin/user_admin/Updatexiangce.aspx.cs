@@ -62,6 +62,12 @@ public partial class madmin_user_admin_Updatexiangce : System.Web.UI.Page
                     return;
                 }
                 xiangces=Sq_photonameManager.GetSq_photonameById(int.Parse(Request.QueryString["imgId"].ToString()));
+                if (xiangces == null || xiangces.Cheyou == null || xiangces.Cheyou.Mo_Admin.Id != LoginUser.Id)
+                {
+                    xiangces = null;
+                    Response.Redirect("xiangceguanli.aspx");
+                    return;
+                }
                 xiangcename.Text = xiangces.Photoname;
               Sq_photoclas photoclass= Sq_photoclasManager.GetSq_photoclasById(xiangces.Photoclass.Id);
                 DropDownList1.SelectedValue = photoclass.Id.ToString();
