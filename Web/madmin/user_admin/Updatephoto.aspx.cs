@@ -76,6 +76,12 @@ public partial class madmin_user_admin_Updatephoto : System.Web.UI.Page
                     DropDownList1.DataBind();
                 }
                 photos = Sq_photoManager.GetSq_photoById(int.Parse(Request.QueryString["photoId"]));
+                if (photos == null || photos.Cheyou == null || photos.Cheyou.Mo_Admin.Id != LoginUser.Id)
+                {
+                    photos = null;
+                    Response.Redirect("xiangceguanli.aspx");
+                    return;
+                }
                 photoname.Text = photos.Imgname;
                 Sq_photoname phonames = Sq_photonameManager.GetSq_photonameById(photos.Photoname.Id);
                 DropDownList1.SelectedValue = phonames.Id.ToString();
