@@ -63,6 +63,12 @@ public partial class Updaterizhi : System.Web.UI.Page
                     return;
                 }
                 rizhis = Sq_rizhiManager.GetSq_rizhiById(int.Parse(Request.QueryString["Id"].ToString()));
+                if (rizhis == null || rizhis.Cheyou == null || rizhis.Cheyou.Mo_Admin.Id != LoginUser.Id)
+                {
+                    rizhis = null;
+                    Response.Redirect("rizhiguanli.aspx");
+                    return;
+                }
                 rizhititle.Text = rizhis.Rizhiname;
                 Editor1.Text = rizhis.Rizhicontent;
 
