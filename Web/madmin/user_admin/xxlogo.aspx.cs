@@ -53,6 +53,11 @@ public partial class madmin_user_admin_xxlogo : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["LoginUserAdmin"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
+            return;
+        }
         #region 图片上传
         if (this.imgUpload.HasFile)
         {
