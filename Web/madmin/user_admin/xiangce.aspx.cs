@@ -76,6 +76,11 @@ public partial class madmin_user_admin_xiangce : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["LoginUserAdmin"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
+            return;
+        }
         if (imgUpload.HasFile)
         {
             FileInfo fi = new FileInfo(imgUpload.FileName);
