@@ -45,6 +45,11 @@ public partial class madmin_user_admin_cjxiangce : System.Web.UI.Page
     }
     protected void cjxiangce_Click(object sender, EventArgs e)
     {
+        if (Session["LoginUserAdmin"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
+            return;
+        }
         Sq_photoname photoname = new Sq_photoname();
         photoname.Photoname = xiangcename.Text.Trim();
         photoname.Photoclass = Sq_photoclasManager.GetSq_photoclasById(int.Parse(DropDownList1.SelectedValue));
