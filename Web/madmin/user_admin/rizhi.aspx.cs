@@ -46,6 +46,11 @@ public partial class madmin_user_admin_rizhi : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["LoginUserAdmin"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
+            return;
+        }
         if (Editor1.Text.Trim()==""||Editor1.Text.Trim()==null)
         {
             Response.Write("<script>alert('请输入内容!');window.location.href='rizhi.aspx';</script>");
