@@ -103,6 +103,11 @@ public partial class madmin_user_admin_tjhaoyou : System.Web.UI.Page
 
     protected void btnjhy_click(object sender, EventArgs e)
     {
+        if (Session["LoginUserAdmin"] == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../memberlogin.aspx';</script>");
+            return;
+        }
         IList<Sq_haoyou> haoyous = Sq_haoyouManager.GetSq_haoyouByMo_AdminInfo(LoginUser.Id);
         foreach (var item in haoyous)
         {
