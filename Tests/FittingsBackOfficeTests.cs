@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using BLL;
 using Model;
@@ -74,7 +75,9 @@ namespace Tests
         public void ThePasswordIsChanged()
         {
             string name = NewSellerWithCompany();
-            Assert.Contains("密码修改成功", client.Submit(Get("fittings_password.aspx"), "btnUpdate",
+            var form = Get("fittings_password.aspx");
+            Assert.DoesNotContain("secret1", Encoding.UTF8.GetString(Convert.FromBase64String(form.Fields["__VIEWSTATE"])));
+            Assert.Contains("密码修改成功", client.Submit(form, "btnUpdate",
                 Values("txtpw1", "secret1", "txtpw2", "secret9", "txtpw3", "secret9")).Body);
             var login = new WebFormsClient();
             Assert.Contains("您的帐号或密码有误", login.Click(login.Get("reg.aspx"), "ImgLogin", Values("txtLoginName", name, "txtPassword", "secret1", "ddlMo_type", "4")).Body);
@@ -98,6 +101,9 @@ namespace Tests
             Assert.Contains(update + ".aspx?id=", edit.Location.ToString());
             var form = client.Get(edit.Location.ToString());
             Assert.Equal(title, form.Fields["txtTitle"]);
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("4");
+            Assert.DoesNotContain(title, other.Get(edit.Location.ToString()).Body);
             Assert.Contains("修改成功", client.Submit(form, "btnSave", Values("txtTitle", changed)).Body);
 
             list = Get(manager + ".aspx");
@@ -128,6 +134,9 @@ namespace Tests
             Assert.True(id.Success, list.Body);
             var form = Get("updateproduct.aspx?id=" + id.Groups[1].Value);
             Assert.Equal(name, form.Fields["txtName"]);
+            var other = new FittingsBackOfficeTests();
+            other.NewSellerWithCompany();
+            Assert.DoesNotContain(name, other.Get("updateproduct.aspx?id=" + id.Groups[1].Value).Body);
             Assert.Equal(big.Id.ToString(), form.Fields["ddlBig"]);
             Assert.Contains("修改成功", client.Submit(form, "btnsub", Values("txtName", changed, "txtprice", "15")).Body);
 
@@ -152,6 +161,10 @@ namespace Tests
             var edit = client.PostBack(mien, mien.PostBackTarget("lnkUpdate"));
             var form = client.Get(edit.Location.ToString());
             Assert.Equal(intro, form.Fields["txtIntro"]);
+            Assert.DoesNotContain(intro, new WebFormsClient().Get(edit.Location.ToString()).Body);
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("4");
+            Assert.DoesNotContain(intro, other.Get(edit.Location.ToString()).Body);
             Assert.Contains("修改成功", client.Submit(form, "btnRelease", Values("txtIntro", changed)).Body);
 
             var list = Get("mien.aspx");
@@ -175,6 +188,9 @@ namespace Tests
             var edit = client.PostBack(list, list.PostBackTarget("lnkUpdate", job));
             var form = client.Get(edit.Location.ToString());
             Assert.Equal(job, form.Fields["txtJob"]);
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("4");
+            Assert.DoesNotContain(job, other.Get(edit.Location.ToString()).Body);
             Assert.Equal("1", form.Fields["rblSex"]);
             Assert.Contains("招聘信息修改成功", client.Submit(form, "btnSave", Values("txtJob", changed, "rblSex", "2")).Body);
 
