@@ -85,6 +85,7 @@ namespace Tests
             Assert.Contains("userImg/cheyouImg/noimg.jpg", logo.Body);
             Assert.Contains("请上传", client.Submit(logo, "btnSub").Body);
             Assert.Contains("格式不正确", SubmitFile(logo, "btnSub", "imgUpload", "logo.txt").Body);
+            Assert.Contains("您未登录", new WebFormsClient().Submit(logo, "btnSub", null, ("imgUpload", "logo.png", Png)).Body);
             Assert.Equal(302, SubmitFile(logo, "btnSub", "imgUpload", "logo.png").Status);
             string src = Regex.Match(client.Get(Office + "xxlogo.aspx").Body, "src=\"([^\"]*logo\\.png)\"").Groups[1].Value;
             Assert.Equal(Png, client.Get(Office + src).Bytes);
@@ -113,6 +114,7 @@ namespace Tests
             Assert.Contains("请先创建相册", client.Get(Office + "xiangce.aspx").Body);
             var make = client.Get(Office + "cjxiangce.aspx");
             Assert.Contains(make.Options("DropDownList1"), o => o.Value == "风景");
+            Assert.Contains("您未登录", new WebFormsClient().Submit(make, "cjxiangce", new Dictionary<string, string> { { "xiangcename", "西湖游" } }).Body);
             Assert.Contains("相册创建成功", client.Submit(make, "cjxiangce", new Dictionary<string, string> { { "xiangcename", "西湖游" }, { "DropDownList1", "1" } }).Body);
             var list = client.Get(Office + "xiangceguanli.aspx");
             Assert.Contains("西湖游", list.Body);
@@ -122,6 +124,9 @@ namespace Tests
             Assert.Equal(302, edit.Status);
             var update = client.Get(edit.Location.PathAndQuery);
             Assert.Equal("西湖游", update.Fields["xiangcename"]);
+            var other = new WebFormsClient();
+            other.LogInAsNewOwner();
+            Assert.DoesNotContain("西湖游", other.Get(edit.Location.PathAndQuery).Body);
             Assert.Contains("编辑成功", client.Submit(update, "btnSave", new Dictionary<string, string> { { "xiangcename", "千岛湖" }, { "DropDownList1", "3" } }).Body);
             list = client.Get(Office + "xiangceguanli.aspx");
             Assert.Contains("千岛湖", list.Body);
@@ -144,12 +149,16 @@ namespace Tests
             var upload = client.Get(Office + "xiangce.aspx");
             Assert.Equal(2, upload.Options("DropDownList1").Count);
             Assert.Contains("格式不正确", SubmitFile(upload, "btnSub", "imgUpload", "a.exe", new Dictionary<string, string> { { "photoname", "坏的" }, { "DropDownList1", first } }).Body);
+            Assert.Contains("您未登录", new WebFormsClient().Submit(upload, "btnSub", new Dictionary<string, string> { { "photoname", "坏的" }, { "DropDownList1", first } }, ("imgUpload", "p.png", Png)).Body);
             foreach (string photo in new[] { "日出", "日落" })
                 Assert.Contains("添加成功", SubmitFile(client.Get(Office + "xiangce.aspx"), "btnSub", "imgUpload", "p.png", new Dictionary<string, string> { { "photoname", photo }, { "DropDownList1", first } }).Body);
             var list = client.Get(Office + "photolist.aspx?photonameId=" + first);
             Assert.Contains("日出", list.Body);
             Assert.Contains("日落", list.Body);
             Assert.DoesNotContain("坏的", list.Body);
+            var other = new WebFormsClient();
+            other.LogInAsNewOwner();
+            Assert.DoesNotContain("日出", other.Get(Office + "photolist.aspx?photonameId=" + first).Body);
             var shown = client.Get(Office + Regex.Match(list.Body, "href='(photo\\.aspx\\?photoId=\\d+)'").Groups[1].Value);
             string img = Regex.Match(shown.Body, "src=\"([^\"]*clubimg/[^\"]+)\"").Groups[1].Value;
             Assert.Equal(Png, client.Get(Office + img).Bytes);
@@ -157,6 +166,7 @@ namespace Tests
             var edit = client.PostBack(list, list.PostBackTarget("lnkUpdate", "日出"));
             var update = client.Get(edit.Location.PathAndQuery);
             Assert.Equal("日出", update.Fields["photoname"]);
+            Assert.DoesNotContain("日出", other.Get(edit.Location.PathAndQuery).Body);
             Assert.Contains("编辑成功", client.Submit(update, "btnSave", new Dictionary<string, string> { { "photoname", "朝霞" }, { "DropDownList1", second } }).Body);
             Assert.Contains("朝霞", client.Get(Office + "photolist.aspx?photonameId=" + second).Body);
             list = client.Get(Office + "photolist.aspx?photonameId=" + first);
@@ -174,6 +184,7 @@ namespace Tests
             var write = client.Get(Office + "rizhi.aspx");
             Assert.Contains(write.Options("DropDownList1"), o => o.Value == "车友聊天");
             Assert.Contains("请输入内容", client.Submit(write, "btnSub", new Dictionary<string, string> { { "rizhititle", "空的" }, { "Editor1", "" } }).Body);
+            Assert.Contains("您未登录", new WebFormsClient().Submit(write, "btnSub", new Dictionary<string, string> { { "rizhititle", "第一篇" }, { "Editor1", "<p>别人的</p>" } }).Body);
             foreach (string title in new[] { "第一篇", "第二篇" })
                 Assert.Contains("日志发表成功", client.Submit(client.Get(Office + "rizhi.aspx"), "btnSub", new Dictionary<string, string>
                     { { "rizhititle", title }, { "DropDownList1", "2" }, { "Editor1", "<p>" + title + "的内容</p>" } }).Body);
@@ -182,8 +193,12 @@ namespace Tests
             Assert.Contains("第二篇", list.Body);
             Assert.Contains("车友聊天", list.Body);
 
-            var update = client.Get(client.PostBack(list, list.PostBackTarget("lnkUpdate", "第一篇")).Location.PathAndQuery);
+            string updatePath = client.PostBack(list, list.PostBackTarget("lnkUpdate", "第一篇")).Location.PathAndQuery;
+            var update = client.Get(updatePath);
             Assert.Equal("<p>第一篇的内容</p>", update.Fields["Editor1"]);
+            var other = new WebFormsClient();
+            other.LogInAsNewOwner();
+            Assert.DoesNotContain("第一篇的内容", other.Get(updatePath).Body);
             Assert.Equal("2", update.Fields["DropDownList1"]);
             Assert.Contains("编辑成功", client.Submit(update, "btnSave", new Dictionary<string, string>
                 { { "rizhititle", "改过的" }, { "DropDownList1", "3" }, { "Editor1", "<p>新内容</p>" } }).Body);
@@ -212,6 +227,7 @@ namespace Tests
             var found = Find(friend);
             Assert.Contains("好朋友", found.Body);
             Assert.DoesNotContain("secret12", Encoding.UTF8.GetString(Convert.FromBase64String(found.Fields["__VIEWSTATE"])));
+            Assert.Contains("您未登录", new WebFormsClient().Submit(found, "btnjhy").Body);
             Assert.Contains("添加好友成功", client.Submit(found, "btnjhy").Body);
             var list = client.Get(Office + "haoyoulist.aspx");
             Assert.Contains("好朋友", list.Body);
