@@ -23,11 +23,11 @@ public partial class fittings_updateproduct : System.Web.UI.Page
         get
         {
             if (ViewState["LoginPjyp"] == null) return null;
-            return (PjypsUserInfo)ViewState["LoginPjyp"];
+            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
         }
         set
         {
-            ViewState["LoginPjyp"] = value;
+            ViewState["LoginPjyp"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -63,6 +63,12 @@ public partial class fittings_updateproduct : System.Web.UI.Page
             else
             {
                 NewproductInfo = ProductInfoManager.GetProductInfoById(productId);
+                if (NewproductInfo == null || NewproductInfo.Pjyps == null || NewproductInfo.Pjyps.Id != LoginPjyp.Id)
+                {
+                    NewproductInfo = null;
+                    Response.Redirect("myProduct.aspx");
+                    return;
+                }
                 int tId = NewproductInfo.Type.Id;
                 int bId = NewproductInfo.BigType.Id;
                 int sId = NewproductInfo.SmallType.Id;
