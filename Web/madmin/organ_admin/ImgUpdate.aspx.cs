@@ -30,6 +30,11 @@ public partial class madmin_organ_admin_ImgUpdate : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
+            if (Session["LoginCfjgUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+                return;
+            }
             if (Request.QueryString["imgId"]==null)
             {
                 Response.Write("<script>alert('您未选择要查看或者修改的图片');</script>");
@@ -37,12 +42,28 @@ public partial class madmin_organ_admin_ImgUpdate : System.Web.UI.Page
             }
             int imgId = int.Parse(Request.QueryString["imgId"].ToString());
             RequestImg = BLL.Cfjg_ImgManager.GetCfjg_ImgById(imgId);
+            if (RequestImg == null || RequestImg.Cfjg == null || RequestImg.Cfjg.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["LoginCfjgUser"]).Id)
+            {
+                RequestImg = null;
+                Response.Redirect("ImgManager.aspx");
+                return;
+            }
             imgShow.ImageUrl = "../../userImg/organImg/" + RequestImg.ImgUrl;
             txtIntro.Text = RequestImg.Intro;
         }
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["LoginCfjgUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (RequestImg == null || RequestImg.Cfjg == null || RequestImg.Cfjg.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["LoginCfjgUser"]).Id)
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+            return;
+        }
         string picURL = null;
         if (flImg.HasFile||txtIntro.Text.Trim()!=RequestImg.Intro)
         {
