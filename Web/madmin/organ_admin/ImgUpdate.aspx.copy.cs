@@ -36,6 +36,11 @@ public partial class madmin_organ_admin_ImgUpdate : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
+            if (Session["LoginCfjgUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+                return;
+            }
             if (Request.QueryString["imgId"] == null)
             {
                 Response.Write("<script>alert('您未选择要查看或者修改的图片');</script>");
@@ -46,6 +51,12 @@ public partial class madmin_organ_admin_ImgUpdate : System.Web.UI.Page
                 int imgId = int.Parse(Request.QueryString["imgId"].ToString());
                 //获取到当前要修改的图片
                 RequestImg = BLL.Cfjg_ImgManager.GetCfjg_ImgById(imgId);
+                if (RequestImg == null || RequestImg.Cfjg == null || RequestImg.Cfjg.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginCfjgUser"]).Id)
+                {
+                    RequestImg = null;
+                    Response.Redirect("mien.aspx");
+                    return;
+                }
                 imgShow.ImageUrl = "../../userImg/organImg/" + RequestImg.ImgUrl;
                 txtIntro.Text = RequestImg.Intro;
             }
@@ -54,6 +65,16 @@ public partial class madmin_organ_admin_ImgUpdate : System.Web.UI.Page
 
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["LoginCfjgUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (this.RequestImg == null || this.RequestImg.Cfjg == null || this.RequestImg.Cfjg.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginCfjgUser"]).Id)
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+            return;
+        }
         //新图片的保存路径
         string destFile = null;
         //如果用户的相片上传了文件或者对现在简要说明做了文字上的修改
