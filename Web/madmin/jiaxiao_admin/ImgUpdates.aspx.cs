@@ -29,6 +29,11 @@ public partial class madmin_jiaxiao_admin_ImgUpdates : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
+            if (Session["loginBeltefenUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+                return;
+            }
             if (Request.QueryString["imgId"] == null)
             {
                 Response.Write("<script>alert('您未选择要查看或者修改的图片');</script>");
@@ -36,6 +41,12 @@ public partial class madmin_jiaxiao_admin_ImgUpdates : System.Web.UI.Page
             }
             int imgId = int.Parse(Request.QueryString["imgId"].ToString());
             this.RequestImg = BLL.Beltefen_ImgManager.GetBeltefen_ImgById(imgId);
+            if (this.RequestImg == null || this.RequestImg.Beltefen == null || this.RequestImg.Beltefen.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
+            {
+                this.RequestImg = null;
+                Response.Redirect("mien.aspx");
+                return;
+            }
             this.imgShow.ImageUrl = "../../userImg/jiaxiaoImg/" + this.RequestImg.ImgUrl;
             this.txtIntro.Text = this.RequestImg.Intro;
         }
@@ -48,6 +59,16 @@ public partial class madmin_jiaxiao_admin_ImgUpdates : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["loginBeltefenUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (this.RequestImg == null || this.RequestImg.Beltefen == null || this.RequestImg.Beltefen.Mo_Admin.Id != ((Model.Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+            return;
+        }
         //保存修改后的图片URL(之所以单独保存，是为了图片上传之后再修改数据库时方便添加)
         string imgURL = null;
         if (flImg.HasFile || this.txtIntro.Text.Trim() != this.RequestImg.Intro)
