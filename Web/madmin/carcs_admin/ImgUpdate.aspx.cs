@@ -27,6 +27,11 @@ public partial class madmin_carcs_admin_ImgUpdate : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
+            if (Session["LoginZalvetroUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+                return;
+            }
             if (Request.QueryString["imgId"] == null)
             {
                 Response.Write("<script>alert('您未选择要查看或者修改的图片');</script>");
@@ -34,6 +39,12 @@ public partial class madmin_carcs_admin_ImgUpdate : System.Web.UI.Page
             }
             int id = int.Parse(Request.QueryString["imgId"].ToString());
             RequestImg = Zalvetro_ImgManager.GetZalvetro_ImgById(id);
+            if (RequestImg == null || RequestImg.Zalvetro == null || RequestImg.Zalvetro.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZalvetroUser"]).Id)
+            {
+                RequestImg = null;
+                Response.Redirect("mien.aspx");
+                return;
+            }
             imgShow.ImageUrl = "../../userImg/carImg/" + RequestImg.ImgUrl;
             txtIntro.Text = RequestImg.Intro;
         }
