@@ -30,6 +30,11 @@ public partial class madmin_fittings_admin_ImgUpdates : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
+            if (Session["LoginPjypsUser"] == null)
+            {
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+                return;
+            }
             if (Request.QueryString["imgId"] == null)
             {
                 Response.Write("<script>alert('您未选择要查看或者修改的图片');</script>");
@@ -38,6 +43,12 @@ public partial class madmin_fittings_admin_ImgUpdates : System.Web.UI.Page
             {
                 int imgId = int.Parse(Request.QueryString["imgId"].ToString());
                 RequestImg = Pjyps_ImgManager.GetPjyps_ImgById(imgId);
+                if (RequestImg == null || RequestImg.Pjyps == null || RequestImg.Pjyps.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginPjypsUser"]).Id)
+                {
+                    RequestImg = null;
+                    Response.Redirect("mien.aspx");
+                    return;
+                }
                 this.imgShow.ImageUrl = "../../userImg/pjypsImg/" + RequestImg.ImgUrl;
                 this.txtIntro.Text = RequestImg.Intro;
             }
@@ -45,6 +56,16 @@ public partial class madmin_fittings_admin_ImgUpdates : System.Web.UI.Page
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["LoginPjypsUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (RequestImg == null || RequestImg.Pjyps == null || RequestImg.Pjyps.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginPjypsUser"]).Id)
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+            return;
+        }
 
         string filePath=null;
         if (flImg.HasFile || txtIntro.Text.Trim()!=RequestImg.Intro)
