@@ -33,6 +33,11 @@ public partial class bradeza_brandManager_ImgUpdate : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
+            if (Session["loginSys"] == null)
+            {
+                Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
+                return;
+            }
             if (Request.QueryString["imgId"] == null)
             {
                 Response.Write("<script>window.location.href='ImgsManager.aspx';</script>");
@@ -49,6 +54,11 @@ public partial class bradeza_brandManager_ImgUpdate : System.Web.UI.Page
     }
     protected void btnSub_Click(object sender, EventArgs e)
     {
+        if (Session["loginSys"] == null)
+        {
+            Response.Write("<script>alert('您未登录!');window.location.href='../admin_login.aspx';</script>");
+            return;
+        }
         if (flImg.HasFile)
         {
             FileInfo fileInfo = new FileInfo(flImg.FileName);
