@@ -274,6 +274,13 @@ namespace Tests
             var update = Follow(mien, "lnkUpdate", intro);
             Assert.Contains("您未对图片做任何修改", client.Submit(update, "btnUpdate").Body);
             Assert.Contains("修改成功", client.Submit(update, "btnUpdate", new Dictionary<string, string> { { "txtIntro", changed } }).Body);
+            // neither a visitor who is not logged in nor another dealer opens or changes it
+            Assert.Contains("../../reg.aspx", new WebFormsClient().Get(update.Url.PathAndQuery).Body);
+            Assert.Contains("../../reg.aspx", new WebFormsClient().Submit(update, "btnUpdate", new Dictionary<string, string> { { "txtIntro", "visitor" } }).Body);
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("3");
+            Assert.Equal(302, other.Get(update.Url.PathAndQuery).Status);
+            Assert.Contains("修改失败", other.Submit(update, "btnUpdate", new Dictionary<string, string> { { "txtIntro", "other" } }).Body);
             mien = Open("mien.aspx");
             Assert.Contains(changed, mien.Body);
             Assert.Contains("删除成功", client.PostBack(mien, mien.PostBackTarget("lnkDelete", changed)).Body);

@@ -153,6 +153,12 @@ namespace Tests
             var form = client.Get(edit.Location.ToString());
             Assert.Equal(intro, form.Fields["txtIntro"]);
             Assert.Contains("修改成功", client.Submit(form, "btnRelease", Values("txtIntro", changed)).Body);
+            // neither a visitor who is not logged in nor another seller opens or changes it
+            Assert.Contains("../../reg.aspx", new WebFormsClient().Submit(form, "btnRelease", Values("txtIntro", "visitor")).Body);
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("4");
+            Assert.Equal(302, other.Get(form.Url.PathAndQuery).Status);
+            Assert.Contains("修改失败", other.Submit(form, "btnRelease", Values("txtIntro", "other")).Body);
 
             var list = Get("mien.aspx");
             Assert.Contains(changed, list.Body);

@@ -169,6 +169,12 @@ namespace Tests
             var edit = client.Get(client.PostBack(mien, mien.PostBackTarget("lnkUpdate")).Location.PathAndQuery);
             Assert.Equal(intro, edit.Fields["txtIntro"]);
             Assert.Contains("mien.aspx", client.Submit(edit, "btnRelease", Values("txtIntro", changed)).Location.AbsolutePath);
+            // neither a visitor who is not logged in nor another school opens or changes it
+            Assert.Contains("../../reg.aspx", new WebFormsClient().Submit(edit, "btnRelease", Values("txtIntro", "visitor")).Body);
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("7");
+            Assert.Equal(302, other.Get(edit.Url.PathAndQuery).Status);
+            Assert.Contains("修改失败", other.Submit(edit, "btnRelease", Values("txtIntro", "other")).Body);
             mien = Get("mien.aspx");
             Assert.Contains(changed, mien.Body);
             var deleted = client.PostBack(mien, mien.PostBackTarget("lnkDelete"));

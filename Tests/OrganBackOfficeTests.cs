@@ -131,6 +131,12 @@ namespace Tests
             Assert.Equal(intro, update.Fields["txtIntro"]);
             Assert.Contains("您未对图片做任何修改", client.Submit(update, "btnRelease").Body);
             Assert.Contains("修改成功", client.Submit(update, "btnRelease", new Dictionary<string, string> { { "txtIntro", intro + "x" } }).Body);
+            // neither a visitor who is not logged in nor another organisation opens or changes it
+            Assert.Contains("../../reg.aspx", new WebFormsClient().Submit(update, "btnRelease", new Dictionary<string, string> { { "txtIntro", "visitor" } }).Body);
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("1");
+            Assert.Equal(302, other.Get(edit.Location.PathAndQuery).Status);
+            Assert.Contains("修改失败", other.Submit(update, "btnRelease", new Dictionary<string, string> { { "txtIntro", "other" } }).Body);
 
             var mien = client.Get(Office + "mien.aspx");
             Assert.Contains(intro + "x", mien.Body);

@@ -144,6 +144,8 @@ namespace Tests
             Assert.Equal("正面", update.Fields["txtIntro"]);
             Assert.Contains(src, update.Body);
             Assert.Contains("window.location.href='ImgsManager.aspx?carId=" + car.Id + "'", client.Submit(update, "btnSub", Values("txtIntro", "侧面")).Body);
+            // a visitor who is not logged in changes nothing
+            Assert.Contains("../admin_login.aspx", new WebFormsClient().Submit(update, "btnSub", Values("txtIntro", "背面")).Body);
 
             manage = Open("brandManager/ImgsManager.aspx?carId=" + car.Id);
             Assert.Contains("侧面", manage.Body);
