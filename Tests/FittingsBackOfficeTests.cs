@@ -166,6 +166,9 @@ namespace Tests
             other.LogInAsNewMember("4");
             Assert.DoesNotContain(intro, other.Get(edit.Location.ToString()).Body);
             Assert.Contains("修改成功", client.Submit(form, "btnRelease", Values("txtIntro", changed)).Body);
+            // neither a visitor who is not logged in nor another seller changes it
+            Assert.Contains("../../reg.aspx", new WebFormsClient().Submit(form, "btnRelease", Values("txtIntro", "visitor")).Body);
+            Assert.Contains("修改失败", other.Submit(form, "btnRelease", Values("txtIntro", "other")).Body);
 
             var list = Get("mien.aspx");
             Assert.Contains(changed, list.Body);

@@ -32,7 +32,7 @@ public partial class madmin_fittings_admin_ImgUpdates : System.Web.UI.Page
         {
             if (Session["LoginPjypsUser"] == null)
             {
-                Response.Write("<script>alert('未登录或登录超时!');window.location.href='../../reg.aspx';</script>");
+                Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
                 return;
             }
             if (Request.QueryString["imgId"] == null)
@@ -56,6 +56,16 @@ public partial class madmin_fittings_admin_ImgUpdates : System.Web.UI.Page
     }
     protected void btnRelease_Click(object sender, EventArgs e)
     {
+        if (Session["LoginPjypsUser"] == null)
+        {
+            Response.Write("<script>alert('您未登录或请求超时！');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
+        if (RequestImg == null || RequestImg.Pjyps == null || RequestImg.Pjyps.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginPjypsUser"]).Id)
+        {
+            Response.Write("<script>alert('修改失败！');</script>");
+            return;
+        }
 
         string filePath=null;
         if (flImg.HasFile || txtIntro.Text.Trim()!=RequestImg.Intro)
