@@ -14,6 +14,7 @@ using BLL;
 
 public partial class shequ_blog_inner : System.Web.UI.Page
 {
+    private SydaniaUserInfo _blogInfo;
     public SydaniaUserInfo blogInfo
     {
         get
@@ -23,14 +24,18 @@ public partial class shequ_blog_inner : System.Web.UI.Page
             {
                 return null;
             }
-            return (SydaniaUserInfo)ViewState["blogInfo"];
+            if (_blogInfo == null)
+                _blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById((int)this.ViewState["blogInfo"]);
+            return _blogInfo;
         }
         set
         {
-            this.ViewState["blogInfo"] = value;
+            _blogInfo = value;
+            this.ViewState["blogInfo"] = value.Id;
         }
     }
 
+    private Sq_rizhi _shequrizhi;
     public Sq_rizhi shequrizhi
     {
         get
@@ -40,11 +45,14 @@ public partial class shequ_blog_inner : System.Web.UI.Page
             {
                 return null;
             }
-            return (Sq_rizhi)ViewState["shequrizhi"];
+            if (_shequrizhi == null)
+                _shequrizhi = BLL.Sq_rizhiManager.GetSq_rizhiById((int)this.ViewState["shequrizhi"]);
+            return _shequrizhi;
         }
         set
         {
-            this.ViewState["shequrizhi"] = value;
+            _shequrizhi = value;
+            this.ViewState["shequrizhi"] = value.Id;
         }
     }
     //发表时间截取
@@ -60,6 +68,7 @@ public partial class shequ_blog_inner : System.Web.UI.Page
 
     }
 
+    private Mo_AdminInfo _adminInfo;
     public Mo_AdminInfo adminInfo
     {
         get
@@ -69,11 +78,14 @@ public partial class shequ_blog_inner : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["adminInfo"];
+            if (_adminInfo == null)
+                _adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)this.ViewState["adminInfo"]);
+            return _adminInfo;
         }
         set
         {
-            this.ViewState["adminInfo"] = value;
+            _adminInfo = value;
+            this.ViewState["adminInfo"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
