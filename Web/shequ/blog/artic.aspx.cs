@@ -5,8 +5,9 @@ using System.Web.UI.WebControls;
 
 public partial class shequ_blog_artic : System.Web.UI.Page
 {
+    private Model.SydaniaUserInfo _blogInfo;
     /// <summary>
-    /// Kept in ViewState so pager postbacks, which skip Page_Load's loading, can still read
+    /// Its id is kept in ViewState so pager postbacks, which skip Page_Load's loading, can still read
     /// blogInfo.Id.
     /// </summary>
     public Model.SydaniaUserInfo blogInfo
@@ -17,11 +18,14 @@ public partial class shequ_blog_artic : System.Web.UI.Page
             {
                 return null;
             }
-            return (Model.SydaniaUserInfo)ViewState["blogInfo"];
+            if (_blogInfo == null)
+                _blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById((int)ViewState["blogInfo"]);
+            return _blogInfo;
         }
         set
         {
-            ViewState["blogInfo"] = value;
+            _blogInfo = value;
+            ViewState["blogInfo"] = value.Id;
         }
     }
 
@@ -37,6 +41,7 @@ public partial class shequ_blog_artic : System.Web.UI.Page
         return str;
     }
 
+    private Model.Mo_AdminInfo _adminInfo;
     public Model.Mo_AdminInfo adminInfo
     {
         get
@@ -45,11 +50,14 @@ public partial class shequ_blog_artic : System.Web.UI.Page
             {
                 return null;
             }
-            return (Model.Mo_AdminInfo)ViewState["adminInfo"];
+            if (_adminInfo == null)
+                _adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["adminInfo"]);
+            return _adminInfo;
         }
         set
         {
-            ViewState["adminInfo"] = value;
+            _adminInfo = value;
+            ViewState["adminInfo"] = value.Id;
         }
     }
 
@@ -182,7 +190,7 @@ public partial class shequ_blog_artic : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Runs on postback, relying on blogInfo restored from ViewState.
+    /// Runs on postback, relying on blogInfo looked up by the id restored from ViewState.
     /// </summary>
     protected void AspNetPager1_PageChanged(object sender, EventArgs e)
     {
