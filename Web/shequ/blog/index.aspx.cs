@@ -4,8 +4,9 @@ using System.Web.UI.WebControls;
 
 public partial class shequ_blog_index : System.Web.UI.Page
 {
+    private Model.SydaniaUserInfo _blogInfo;
     /// <summary>
-    /// Held in ViewState so it survives postbacks; the getter returns null until Page_Load has set
+    /// Its id is held in ViewState so it survives postbacks; the getter returns null until Page_Load has set
     /// it on the first request.
     /// </summary>
     private Model.SydaniaUserInfo blogInfo
@@ -16,14 +17,18 @@ public partial class shequ_blog_index : System.Web.UI.Page
             {
                 return null;
             }
-            return (Model.SydaniaUserInfo)ViewState["blogInfo"];
+            if (_blogInfo == null)
+                _blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById((int)ViewState["blogInfo"]);
+            return _blogInfo;
         }
         set
         {
-            ViewState["blogInfo"] = value;
+            _blogInfo = value;
+            ViewState["blogInfo"] = value.Id;
         }
     }
 
+    private Model.Mo_AdminInfo _adminInfo;
     public Model.Mo_AdminInfo adminInfo
     {
         get
@@ -32,11 +37,14 @@ public partial class shequ_blog_index : System.Web.UI.Page
             {
                 return null;
             }
-            return (Model.Mo_AdminInfo)ViewState["adminInfo"];
+            if (_adminInfo == null)
+                _adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["adminInfo"]);
+            return _adminInfo;
         }
         set
         {
-            ViewState["adminInfo"] = value;
+            _adminInfo = value;
+            ViewState["adminInfo"] = value.Id;
         }
     }
 
@@ -113,7 +121,7 @@ public partial class shequ_blog_index : System.Web.UI.Page
         GetSuperzuixinrizhi();
         GetSuperzrightrizhi();
 
-        // Reloaded by id before the increment so the stored row, not the ViewState copy, is
+        // Reloaded by id before the increment so the stored row, not the copy in blogInfo, is
         // updated; two concurrent loads can both read the same count and lose one visit.
         Model.SydaniaUserInfo userInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById(blogInfo.Id);
         // The label above already shows the count read before this visit.
