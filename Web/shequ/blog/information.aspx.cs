@@ -14,6 +14,7 @@ using BLL;
 
 public partial class shequ_blog_information : System.Web.UI.Page
 {
+    private SydaniaUserInfo _blogInfo;
     public SydaniaUserInfo blogInfo
     {
         get
@@ -23,11 +24,14 @@ public partial class shequ_blog_information : System.Web.UI.Page
             {
                 return null;
             }
-            return (SydaniaUserInfo)ViewState["blogInfo"];
+            if (_blogInfo == null)
+                _blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById((int)this.ViewState["blogInfo"]);
+            return _blogInfo;
         }
         set
         {
-            this.ViewState["blogInfo"] = value;
+            _blogInfo = value;
+            this.ViewState["blogInfo"] = value.Id;
         }
     }
 
@@ -44,6 +48,7 @@ public partial class shequ_blog_information : System.Web.UI.Page
 
     }
 
+    private Mo_AdminInfo _adminInfo;
     public Mo_AdminInfo adminInfo
     {
         get
@@ -53,11 +58,14 @@ public partial class shequ_blog_information : System.Web.UI.Page
             {
                 return null;
             }
-            return (Mo_AdminInfo)ViewState["adminInfo"];
+            if (_adminInfo == null)
+                _adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)this.ViewState["adminInfo"]);
+            return _adminInfo;
         }
         set
         {
-            this.ViewState["adminInfo"] = value;
+            _adminInfo = value;
+            this.ViewState["adminInfo"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
