@@ -23,19 +23,21 @@ public partial class shequ_blog_innerpage : System.Web.UI.Page
         }
         return s;
     }
+    private Mo_AdminInfo _adminInfo;
     /// <summary>
-    /// Kept in ViewState so the value survives postbacks. The stored type must therefore be
-    /// serializable. The getter returns null until Page_Load sets it on the first request.
+    /// Its id is kept in ViewState so the value survives postbacks, and the record is looked up
+    /// again from it. The getter returns null until Page_Load sets it on the first request.
     /// </summary>
     public Mo_AdminInfo adminInfo
     {
-        set { this.ViewState["adminInfo"] = value; }
-        get { if (this.ViewState["adminInfo"] == null) return null; else return (Mo_AdminInfo)this.ViewState["adminInfo"]; }
+        set { _adminInfo = value; this.ViewState["adminInfo"] = value.Id; }
+        get { if (this.ViewState["adminInfo"] == null) return null; if (_adminInfo == null) _adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)this.ViewState["adminInfo"]); return _adminInfo; }
     }
+    private SydaniaUserInfo _blogInfo;
     public SydaniaUserInfo blogInfo
     {
-        set { this.ViewState["blogInfo"] = value; }
-        get { if (this.ViewState["blogInfo"] == null) return null; else return (SydaniaUserInfo)this.ViewState["blogInfo"]; }
+        set { _blogInfo = value; this.ViewState["blogInfo"] = value.Id; }
+        get { if (this.ViewState["blogInfo"] == null) return null; if (_blogInfo == null) _blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById((int)this.ViewState["blogInfo"]); return _blogInfo; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {
