@@ -11,6 +11,7 @@ using System.Web.UI.WebControls.WebParts;
 
 public partial class shequ_blog_message : System.Web.UI.Page
 {
+    private Model.SydaniaUserInfo _blogInfo;
     public Model.SydaniaUserInfo blogInfo
     {
         get
@@ -21,12 +22,15 @@ public partial class shequ_blog_message : System.Web.UI.Page
             }
             else
             {
-                return (Model.SydaniaUserInfo)ViewState["blogInfo"];
+                if (_blogInfo == null)
+                    _blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById((int)ViewState["blogInfo"]);
+                return _blogInfo;
             }
         }
         set
         {
-            ViewState["blogInfo"] = value;
+            _blogInfo = value;
+            ViewState["blogInfo"] = value.Id;
         }
     }
     public string substr(string str, int num)
@@ -38,6 +42,7 @@ public partial class shequ_blog_message : System.Web.UI.Page
         }
         return strNew;
     }
+    private Model.Mo_AdminInfo _adminInfo;
     public Model.Mo_AdminInfo adminInfo
     {
         get
@@ -48,12 +53,15 @@ public partial class shequ_blog_message : System.Web.UI.Page
             }
             else
             {
-                return (Model.Mo_AdminInfo)ViewState["adminInfo"];
+                if (_adminInfo == null)
+                    _adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["adminInfo"]);
+                return _adminInfo;
             }
         }
         set
         {
-            ViewState["adminInfo"] = value;
+            _adminInfo = value;
+            ViewState["adminInfo"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
