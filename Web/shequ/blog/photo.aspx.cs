@@ -24,19 +24,21 @@ public partial class shequ_blog_photo : System.Web.UI.Page
         }
         return s;
     }
+    private Mo_AdminInfo _adminInfo;
     /// <summary>
-    /// Stored in ViewState to survive postbacks. The getter returns null until the first-request
+    /// Its id is stored in ViewState to survive postbacks. The getter returns null until the first-request
     /// load assigns it.
     /// </summary>
     public Mo_AdminInfo adminInfo
     {
-        set { this.ViewState["adminInfo"] = value; }
-        get { if (this.ViewState["adminInfo"] == null) return null; else return (Mo_AdminInfo)this.ViewState["adminInfo"]; }
+        set { _adminInfo = value; this.ViewState["adminInfo"] = value.Id; }
+        get { if (this.ViewState["adminInfo"] == null) return null; if (_adminInfo == null) _adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)this.ViewState["adminInfo"]); return _adminInfo; }
     }
+    private SydaniaUserInfo _blogInfo;
     public SydaniaUserInfo blogInfo
     {
-        set { this.ViewState["blogInfo"] = value; }
-        get { if (this.ViewState["blogInfo"] == null) return null; else return (SydaniaUserInfo)this.ViewState["blogInfo"]; }
+        set { _blogInfo = value; this.ViewState["blogInfo"] = value.Id; }
+        get { if (this.ViewState["blogInfo"] == null) return null; if (_blogInfo == null) _blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById((int)this.ViewState["blogInfo"]); return _blogInfo; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {
