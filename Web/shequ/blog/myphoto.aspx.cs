@@ -12,6 +12,7 @@ using Model;
 
 public partial class shequ_blog_myphoto : System.Web.UI.Page
 {
+    private Model.Sq_photo _myphotoInfo;
     public Model.Sq_photo myphotoInfo
     {
         get
@@ -22,14 +23,18 @@ public partial class shequ_blog_myphoto : System.Web.UI.Page
             }
             else
             {
-                return (Model.Sq_photo)ViewState["myphotoInfo"];
+                if (_myphotoInfo == null)
+                    _myphotoInfo = BLL.Sq_photoManager.GetSq_photoById((int)ViewState["myphotoInfo"]);
+                return _myphotoInfo;
             }
         }
         set
         {
-            ViewState["myphotoInfo"] = value;
+            _myphotoInfo = value;
+            ViewState["myphotoInfo"] = value.Id;
         }
     }
+    private Model.SydaniaUserInfo _blogInfo;
     public Model.SydaniaUserInfo blogInfo
     {
         get
@@ -40,12 +45,15 @@ public partial class shequ_blog_myphoto : System.Web.UI.Page
             }
             else
             {
-                return (Model.SydaniaUserInfo)ViewState["blogInfo"];
+                if (_blogInfo == null)
+                    _blogInfo = BLL.SydaniaUserInfoManager.GetSydaniaUserInfoById((int)ViewState["blogInfo"]);
+                return _blogInfo;
             }
         }
         set
         {
-            ViewState["blogInfo"] = value;
+            _blogInfo = value;
+            ViewState["blogInfo"] = value.Id;
         }
     }
     public string substr(string str, int num)
@@ -57,6 +65,7 @@ public partial class shequ_blog_myphoto : System.Web.UI.Page
         }
         return strNew;
     }
+    private Model.Mo_AdminInfo _adminInfo;
     public Model.Mo_AdminInfo adminInfo
     {
         get
@@ -67,12 +76,15 @@ public partial class shequ_blog_myphoto : System.Web.UI.Page
             }
             else
             {
-                return (Model.Mo_AdminInfo)ViewState["adminInfo"];
+                if (_adminInfo == null)
+                    _adminInfo = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["adminInfo"]);
+                return _adminInfo;
             }
         }
         set
         {
-            ViewState["adminInfo"] = value;
+            _adminInfo = value;
+            ViewState["adminInfo"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
