@@ -15,6 +15,7 @@ public partial class madmin_zlin_admin_password : System.Web.UI.Page
     protected Button btnUpdate;
     protected HtmlForm form2;
 
+    private Mo_AdminInfo loginzlgs;
     private Mo_AdminInfo Loginzlgs
     {
         get
@@ -23,11 +24,14 @@ public partial class madmin_zlin_admin_password : System.Web.UI.Page
             {
                 return null;
             }
-            return (Model.Mo_AdminInfo)this.ViewState["Loginzlgs"];
+            if (loginzlgs == null)
+                loginzlgs = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)this.ViewState["Loginzlgs"]);
+            return loginzlgs;
         }
         set
         {
-            this.ViewState["Loginzlgs"] = value;
+            loginzlgs = value;
+            this.ViewState["Loginzlgs"] = value.Id;
         }
     }
     protected void Page_Load(object sender, EventArgs e)
