@@ -99,6 +99,9 @@ namespace Tests
             Assert.Contains("老朋友", visitor.Get(Blog + "friends.aspx?Id=" + id).Body);
             var info = visitor.Get(Blog + "information.aspx?Id=" + id).Body;
             foreach (string shown in new[] { name, "江苏", "苏州", "姑苏", "观前街2号", "博主甲的签名" }) Assert.Contains(shown, info);
+            var others = new[] { "friends", "information", "message" }.Select(p => visitor.Get(Blog + p + ".aspx?Id=" + id));
+            foreach (var page in new[] { home, logs, log, albums, album, photo }.Concat(others))
+                Assert.DoesNotContain("secret12", Encoding.UTF8.GetString(Convert.FromBase64String(page.Fields["__VIEWSTATE"])));
         }
 
         [Fact]

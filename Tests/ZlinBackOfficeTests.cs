@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using BLL;
 using Model;
@@ -91,6 +92,7 @@ namespace Tests
         {
             string name = client.LogInAsNewMember("8");
             var page = Get("password.aspx");
+            Assert.DoesNotContain("secret1", Encoding.UTF8.GetString(Convert.FromBase64String(page.Fields["__VIEWSTATE"])));
             WebPage Change(string old, string pass, string again) => client.Submit(page, "btnUpdate", new Dictionary<string, string>
             {
                 { "txtpw1", old }, { "txtpw2", pass }, { "txtpw3", again },
