@@ -39,7 +39,7 @@ public partial class madmin_jiaxiao_admin_updateXczn : System.Web.UI.Page
                 return;
             }
             RequestXczn = Beltefen_XcznInfoManager.GetBeltefen_XcznInfoById(int.Parse(Request.QueryString["id"].ToString()));
-            if (RequestXczn is null || RequestXczn.Beltefen is null || RequestXczn.Beltefen.Mo_Admin.Id != ((Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
+            if (RequestXczn == null || RequestXczn.Beltefen == null || RequestXczn.Beltefen.Mo_Admin.Id != ((Mo_AdminInfo)Session["loginBeltefenUser"]).Id)
             {
                 RequestXczn = null;
                 Response.Redirect("xcznManager.aspx");
