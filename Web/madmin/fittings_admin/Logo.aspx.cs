@@ -38,6 +38,7 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
         }
     }
 
+    private Model.Mo_AdminInfo _moAdmin;
     private Model.Mo_AdminInfo moAdmin
     {
         get
@@ -49,11 +50,14 @@ public partial class madmin_fittings_admin_Logo : System.Web.UI.Page
             }
             else
             {
-                return BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
+                if (_moAdmin == null)
+                    _moAdmin = BLL.Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
+                return _moAdmin;
             }
         }
         set
         {
+            _moAdmin = value;
             ViewState["moAdmin"] = value.Id;
         }
     }

@@ -13,6 +13,7 @@ using BLL;
 using TorrolinExtInterface;
 public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
 {
+    private PjypsUserInfo loginPjyps;
     private PjypsUserInfo LoginPjyps
     {
         get
@@ -21,13 +22,17 @@ public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
             {
                 return null;
             }
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
+            if (loginPjyps == null)
+                loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
+            return loginPjyps;
         }
         set
         {
+            loginPjyps = value;
             ViewState["LoginFs"] = value.Id;
         }
     }
+    private Mo_AdminInfo _moAdmin;
     private Mo_AdminInfo moAdmin
     {
         get
@@ -36,10 +41,13 @@ public partial class madmin_fittings_admin_ResumeManage : System.Web.UI.Page
             {
                 return null;
             }
-            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
+            if (_moAdmin == null)
+                _moAdmin = Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
+            return _moAdmin;
         }
         set
         {
+            _moAdmin = value;
             ViewState["moAdmin"] = value.Id;
         }
     }

@@ -33,6 +33,7 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             ViewState["LoginFs"] = value.Id;
         }
     }
+    private Mo_AdminInfo _moAdmin;
     private Mo_AdminInfo moAdmin
     {
         get
@@ -43,11 +44,14 @@ public partial class madmin_fittings_admin_about : System.Web.UI.Page
             }
             else
             {
-                return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
+                if (_moAdmin == null)
+                    _moAdmin = Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
+                return _moAdmin;
             }
         }
         set
         {
+            _moAdmin = value;
             ViewState["moAdmin"] = value.Id;
         }
     }

@@ -12,17 +12,21 @@ using BLL;
 
 public partial class madmin_fittings_admin_addNews : System.Web.UI.Page
 {
+    private PjypsUserInfo loginPjyps;
     private PjypsUserInfo LoginPjyps
     {
         get
         {
             if (ViewState["LoginPjyps"] == null)
                 return null;
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+            if (loginPjyps == null)
+                loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+            return loginPjyps;
 
         }
         set
         {
+            loginPjyps = value;
             ViewState["LoginPjyps"] = value.Id;
         }
     }

@@ -12,6 +12,7 @@ using Model;
 
 public partial class fittings_addProduct : System.Web.UI.Page
 {
+    private PjypsUserInfo loginpjyp;
     private PjypsUserInfo Loginpjyp
     {
         get
@@ -21,9 +22,11 @@ public partial class fittings_addProduct : System.Web.UI.Page
             {
                 return null;
             }
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
+            if (loginpjyp == null)
+                loginpjyp = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
+            return loginpjyp;
         }
-        set { ViewState["Loginpjyp"] = value.Id; }
+        set { loginpjyp = value; ViewState["Loginpjyp"] = value.Id; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {

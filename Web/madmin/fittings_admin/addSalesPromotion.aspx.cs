@@ -8,6 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 
 public partial class madmin_fittings_admin_addSalesPromotion : System.Web.UI.Page
 {
+    private Model.PjypsUserInfo loginPjyps;
     private Model.PjypsUserInfo LoginPjyps
     {
         get {
@@ -15,10 +16,13 @@ public partial class madmin_fittings_admin_addSalesPromotion : System.Web.UI.Pag
                 return null;
             }
             else {
-                return BLL.PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+                if (loginPjyps == null)
+                    loginPjyps = BLL.PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+                return loginPjyps;
             }
         }
         set {
+            loginPjyps = value;
             ViewState["LoginPjyps"] = value.Id;
         }
     }

@@ -11,6 +11,7 @@ using BLL;
 
 public partial class fittings_addren : System.Web.UI.Page
 {
+    private Model.PjypsUserInfo loginpjyp;
     private Model.PjypsUserInfo Loginpjyp
     {
         get {
@@ -18,10 +19,13 @@ public partial class fittings_addren : System.Web.UI.Page
                 return null;
             }
             else {
-                return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
+                if (loginpjyp == null)
+                    loginpjyp = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
+                return loginpjyp;
             }
         }
         set {
+            loginpjyp = value;
             ViewState["Loginpjyp"] = value.Id;
         }
     }

@@ -11,6 +11,7 @@ using Model;
 using BLL;
 public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
 {
+    private Model.PjypsUserInfo loginPjyps;
     private Model.PjypsUserInfo LoginPjyps
     {
         get
@@ -22,11 +23,14 @@ public partial class madmin_fittings_admin_admin_top : System.Web.UI.Page
             }
             else
             {
-                return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
+                if (loginPjyps == null)
+                    loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginFs"]);
+                return loginPjyps;
             }
         }
         set
         {
+            loginPjyps = value;
             ViewState["LoginFs"] = value.Id;
         }
     }

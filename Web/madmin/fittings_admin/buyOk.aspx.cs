@@ -13,15 +13,19 @@ using Model;
 using BLL;
 public partial class madmin_fittings_admin_buyOk : System.Web.UI.Page
 {
+    private PjypsUserInfo loginPjyps;
     private PjypsUserInfo LoginPjyps
     {
         get
         {
             if (ViewState["LoginPjyps"] == null) return null;
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+            if (loginPjyps == null)
+                loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+            return loginPjyps;
         }
         set
         {
+            loginPjyps = value;
             ViewState["LoginPjyps"] = value.Id;
         }
     }

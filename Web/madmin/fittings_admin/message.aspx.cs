@@ -19,17 +19,21 @@ public partial class madmin_fittings_admin_message : System.Web.UI.Page
         }
         return newStr;
     }
+    private PjypsUserInfo loginPjyp;
     private PjypsUserInfo LoginPjyp
     {
         get
         {
             if (ViewState["LoginPjyp"] == null)
                 return null;
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
+            if (loginPjyp == null)
+                loginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
+            return loginPjyp;
 
         }
         set
         {
+            loginPjyp = value;
             ViewState["LoginPjyp"] = value.Id;
         }
     }

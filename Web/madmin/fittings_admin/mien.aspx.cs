@@ -11,6 +11,7 @@ using Model;
 using System.IO;
 public partial class madmin_fittings_admin_mien : System.Web.UI.Page
 {
+    private PjypsUserInfo loginpjyp;
     private PjypsUserInfo Loginpjyp
     {
         get
@@ -20,9 +21,11 @@ public partial class madmin_fittings_admin_mien : System.Web.UI.Page
             {
                 return null;
             }
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
+            if (loginpjyp == null)
+                loginpjyp = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["Loginpjyp"]);
+            return loginpjyp;
         }
-        set { ViewState["Loginpjyp"] = value.Id; }
+        set { loginpjyp = value; ViewState["Loginpjyp"] = value.Id; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -11,6 +11,7 @@ using Model;
 
 public partial class madmin_fittings_admin_myProduct : System.Web.UI.Page
 {
+    private Model.PjypsUserInfo loginPjyp;
     private Model.PjypsUserInfo LoginPjyp
     {
         get
@@ -20,9 +21,11 @@ public partial class madmin_fittings_admin_myProduct : System.Web.UI.Page
             {
                 return null;
             }
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
+            if (loginPjyp == null)
+                loginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
+            return loginPjyp;
         }
-        set { ViewState["LoginPjyp"] = value.Id; }
+        set { loginPjyp = value; ViewState["LoginPjyp"] = value.Id; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {

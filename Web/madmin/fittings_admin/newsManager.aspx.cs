@@ -10,17 +10,21 @@ using BLL;
 using System.Collections.Generic;
 public partial class madmin_fittings_admin_newsManager : System.Web.UI.Page
 {
+    private PjypsUserInfo loginPjyps;
     private PjypsUserInfo LoginPjyps
     {
         get
         {
             if (ViewState["LoginPjyps"] == null)
                 return null;
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+            if (loginPjyps == null)
+                loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+            return loginPjyps;
 
         }
         set
         {
+            loginPjyps = value;
             ViewState["LoginPjyps"] = value.Id;
         }
     }

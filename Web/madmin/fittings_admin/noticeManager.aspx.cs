@@ -13,6 +13,7 @@ using BLL;
 
 public partial class madmin_fittings_admin_noticeManager : System.Web.UI.Page
 {
+    private Model.PjypsUserInfo loginPjyps;
     private Model.PjypsUserInfo LoginPjyps
     {
         get
@@ -24,11 +25,14 @@ public partial class madmin_fittings_admin_noticeManager : System.Web.UI.Page
             }
             else
             {
-                return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+                if (loginPjyps == null)
+                    loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+                return loginPjyps;
             }
         }
         set
         {
+            loginPjyps = value;
             ViewState["LoginPjyps"] = value.Id;
         }
     }

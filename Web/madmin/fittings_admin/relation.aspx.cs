@@ -27,6 +27,7 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
         }
         set { loginPjyps = value; ViewState["LoginFs"] = value.Id; }
     }
+    private Mo_AdminInfo _moAdmin;
     private Mo_AdminInfo moAdmin
     {
         get
@@ -36,9 +37,11 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
             {
                 return null;
             }
-            return Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
+            if (_moAdmin == null)
+                _moAdmin = Mo_AdminInfoManager.GetMo_AdminInfoById((int)ViewState["moAdmin"]);
+            return _moAdmin;
         }
-        set { ViewState["moAdmin"] = value.Id; }
+        set { _moAdmin = value; ViewState["moAdmin"] = value.Id; }
     }
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -13,6 +13,7 @@ using Model;
 using BLL;
 public partial class madmin_fittings_admin_salesPromotionManager : System.Web.UI.Page
 {
+    private PjypsUserInfo loginPjyps;
     private PjypsUserInfo LoginPjyps
     {
         get
@@ -21,10 +22,13 @@ public partial class madmin_fittings_admin_salesPromotionManager : System.Web.UI
             {
                 return null;
             }
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+            if (loginPjyps == null)
+                loginPjyps = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyps"]);
+            return loginPjyps;
         }
         set
         {
+            loginPjyps = value;
             ViewState["LoginPjyps"] = value.Id;
         }
     }

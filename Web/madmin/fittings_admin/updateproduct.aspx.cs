@@ -18,15 +18,19 @@ public partial class fittings_updateproduct : System.Web.UI.Page
         get { return (ProductInfo)ViewState["productInfo"]; }
         set { ViewState["productInfo"] = value; }
     }
+    private PjypsUserInfo loginPjyp;
     private PjypsUserInfo LoginPjyp
     {
         get
         {
             if (ViewState["LoginPjyp"] == null) return null;
-            return PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
+            if (loginPjyp == null)
+                loginPjyp = PjypsUserInfoManager.GetPjypsUserInfoById((int)ViewState["LoginPjyp"]);
+            return loginPjyp;
         }
         set
         {
+            loginPjyp = value;
             ViewState["LoginPjyp"] = value.Id;
         }
     }
