@@ -116,7 +116,13 @@ public partial class organ_addproduct : System.Web.UI.Page
         Cfjg_SellProduct.Type = BLL.TypeInfoManager.GetTypeInfoById(Convert.ToInt32(ddlType.SelectedValue));
         Cfjg_SellProduct.BigType = BLL.BigTypeInfoManager.GetBigTypeInfoById(Convert.ToInt32(ddlBigType.SelectedValue));
         Cfjg_SellProduct.SmallType = BLL.SmallTypeInfoManager.GetSmallTypeInfoById(Convert.ToInt32(ddlSmallType.SelectedValue));
-        Cfjg_SellProduct.Price = decimal.Parse(txtPrice.Text.Trim());
+        decimal price;
+        if (!decimal.TryParse(txtPrice.Text.Trim(), out price))
+        {
+            Response.Write("<script>alert('请填写商品价格');</script>");
+            return;
+        }
+        Cfjg_SellProduct.Price = price;
         Cfjg_SellProduct.Brand = txtBrand.Text.Trim();
         Cfjg_SellProduct.Unit = txtUnit.Text.Trim();
         Cfjg_SellProduct.ProductModel = txtProductModel.Text.Trim();
