@@ -72,6 +72,15 @@ public partial class madmin_user_admin_xxlogo : System.Web.UI.Page
             if (this.LoginCy == null)//新增
             {
                 LoginCy = new SydaniaUserInfo();
+                LoginCy.Mo_Admin = (Mo_AdminInfo)Session["LoginUserAdmin"];
+                LoginCy.Province = ProvinceInfoManager.GetProvinceInfoById(1);
+                LoginCy.City = CityInfoManager.GetCityInfoById(1);
+                LoginCy.Area = AreaInfoManager.GetAreaInfoById(1);
+                LoginCy.Xingming = "";
+                LoginCy.Dizhi = "";
+                LoginCy.Lxfs = "";
+                LoginCy.Nickname = "";
+                LoginCy.Bozhujiyu = "";
                 if (this.imgUpload.HasFile)
                 {
                     System.IO.FileInfo f = new System.IO.FileInfo(this.imgUpload.FileName);
