@@ -89,6 +89,12 @@ namespace Tests
             Assert.Equal(302, SubmitFile(logo, "btnSub", "imgUpload", "logo.png").Status);
             string src = Regex.Match(client.Get(Office + "xxlogo.aspx").Body, "src=\"([^\"]*logo\\.png)\"").Groups[1].Value;
             Assert.Equal(Png, client.Get(Office + src).Bytes);
+
+            // an owner with no record yet gets one with the logo
+            var other = new WebFormsClient();
+            string name = other.LogInAsNewOwner();
+            Assert.Equal(302, other.Submit(other.Get(Office + "xxlogo.aspx"), "btnSub", null, ("imgUpload", "logo.png", Png)).Status);
+            Assert.EndsWith("logo.png", Record(name).Xingxianglogo);
         }
 
         [Fact]

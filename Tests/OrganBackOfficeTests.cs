@@ -177,6 +177,8 @@ namespace Tests
                 { "txtProductModel", "m1" }, { "txtProducer", "maker" }, { "Editor1", "<p>good</p>" }, { "txtRemark", "none" },
             };
             Assert.Contains("请上传商品图片", client.Submit(sell, "btnSave", values).Body);
+            var noPrice = new Dictionary<string, string>(values) { ["txtPrice"] = "" };
+            Assert.Contains("请填写商品价格", client.Submit(sell, "btnSave", noPrice, ("imageUpload", "part.gif", Gif)).Body);
             Assert.Contains("信息提交成功", client.Submit(sell, "btnSave", values, ("imageUpload", "part.gif", Gif)).Body);
             var sold = BLL.Cfjg_SellProductInfoManager.GetCfjg_SellProductInfoByCfjgUserInfo(company.Id).Single();
             Assert.Equal(values["txtName"], sold.ProductName);
