@@ -50,6 +50,12 @@ public class madmin_carcs_admin_Updategg : System.Web.UI.Page
                 return;
             }
             LoginNotice = Zalvetro_NoticeInfoManager.GetZalvetro_NoticeInfoById(int.Parse(Request.QueryString["Id"].ToString()));
+            if (LoginNotice == null || LoginNotice.Zalvetro == null || LoginNotice.Zalvetro.Mo_Admin.Id != ((Mo_AdminInfo)Session["LoginZalvetroUser"]).Id)
+            {
+                LoginNotice = null;
+                Response.Redirect("gg.aspx");
+                return;
+            }
             txtTitle.Text = LoginNotice.Title;
             Editor1.Text = LoginNotice.Content;
         }
