@@ -213,6 +213,10 @@ namespace Tests
             string title = New("G"), changed = New("H");
             Assert.Contains("添加成功", Submit("addgg.aspx", "btnSave", new Dictionary<string, string> { { "txtTitle", title }, { "Editor1", "ad" } }).Body);
             var update = Follow(Open("gg.aspx"), "lnkUpdate", title);
+            // another dealer doesn't get it
+            var other = new WebFormsClient();
+            other.LogInAsNewMember("3");
+            Assert.DoesNotContain(title, other.Get(update.Url.PathAndQuery).Body);
             Assert.Contains("修改成功", client.Submit(update, "btnSave", new Dictionary<string, string> { { "txtTitle", changed } }).Body);
 
             var list = Open("gg.aspx");
