@@ -7,7 +7,7 @@
 <asp:ObjectDataSource ID="odsSmallTypeInfo" runat="server" TypeName="BLL.Sys_Product_SmallTypeInfoManager" SelectMethod="GetSys_Product_SmallTypeInfos" />
 <p><a href="UpdateSysProduct.aspx">添加产品</a></p>
 <p>小类：<asp:DropDownList ID="ddlSmallTypeInfo" runat="server" DataSourceID="odsSmallTypeInfo" DataTextField="SmallTypeName" DataValueField="Id" />
-编号：<asp:TextBox ID="txtProductName" runat="server" /> <asp:Button ID="btnByProductName" runat="server" Text="查询" OnClick="btnByProductName_Click" /></p>
+产品名称：<asp:TextBox ID="txtProductName" runat="server" /> <asp:Button ID="btnByProductName" runat="server" Text="查询" OnClick="btnByProductName_Click" /></p>
 <asp:GridView ID="gvProductInfo" runat="server" AutoGenerateColumns="false" AllowPaging="true" PageSize="15" PagerSettings-Visible="false"
  OnRowDataBound="gvProductInfo_RowDataBound" OnPageIndexChanging="gvProductInfo_PageIndexChanging">
 <Columns>

@@ -90,9 +90,9 @@ public partial class bradeza_proManager_ProductManager : System.Web.UI.Page
 
         foreach (Model.Sys_Hot_ProductInfo proudctInfo in productInfos)
         {
-            // The keyword is matched against SumNumber, case-sensitively; an empty keyword matches
-            // every row, and a null SumNumber throws.
-            if (proudctInfo.SumNumber.IndexOf(keyWord) > -1)
+            // The keyword is matched against the product name, case-sensitively; an empty keyword
+            // matches every row.
+            if (proudctInfo.ProductName.IndexOf(keyWord) > -1)
             {
                 selectedproductInfos.Add(proudctInfo);
             }
