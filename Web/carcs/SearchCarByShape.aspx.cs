@@ -254,6 +254,7 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
             AspNetPager1.RecordCount = list.Count;
 
             AspNetPager1.PageSize = 6;
+            AspNetPager1.Visible = true;
             rpByShape.DataSource = source ;
             rpByShape.DataBind();
             lblMessage.Text = "";
@@ -263,8 +264,7 @@ public partial class carcs_SearchCarByShape : System.Web.UI.Page
         {
             rpByShape.DataSource = list;
             rpByShape.DataBind();
-            // The pager is hidden when nothing is found but is never shown again here once a later
-            // search has results.
+            // The pager is hidden when nothing is found and shown again by a later search with results.
             AspNetPager1.Visible = false;
             lblMessage.Text = "对不起.没有找到任何数据!";
             return;
