@@ -53,6 +53,11 @@ public partial class fittings_password : System.Web.UI.Page
 
     protected void btnUpdate_Click(object sender, EventArgs e)
     {
+        if (Loginpjyp == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         if (txtpw1.Text.Trim() == "" || txtpw2.Text.Trim() == "" || txtpw3.Text.Trim() == "")
         {
             Response.Write("<script>alert('请您填充所有信息，否则将不能完成修改!');</script>");
