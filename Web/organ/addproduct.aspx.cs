@@ -109,7 +109,13 @@ public partial class organ_addproduct : System.Web.UI.Page
         }
         Model.Mo_AdminInfo admin = (Model.Mo_AdminInfo)Session["LoginCfjgUser"];
         int adminId = admin.Id;
-        LoginCfjg = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(adminId)[0];
+        System.Collections.Generic.IList<Model.CfjgUserInfo> cfjgList = BLL.CfjgUserInfoManager.GetCfjgUserInfoByMo_AdminInfo(adminId);
+        if (cfjgList.Count == 0)
+        {
+            Response.Write("<script>alert('您的资料不全，请完善您的资料后使用此功能!');window.location.href='../madmin/organ_admin/about.aspx';</script>");
+            return;
+        }
+        LoginCfjg = cfjgList[0];
         Model.Cfjg_SellProductInfo Cfjg_SellProduct = new Model.Cfjg_SellProductInfo();
         Cfjg_SellProduct.Cfjg = LoginCfjg;
         Cfjg_SellProduct.ProductName = txtName.Text.Trim();
