@@ -121,10 +121,6 @@ public partial class madmin_zlin_admin_relation : System.Web.UI.Page
             LoginSelrolio.LinkMobile = this.txtMobile.Text.Trim();
             LoginSelrolio.PostNum = postNum;
             LoginSelrolio.Mo_Admin = moAdmin;
-            LoginSelrolio.RegistTime = DateTime.Now.Date;
-            LoginSelrolio.Click = 0;
-            LoginSelrolio.IsFaithUser = false;
-            LoginSelrolio.RegistTime = DateTime.Now.Date;
             LoginSelrolio.IsAuditing = true;
             int r = BLL.SelrolioUserInfoManager.UpdateSelrolioUserInfo(LoginSelrolio);
             if (r > 0)
