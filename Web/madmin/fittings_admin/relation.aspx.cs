@@ -121,10 +121,6 @@ public partial class madmin_fittings_admin_relation : System.Web.UI.Page
                 }
             }
             LoginPjyps.Mo_Admin = moAdmin;
-            LoginPjyps.RegistTime = DateTime.Now.Date;
-            LoginPjyps.Click = 0;
-            LoginPjyps.IsFaithUser = false;
-            LoginPjyps.RegistTime = DateTime.Now.Date;
             LoginPjyps.IsAuditing = true;
             int result = PjypsUserInfoManager.UpdatePjypsUserInfo(LoginPjyps);
             if (result > 0)
