@@ -153,7 +153,6 @@ public class madmin_carcs_admin_relation : System.Web.UI.Page
             LoginZalvetro.LinkMobile = txtMobile.Text.Trim();
             LoginZalvetro.PostNum = txtPostNum.Text.Trim() == "" ? 0 : int.Parse(txtPostNum.Text);
             LoginZalvetro.Mo_Admin = moAdmin;
-            LoginZalvetro.RegistTime = DateTime.Now.Date;
             int i = ZalvetroUserInfoManager.UpdateZalvetroUserInfo(LoginZalvetro);
             if (i > 0)
             {
