@@ -23,14 +23,33 @@ public partial class uadmin_useradmin_MessageManage : System.Web.UI.Page
 
 
     /// <summary>
-    /// Binds all messages with no filter. Every paging button rebinds through here, so the reply
-    /// and login-name filters are lost when the page changes.
+    /// Binds all messages with no filter.
     /// </summary>
     private void GVBind()
     {
+        ViewState["FilterReply"] = null;
+        ViewState["FilterLoginName"] = null;
         IList<Model.Sydania_MessageInfo> infos = BLL.Sydania_MessageInfoManager.GetSydania_MessageInfos();
         gvMessageInfo.DataSource = infos;
         gvMessageInfo.DataBind();
+    }
+
+    //翻页时保留查询条件
+    private void PageBind()
+    {
+        if (ViewState["FilterReply"] != null)
+        {
+            rdoReplyYes_CheckedChanged(this, EventArgs.Empty);
+        }
+        else if (ViewState["FilterLoginName"] != null)
+        {
+            txtBranchName.Text = (string)ViewState["FilterLoginName"];
+            btnBranchName_Click(this, EventArgs.Empty);
+        }
+        else
+        {
+            GVBind();
+        }
     }
 
     protected void lnkDelete_Click(object sender, EventArgs e)
@@ -103,6 +122,8 @@ public partial class uadmin_useradmin_MessageManage : System.Web.UI.Page
             }
         }
 
+        ViewState["FilterReply"] = true;
+        ViewState["FilterLoginName"] = null;
         gvMessageInfo.DataSource = resultInfos;
         // Hides any "not found" message left over from an earlier login-name search.
         lblError.Visible = false;
@@ -131,6 +152,8 @@ public partial class uadmin_useradmin_MessageManage : System.Web.UI.Page
         }
         else
         {
+            ViewState["FilterLoginName"] = branchName;
+            ViewState["FilterReply"] = null;
             gvMessageInfo.DataSource = resultInfos;
             lblError.Visible = false;
             gvMessageInfo.DataBind();
@@ -139,19 +162,19 @@ public partial class uadmin_useradmin_MessageManage : System.Web.UI.Page
     protected void gvMessageInfo_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gvMessageInfo.PageIndex = e.NewPageIndex;
-        GVBind();
+        PageBind();
     }
     protected void Button3_Click(object sender, EventArgs e)
     {
         gvMessageInfo.PageIndex = 0;
-        GVBind();
+        PageBind();
     }
     protected void Button2_Click(object sender, EventArgs e)
     {
         // Prevents going below page 0.
         if (gvMessageInfo.PageIndex != 0) {
             gvMessageInfo.PageIndex = gvMessageInfo.PageIndex - 1;
-            GVBind(); 
+            PageBind(); 
         }
         
     }
@@ -162,12 +185,12 @@ public partial class uadmin_useradmin_MessageManage : System.Web.UI.Page
             gvMessageInfo.PageIndex = gvMessageInfo.PageIndex + 1;
         }
         
-        GVBind();
+        PageBind();
     }
     protected void Button4_Click(object sender, EventArgs e)
     {
         // PageCount comes from the last binding, so this jumps to the final page of that result.
         gvMessageInfo.PageIndex = Math.Max(0, gvMessageInfo.PageCount-1);
-        GVBind();
+        PageBind();
     }
 }
