@@ -60,6 +60,11 @@ public partial class bradeza_brandManager_fbqc : System.Web.UI.Page
             Response.Write("<script>alert('请选择汽车类型！');</script>");
             return;
         }
+        else if (ddlBrand.SelectedValue == "" || ddlCarServies.SelectedValue == "")
+        {
+            Response.Write("<script>alert('请选择汽车品牌和系列！');</script>");
+            return;
+        }
         else if (txtPrice.Text.Trim() == "" || txtPrice.Text.Trim() == null)
         {
             Response.Write("<script>alert('请填写汽车价格！');</script>");
