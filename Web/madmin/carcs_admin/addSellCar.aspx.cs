@@ -105,6 +105,8 @@ public partial class madmin_carcs_admin_addSellCar : System.Web.UI.Page
         ddlSeries.DataBind();
         if (ddlSeries.Items.Count == 0)
         {
+            while (this.ddlNewCar.Items.Count > 2)
+                this.ddlNewCar.Items.RemoveAt(2);
             this.ddlNewCar.SelectedValue = "1";
             return;
         }
@@ -175,6 +177,8 @@ public partial class madmin_carcs_admin_addSellCar : System.Web.UI.Page
         }
         else
         {
+            while (this.ddlNewCar.Items.Count > 2)
+                this.ddlNewCar.Items.RemoveAt(2);
             this.ddlNewCar.SelectedValue = "1";
             return false;
         }
