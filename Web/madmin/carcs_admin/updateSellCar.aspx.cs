@@ -124,6 +124,8 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 		ddlSeries.DataBind();
 		if (ddlSeries.Items.Count == 0)
 		{
+			while (ddlNewCar.Items.Count > 2)
+				ddlNewCar.Items.RemoveAt(2);
 			ddlNewCar.SelectedValue = "1";return;
 		}
 		ddlSeries_SelectedIndexChanged(sender, e);
@@ -174,6 +176,8 @@ public class madmin_carcs_admin_updateSellCar : System.Web.UI.Page, System.Web.S
 		}
 		else
 		{
+			while (ddlNewCar.Items.Count > 2)
+				ddlNewCar.Items.RemoveAt(2);
 			ddlNewCar.SelectedValue = "1";return false;
 		}
 
