@@ -60,6 +60,11 @@ public partial class madmin_jiaxiao_admin_addJsjq : System.Web.UI.Page
     /// <param name="e"></param>
     protected void btnSave_Click(object sender, EventArgs e)
     {
+        if (this.LoginBeltefen == null)
+        {
+            Response.Write("<script>alert('您未登录或是您的登录超时!');window.location.href='../../reg.aspx';</script>");
+            return;
+        }
         string title = this.txtTitle.Text.Trim();
         string content = this.Editor1.Text.Trim();
         if (title == "")
