@@ -231,7 +231,7 @@ public class uadmin_carcsadmin_ZalvetroUserInfo : System.Web.UI.Page
 
     private void Bind()
     {
-        this.gvZalvetroUserInfo.DataSource = ZalvetroUserInfoManager.GetZalvetroUserInfos();
+        this.gvZalvetroUserInfo.DataSource = new List<ZalvetroUserInfo>(ZalvetroUserInfoManager.GetZalvetroUserInfos()).FindAll(info => info.Mo_Admin.MoType.Id == 3);
         this.gvZalvetroUserInfo.DataBind();
     }
 
