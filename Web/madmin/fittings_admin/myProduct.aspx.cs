@@ -117,7 +117,7 @@ public partial class madmin_fittings_admin_myProduct : System.Web.UI.Page
         int PId = int.Parse(del.CommandArgument);
         int i = Product_ImgManager.DeleteProduct_ImgByProductInfo(PId);
         int j = ProductInfoManager.DeleteProductInfoById(PId);
-        if (i > 0 && j > 0)
+        if (j > 0)
         {
             show();
         }
