@@ -94,6 +94,7 @@ namespace Tests
             var sports2 = Car(tag + "跑2", "跑", Series(brand, "S2"), 40m);
             var van = Car(tag + "面包", "面包", series, 8m);
             var other = Car(tag + "其他", "跑", Series(CarBrandInfoManager.AddCarBrandInfo(tag + "O", ""), "S"), 50m);
+            var none = CarBrandInfoManager.AddCarBrandInfo(tag + "N", "");
 
             var page = client.Get("carcs/SearchCarByShape.aspx?type=9");
             Assert.Contains("跑车", page.Body);
@@ -110,6 +111,14 @@ namespace Tests
             Assert.Contains(sports.CarType, page.Body);
             Assert.DoesNotContain(sports2.CarType, page.Body);
             Assert.DoesNotContain(van.CarType, page.Body);
+
+            // a brand without such cars finds nothing and hides the pager, which the next search with cars shows again
+            page = Pick(page, "ddlBrand", none.Id);
+            Assert.Contains("没有找到任何数据", page.Body);
+            Assert.DoesNotContain("id=\"AspNetPager1\"", page.Body);
+            page = Pick(page, "ddlBrand", brand.Id);
+            Assert.Contains(sports.CarType, page.Body);
+            Assert.Contains("id=\"AspNetPager1\"", page.Body);
         }
 
         [Fact]

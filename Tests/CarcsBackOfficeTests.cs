@@ -71,9 +71,13 @@ namespace Tests
             Assert.Equal(city.Id.ToString(), relation.Fields["ddlCity"]);
             Assert.Contains("添加成功", client.Submit(relation, "btnSub", values).Body);
             Assert.Contains(values["txtName"], Open("admin_top.aspx").Body);
-            // the postal code may be left empty
+            var record = Record();
+            record.RegistTime = new DateTime(2020, 1, 2);
+            BLL.ZalvetroUserInfoManager.UpdateZalvetroUserInfo(record);
+            // the postal code may be left empty, and the registration date stays
             Assert.Contains("修改成功", Submit("relation.aspx", "btnSub", new Dictionary<string, string>(values) { ["txtPostNum"] = "" }).Body);
             Assert.Equal("010-1234", Open("relation.aspx").Fields["txtLinkTel"]);
+            Assert.Equal(new DateTime(2020, 1, 2), Record().RegistTime);
 
             Assert.Contains("修改成功", Submit("about.aspx", "btnSub", new Dictionary<string, string> { { "Editor1", "<p>we sell cars</p>" } }).Body);
             Assert.Equal("<p>we sell cars</p>", Open("about.aspx").Fields["Editor1"]);
@@ -109,11 +113,13 @@ namespace Tests
         {
             MakeRecord();
             // brands, series and cars come from the site administration: the dealer's brand with one series,
-            // another brand with a series and a car, and a brand without series
+            // another brand with a series and a car, a brand without series and one whose series has no car
             var brand = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
             var series = BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), brand.Id);
             var other = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
             var none = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
+            var carless = BLL.CarBrandInfoManager.AddCarBrandInfo(New("B"), "");
+            BLL.CarSeriesInfoManager.AddCarSeriesInfo(New("S"), carless.Id);
             Model.Zalvetro_NewCarInfo Car(int brandId, int seriesId, decimal price) => BLL.Zalvetro_NewCarInfoManager.AddZalvetro_NewCarInfo(New("T"), "三厢",
                 brandId, seriesId, price, "手动", "4米", 5, "1.6L", "", "", 0, DateTime.Now, "10:00");
             var before = Car(brand.Id, series.Id, 123456m);
@@ -134,10 +140,12 @@ namespace Tests
             Assert.Contains("请选择车型", client.Submit(page, "Button1").Body);
             // then another brand offers only its series' cars
             Assert.Equal(new[] { another.Id.ToString() }, Cars(client.PostBack(page, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", other.Id.ToString() } })));
-            // a brand without series has no car to offer
+            // a brand without series, or whose series has no car, has no car to offer
             var empty = client.PostBack(page, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", none.Id.ToString() } });
             Assert.Empty(empty.Options("ddlSeries"));
             Assert.Equal("1", empty.Fields["ddlNewCar"]);
+            Assert.Empty(Cars(empty));
+            Assert.Empty(Cars(client.PostBack(page, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", carless.Id.ToString() } })));
             page = client.PostBack(page, "ddlNewCar", "", new Dictionary<string, string> { { "ddlNewCar", car.Id.ToString() } });
             Assert.Contains("123456", page.Body);
             Assert.Contains("发布成功", client.Submit(page, "Button1", new Dictionary<string, string> { { "Editor1", "new" } }).Body);
@@ -148,7 +156,9 @@ namespace Tests
             string id = Regex.Match(list.Body, "updateSellCar\\.aspx\\?id=(\\d+)").Groups[1].Value;
             var update = Open("updateSellCar.aspx?id=" + id);
             Assert.Equal(car.Id.ToString(), update.Fields["ddlNewCar"]);
-            Assert.Equal("1", client.PostBack(update, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", none.Id.ToString() } }).Fields["ddlNewCar"]);
+            empty = client.PostBack(update, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", none.Id.ToString() } });
+            Assert.Equal("1", empty.Fields["ddlNewCar"]);
+            Assert.Empty(Cars(empty));
             // an update to the other brand's car is listed with that car and its price
             update = client.PostBack(update, "ddlBrand", "", new Dictionary<string, string> { { "ddlBrand", other.Id.ToString() } });
             Assert.Equal(new[] { another.Id.ToString() }, Cars(update));

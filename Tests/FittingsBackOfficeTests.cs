@@ -43,13 +43,19 @@ namespace Tests
         [Fact]
         public void TheCompanyRecordIsMadeAndChangedAndGetsALogo()
         {
-            client.LogInAsNewMember("4");
+            string member = client.LogInAsNewMember("4");
             var frames = Get("admin.aspx").Body;
             foreach (var frame in new[] { "admin_top.aspx", "left.aspx", "right.aspx" }) Assert.Contains("src=\"" + frame + "\"", frames);
             Assert.Contains("请填写您的详细资料", Get("admin_top.aspx").Body);
 
             Assert.Contains("添加成功", client.Submit(Get("about.aspx"), "btnSub", Values("Editor1", "<p>百年老店</p>")).Body);
             Assert.Equal("<p>百年老店</p>", Get("about.aspx").Fields["Editor1"]);
+            // the site's clicks, trust and the registration date, which the contact details leave as they are
+            var record = Company(member);
+            record.Click = 7;
+            record.IsFaithUser = true;
+            record.RegistTime = new DateTime(2020, 1, 2);
+            PjypsUserInfoManager.UpdatePjypsUserInfo(record);
 
             var province = ProvinceInfoManager.AddProvinceInfo(NewText("省"));
             var city = CityInfoManager.AddCityInfo(NewText("市"), province.Id);
@@ -63,6 +69,8 @@ namespace Tests
             Assert.Equal(branch, relation.Fields["txtName"]);
             Assert.Equal(city.Id.ToString(), relation.Fields["ddlCity"]);
             Assert.Equal("510000", relation.Fields["txtPostNum"]);
+            record = Company(member);
+            Assert.Equal((7, true, new DateTime(2020, 1, 2)), (record.Click, record.IsFaithUser, record.RegistTime));
             Assert.Contains(branch, Get("admin_top.aspx").Body);
 
             Assert.Contains("添加成功", SubmitFile(Get("Logo.aspx"), "btnSub", "imgUpload", "logo.gif", Gif).Body);
@@ -121,7 +129,7 @@ namespace Tests
             var type = TypeInfoManager.GetTypeInfos().FirstOrDefault() ?? TypeInfoManager.AddTypeInfo("汽车配件");
             var big = BigTypeInfoManager.GetBigTypeInfoByTypeInfo(type.Id).FirstOrDefault() ?? BigTypeInfoManager.AddBigTypeInfo(type.Id, "发动机");
             if (SmallTypeInfoManager.GetSmallTypeInfoByBigTypeInfo(big.Id).Count == 0) SmallTypeInfoManager.AddSmallTypeInfo(big.Id, "火花塞");
-            NewSellerWithCompany();
+            string seller = NewSellerWithCompany();
             string name = NewText("滤"), changed = NewText("芯");
             Assert.Contains("请填写您的产品名称", client.Submit(Get("addProduct.aspx"), "btnsub").Body);
             Assert.Contains("请填写正确的产品价格", client.Submit(Get("addProduct.aspx"), "btnsub",
@@ -144,6 +152,13 @@ namespace Tests
             Assert.Contains("title='" + changed + "'", list.Body);
             var deleted = client.PostBack(list, list.PostBackTarget("lnkDelete"));
             Assert.DoesNotContain(changed, deleted.Body);
+            Assert.Contains("没有相关内容", deleted.Body);
+
+            // a product without pictures is deleted as well
+            ProductInfoManager.AddProductInfo(name, type.Id, big.Id, SmallTypeInfoManager.GetSmallTypeInfoByBigTypeInfo(big.Id)[0].Id, 10m, "品牌", "个", "型号", "厂家", "<p>简介</p>", "", Company(seller).Id, 0);
+            list = Get("myProduct.aspx");
+            deleted = client.PostBack(list, list.PostBackTarget("lnkDelete"));
+            Assert.DoesNotContain("删除失败", deleted.Body);
             Assert.Contains("没有相关内容", deleted.Body);
         }
 
@@ -292,6 +307,8 @@ namespace Tests
             foreach (var page in new[] { "addNews", "newsManager", "addNotice", "noticeManager", "addSalesPromotion", "salesPromotionManager",
                 "addProduct", "myProduct", "mien", "addren", "fittings_password", "updateproduct.aspx?id=1" })
                 Assert.Contains("window.location.href='about.aspx'", Get(page.Contains(".") ? page : page + ".aspx").Body);
+            Assert.Contains("您未登录或是您的登录超时", client.Submit(Get("fittings_password.aspx"), "btnUpdate",
+                Values("txtpw1", "secret1", "txtpw2", "secret9", "txtpw3", "secret9")).Body);
             Assert.Contains("window.location.href='relation.aspx'", Get("buyOk.aspx").Body);
         }
 

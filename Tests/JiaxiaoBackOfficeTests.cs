@@ -50,6 +50,7 @@ namespace Tests
             foreach (var page in new[] { "addNews.aspx", "jsjqManager.aspx", "addxczn.aspx", "courseManager.aspx", "mien.aspx", "addren.aspx" })
                 Assert.Contains("您的资料不全", Get(page).Body);
             Assert.Contains("window.location.href='about.aspx'", Get("addCourse.aspx").Body);
+            Assert.Contains("您未登录或是您的登录超时", client.Submit(Get("addJsjq.aspx"), "btnSave", Values("txtTitle", "标题", "Editor1", "<p>内容</p>")).Body);
             Assert.Contains("关于我们的内容不能为空", client.Submit(Get("about.aspx"), "btnSub", Values("Editor1", "")).Body);
         }
 

@@ -85,6 +85,19 @@ namespace Tests
             Assert.True(answer.Location?.AbsolutePath == "/" + listPage || answer.Body.Contains("window.location.href='" + goesTo + "'"), answer.Body);
         }
 
+        [Fact]
+        public void TheDealersListPagesThroughDealersOnly()
+        {
+            // a record of the dealers' kind whose member is a car owner, and the dealers' last page reaching past the dealers
+            string branch = "车主" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            int owner = Mo_AdminInfoManager.AddMo_AdminInfo("secret1", branch, 5, "member@example.com").Id;
+            ZalvetroUserInfoManager.AddZalvetroUserInfo(branch, 1, 1, "地址", "张经理", "电话", "139", "传真", 100000, "", "简介", owner, false, DateTime.Now.Date, 0, "noimg.jpg", false, 1, false, 0);
+            if (ZalvetroUserInfoManager.GetZalvetroUserInfos().Count(z => z.Mo_Admin.MoType.Id == 3) % 15 == 0) NewCompany(3);
+            var list = Administrator().Get(Lists[3].Page);
+            Assert.DoesNotContain(branch, list.Body);
+            Assert.DoesNotContain(branch, client.Submit(list, "btnEnd").Body);
+        }
+
         [Theory]
         [InlineData(3)]
         [InlineData(4)]

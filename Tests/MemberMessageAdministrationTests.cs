@@ -76,6 +76,18 @@ namespace Tests
             Assert.DoesNotContain(name, client.Submit(client.Get("uadmin/" + page), "Button4").Body);
         }
 
+        [Fact]
+        public void TheCarOwnersMessagesFoundByLoginNameStayFoundOnTheOtherPages()
+        {
+            string mine = New("T"), other = New("T");
+            NewMessage("Sydania", 5, mine);
+            NewMessage("Sydania", 5, other);
+            var list = client.Submit(Administrator().Get("uadmin/useradmin/MessageManage.aspx"), "btnBranchName", WebFormsClient.Values("txtBranchName", mine));
+            list = client.Submit(list, "Button4");
+            Assert.Contains(mine, list.Body);
+            Assert.DoesNotContain(other, list.Body);
+        }
+
         [Theory]
         [InlineData("zlinadmin/zlinMessageManage.aspx", "Selrolio", 8, "MessageDetails.aspx?Id=", "btnBack")]
         [InlineData("carcsadmin/ZalvetroMessageInfo.aspx", "Zalvetro", 3, "LookZalvetroMessageInfo.aspx?id=", "Button1")]

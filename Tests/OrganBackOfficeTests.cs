@@ -185,6 +185,12 @@ namespace Tests
             Assert.Equal(small.Id, sold.SmallType.Id);
             Assert.Equal(12.5m, sold.Price);
             Assert.Equal(Gif, client.Get("userImg/organImg/" + sold.Img).Bytes);
+
+            // a member without its record is sent to fill it in
+            var stranger = new WebFormsClient();
+            stranger.LogInAsNewMember("1");
+            sell = stranger.PostBack(stranger.Get("organ/addproduct.aspx"), "ddlType", "", new Dictionary<string, string> { { "ddlType", type.Id.ToString() } });
+            Assert.Contains("您的资料不全", stranger.Submit(stranger.PostBack(sell, "ddlBigType"), "btnSave", values, ("imageUpload", "part.gif", Gif)).Body);
         }
 
         [Fact]

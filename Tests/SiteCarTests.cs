@@ -85,6 +85,7 @@ namespace Tests
         [Fact]
         public void ANewCarIsPublishedWithItsPictureAndListed()
         {
+            var bare = BLL.CarBrandInfoManager.AddCarBrandInfo(New("品牌"), "");
             var publish = Publish(out var series);
             string type = New("车型");
             Assert.Equal(series.Id.ToString(), IdOf(publish, "ddlCarServies", series.SeriesName));
@@ -96,6 +97,10 @@ namespace Tests
             var row = Regex.Match(List(series.Id).Body, "<tr>(?:(?!</tr>).)*" + type + ".*?</tr>", RegexOptions.Singleline).Value;
             foreach (var shown in new[] { series.CarBrand.BrandName, series.SeriesName, "紧凑型", "98000", DateTime.Now.ToString("yyyy-MM-dd") })
                 Assert.Contains(shown, row);
+
+            // a brand without series has none to choose
+            var none = client.PostBack(publish, "ddlBrand", "", Values("ddlBrand", bare.Id.ToString()));
+            Assert.Contains("请选择汽车品牌和系列", client.Submit(none, "btnSave", Values("txtCarShap", type, "ddlCar", "3", "txtPrice", "98000")).Body);
         }
 
         [Fact]

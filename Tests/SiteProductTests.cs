@@ -143,16 +143,16 @@ namespace Tests
         }
 
         [Fact]
-        public void TheSearchListsTheChosenSmallTypesProductsWhoseNumberMatches()
+        public void TheSearchListsTheChosenSmallTypesProductsWhoseNameMatches()
         {
             string name = NewName();
             int type = BLL.Sys_Product_TypeInfoManager.AddSys_Product_TypeInfo("类" + name).Id;
             int small = BLL.Sys_Product_SmallTypeInfoManager.AddSys_Product_SmallTypeInfo(type, "小" + name).Id;
             int other = BLL.Sys_Product_SmallTypeInfoManager.AddSys_Product_SmallTypeInfo(type, "另" + name).Id;
-            BLL.Sys_Hot_ProductInfoManager.AddSys_Hot_ProductInfo("甲" + name, type, small, 10m, "", "", "", "", "", "NO-" + name + "-1", "", false, false, false);
-            BLL.Sys_Hot_ProductInfoManager.AddSys_Hot_ProductInfo("乙" + name, type, other, 10m, "", "", "", "", "", "NO-" + name + "-2", "", false, false, false);
+            BLL.Sys_Hot_ProductInfoManager.AddSys_Hot_ProductInfo("甲" + name, type, small, 10m, "", "", "", "", "", "NO-1", "", false, false, false);
+            BLL.Sys_Hot_ProductInfoManager.AddSys_Hot_ProductInfo("乙" + name, type, other, 10m, "", "", "", "", "", "NO-2", "", false, false, false);
             var found = client.Submit(Administrator().Get("bradeza/proManager/ProductManager.aspx"), "btnByProductName",
-                Values("ddlSmallTypeInfo", small.ToString(), "txtProductName", "NO-" + name));
+                Values("ddlSmallTypeInfo", small.ToString(), "txtProductName", name));
             Assert.Contains("甲" + name, found.Body);
             Assert.DoesNotContain("乙" + name, found.Body);
         }

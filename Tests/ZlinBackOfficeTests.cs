@@ -56,7 +56,7 @@ namespace Tests
         [Fact]
         public void TheCompanyRecordIsMadeInAboutRelationAndLogo()
         {
-            client.LogInAsNewMember("8");
+            string member = client.LogInAsNewMember("8");
             var noRecord = Get("zuche/carfabu.aspx");
             Assert.Contains("请完善您的基本信息!');window.location.href='../about.aspx'", noRecord.Body);
 
@@ -64,6 +64,12 @@ namespace Tests
             Assert.Equal("关于我们的内容不能为空！", Alert(client.Submit(about, "btnSub", new Dictionary<string, string> { { "Editor1", "" } })));
             Assert.Equal("添加成功！", Alert(client.Submit(about, "btnSub", new Dictionary<string, string> { { "Editor1", "<p>cars for hire</p>" } })));
             Assert.Contains("cars for hire", WebUtility.HtmlDecode(Get("about.aspx").Body));
+            // the site's clicks, trust and the registration date, which the contact details leave as they are
+            var record = SelrolioUserInfoManager.GetSelrolioUserInfos().Single(s => s.Mo_Admin.LoginName == member);
+            record.Click = 7;
+            record.IsFaithUser = true;
+            record.RegistTime = new DateTime(2020, 1, 2);
+            SelrolioUserInfoManager.UpdateSelrolioUserInfo(record);
 
             var province = ProvinceInfoManager.AddProvinceInfo(Unique("province"));
             var city = CityInfoManager.AddCityInfo(Unique("city"), province.Id);
@@ -78,6 +84,8 @@ namespace Tests
             values["txtName"] = company;
             Assert.Equal("修改成功！", Alert(client.Submit(relation, "btnSub", values)));
             Assert.Equal("修改成功！", Alert(client.Submit(relation, "btnSub", new Dictionary<string, string>(values) { ["txtPostNum"] = "" })));
+            record = SelrolioUserInfoManager.GetSelrolioUserInfoById(record.Id);
+            Assert.Equal((7, true, new DateTime(2020, 1, 2)), (record.Click, record.IsFaithUser, record.RegistTime));
             Assert.Contains(company, Get("admin_top.aspx").Body);
             Assert.Equal(city.Id.ToString(), Get("relation.aspx").Fields["ddlCity"]);
 
